@@ -1,0 +1,158 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using SLErrorManage.ErrorService;
+using System.IO;
+using System.Windows.Controls.Primitives;
+using SLErrorManage.Resources;
+
+using System.Windows.Media.Imaging;
+using System.Windows.Browser;
+using System.Net;
+using ImageTools;
+using ImageTools.IO.Png;
+using ImageTools.IO.Jpeg;
+using ImageTools.IO;
+using System.Xml.Serialization;
+
+namespace SLErrorManage.Controls
+{
+    public partial class TextQuestion : UserControl
+    {
+        //****************************语音
+
+        void clientmp3_OpenReadCompleted(object sender, OpenReadCompletedEventArgs e)
+        {
+            // The loading indicator is hidden before the branch, so it clears on failure as well
+            // as on success.
+            loading.Visibility = System.Windows.Visibility.Collapsed;
+            if (e.Error == null)
+            {
+                MusicMedia.Stop();
+                // The download is copied into a field-held MemoryStream, so the audio stays
+                // referenced while MusicMedia plays it.
+                byte[] b = new byte[e.Result.Length];
+                e.Result.Read(b, 0, b.Length);
+                mp3stream = new MemoryStream(b);
+                MusicMedia.SetSource(mp3stream);
+                MusicMedia.Play();
+                btnYY.Content = "停止朗读";
+            }
+            else
+            {
+                // On failure, any stream left from an earlier load is released so it is not
+                // reused.
+                if (mp3stream != null)
+                {
+                    mp3stream.Dispose();
+                    mp3stream = null;
+                }
+                MessageBox.Show("加载语音文件失败!", "错题宝提示", MessageBoxButton.OK);
+
+            }
+        }
+
+        private void btnMP3_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFile = new OpenFileDialog();
+            openFile.Filter = "mp3文件|*.mp3";
+            openFile.Multiselect = false;
+            if (openFile.ShowDialog() == true)
+            {
+                FileInfo file = openFile.File;
+                // Playback stops before mp3stream is replaced by the chosen file.
+                MusicMedia.Stop();
+                mp3stream = file.OpenRead();
+                // 1048576 = 1024 × 1024 bytes, the 1 MB limit; a larger file is closed, and
+                // playback and hasnewmp3 stay unchanged.
+                if (mp3stream.Length > 1048576)
+                {
+                   MessageBox.Show("上传的MP3文件不可大于1M!", "错题宝提示", MessageBoxButton.OK);
+                    mp3stream.Dispose();
+                    mp3stream = null;
+                    return;
+                }
+                MusicMedia.SetSource(mp3stream);
+                MusicMedia.Play();
+                btnYY.Content = "停止朗读";
+                hasnewmp3 = true;
+            }
+
+        }
+
+        private void rbtnYY1_Checked(object sender, RoutedEventArgs e)
+        {
+            // Checked can fire while the XAML is still loading, before btnMP3 is assigned.
+            if (btnMP3 != null)
+            {
+                btnMP3.Visibility = System.Windows.Visibility.Collapsed;
+            }
+        }
+
+        private void rbtnYY2_Checked(object sender, RoutedEventArgs e)
+        {
+            if (btnMP3 != null)
+            {
+                InitInfo appInfo = (InitInfo)Application.Current.Resources["info"];
+                // The upload button shows only for user type "0" in group 100000000; everyone else
+                // has it hidden.
+                if (appInfo.GroupNumber == "100000000" && appInfo.User.UserType == "0")
+                {
+                    btnMP3.Visibility = System.Windows.Visibility.Visible;
+                }
+                else
+                {
+                    btnMP3.Visibility = System.Windows.Visibility.Collapsed;
+                }
+
+            }
+
+        }
+
+        private void MusicMedia_MediaEnded(object sender, RoutedEventArgs e)
+        {
+            btnYY.Content = "预读语音";
+        }
+
+        private void MusicMedia_MediaFailed(object sender, ExceptionRoutedEventArgs e)
+        {
+            btnYY.Content = "预读语音";
+
+            MessageBox.Show("加载语音文件失败!", "错题宝提示", MessageBoxButton.OK);
+
+        }
+
+        private void rbtnD1_Click(object sender, RoutedEventArgs e)
+        {
+            left5.Source = new BitmapImage(new Uri("../Images/wbstleft5.png", UriKind.Relative));
+        }
+        private void RadioButton_Loaded(object sender, RoutedEventArgs e)
+        {
+            RadioButton rbtn = sender as RadioButton;
+            // Update and add panels use different group names, so their radio buttons never act as
+            // one exclusive group.
+            if (IsUpdate)
+            {
+                rbtn.GroupName = "txtupdatequestiontype";
+            }
+            else
+            {
+                rbtn.GroupName = "txtquestiontype";
+            }
+        }
+        private void chkS_Loaded(object sender, RoutedEventArgs e)
+        {
+            RadioButton rbtn = sender as RadioButton;
+            if (IsUpdate)
+            {
+                rbtn.GroupName = "txtupdategroup";
+            }
+            else
+            {
+                rbtn.GroupName = "txtgroup";
+            }
+        }
+    }
+}

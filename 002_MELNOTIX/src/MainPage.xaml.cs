@@ -11,7 +11,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
 using MELNOTIX.Controls;
-using MELNOTIX.ErrorService;
+using SLErrorManage.ErrorService;
 using SLErrorManage.Controls;
 using System.IO;
 using System.Windows.Media.Imaging;

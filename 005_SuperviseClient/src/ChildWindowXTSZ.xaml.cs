@@ -2,7 +2,7 @@ using System;
 using System.IO.IsolatedStorage;
 using System.Windows;
 using System.Windows.Controls;
-using SuperviseClient.ErrorService;
+using SLErrorManage.ErrorService;
 
 namespace SuperviseClient
 {

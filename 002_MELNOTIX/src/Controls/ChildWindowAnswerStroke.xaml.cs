@@ -11,7 +11,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.ServiceModel;
 
-using MELNOTIX.ErrorService;
+using SLErrorManage.ErrorService;
 using ImageTools;
 using ImageTools.IO;
 using ImageTools.IO.Bmp;

@@ -7,7 +7,7 @@ using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
 using System.IO;
-using MELNOTIX.ErrorService;
+using SLErrorManage.ErrorService;
 namespace MELNOTIX.Controls
 {
     public partial class ChildWindowStroke : ChildWindow

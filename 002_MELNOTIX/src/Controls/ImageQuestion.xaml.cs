@@ -12,7 +12,7 @@ using System.Windows.Shapes;
 using ImageTools;
 using System.Windows.Media.Imaging;
 using System.Collections.ObjectModel;
-using MELNOTIX.ErrorService;
+using SLErrorManage.ErrorService;
 using System.Windows.Controls.Primitives;
 using ImageTools.Helpers;
 using ImageTools.Utils;

@@ -12,7 +12,7 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using ImageTools;
 using ImageTools.IO;
-using MELNOTIX.ErrorService;
+using SLErrorManage.ErrorService;
 using System.ServiceModel;
 using ImageTools.IO.Bmp;
 using ImageTools.IO.Jpeg;

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace SuperviseClient.ErrorService {
+namespace SLErrorManage.ErrorService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ErrorServiceSoapClient : System.ServiceModel.ClientBase<SuperviseClient.ErrorService.ErrorServiceSoap>, SuperviseClient.ErrorService.ErrorServiceSoap {

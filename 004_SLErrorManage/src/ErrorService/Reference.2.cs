@@ -1,4 +1,4 @@
-namespace SuperviseClient.ErrorService {
+namespace SLErrorManage.ErrorService {
     using System;
     
     

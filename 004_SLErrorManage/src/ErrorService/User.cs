@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace SuperviseClient.ErrorService {
+namespace SLErrorManage.ErrorService {
     using System;
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

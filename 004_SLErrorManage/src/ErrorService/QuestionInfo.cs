@@ -1,4 +1,4 @@
-namespace SuperviseClient.ErrorService {
+namespace SLErrorManage.ErrorService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(QuestionMethod))]

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace SuperviseClient.ErrorService {
+namespace SLErrorManage.ErrorService {
     public partial class ErrorServiceSoapClient : System.ServiceModel.ClientBase<SuperviseClient.ErrorService.ErrorServiceSoap>, SuperviseClient.ErrorService.ErrorServiceSoap {
         private partial class ErrorServiceSoapClientChannel : System.ServiceModel.ClientBase<SuperviseClient.ErrorService.ErrorServiceSoap>.ChannelBase<SuperviseClient.ErrorService.ErrorServiceSoap>, SuperviseClient.ErrorService.ErrorServiceSoap {
             public System.IAsyncResult BeginaddMachiningUser(SuperviseClient.ErrorService.MachiningUser u, System.AsyncCallback callback, object asyncState) {

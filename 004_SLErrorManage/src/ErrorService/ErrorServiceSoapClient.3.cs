@@ -2,7 +2,7 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 
-namespace SuperviseClient.ErrorService {
+namespace SLErrorManage.ErrorService {
     public partial class ErrorServiceSoapClient : System.ServiceModel.ClientBase<ErrorServiceSoap>, ErrorServiceSoap {
         
         private partial class ErrorServiceSoapClientChannel : System.ServiceModel.ClientBase<ErrorServiceSoap>.ChannelBase<ErrorServiceSoap>, ErrorServiceSoap {

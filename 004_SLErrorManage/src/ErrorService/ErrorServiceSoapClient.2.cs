@@ -3,7 +3,7 @@
 namespace SLErrorManage.ErrorService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class ErrorServiceSoapClient : System.ServiceModel.ClientBase<SuperviseClient.ErrorService.ErrorServiceSoap>, SuperviseClient.ErrorService.ErrorServiceSoap {
+    public partial class ErrorServiceSoapClient : System.ServiceModel.ClientBase<SLErrorManage.ErrorService.ErrorServiceSoap>, SLErrorManage.ErrorService.ErrorServiceSoap {
         
         public event System.EventHandler<delMethodCompletedEventArgs> delMethodCompleted;
         

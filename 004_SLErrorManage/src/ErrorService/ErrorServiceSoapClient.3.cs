@@ -35,12 +35,12 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.InitInfo EnddoRegester(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.InitInfo EnddoRegester(System.IAsyncResult result) {
                 // End methods pass an empty array because the operation has no out or ref
                 // parameters. EndInvoke would copy such values into this array. A failed call
                 // surfaces here as an exception from EndInvoke, not as a return value.
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.InitInfo _result = ((SuperviseClient.ErrorService.InitInfo)(base.EndInvoke("doRegester", _args, result)));
+                SLErrorManage.ErrorService.InitInfo _result = ((SLErrorManage.ErrorService.InitInfo)(base.EndInvoke("doRegester", _args, result)));
                 return _result;
             }
             
@@ -49,7 +49,7 @@ namespace SLErrorManage.ErrorService {
             /// UserNumber and BookVersionID are both ints, so a swap between them would still
             /// compile.
             /// </summary>
-            public System.IAsyncResult BeginLogin(int UserNumber, string UserName, string UserPassWord, SuperviseClient.ErrorService.Group Group, SuperviseClient.ErrorService.ProductKey SerialNumber, string flag, string GradeGuid, int BookVersionID, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginLogin(int UserNumber, string UserName, string UserPassWord, SLErrorManage.ErrorService.Group Group, SLErrorManage.ErrorService.ProductKey SerialNumber, string flag, string GradeGuid, int BookVersionID, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[8];
                 _args[0] = UserNumber;
                 _args[1] = UserName;
@@ -63,9 +63,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.InitInfo EndLogin(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.InitInfo EndLogin(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.InitInfo _result = ((SuperviseClient.ErrorService.InitInfo)(base.EndInvoke("Login", _args, result)));
+                SLErrorManage.ErrorService.InitInfo _result = ((SLErrorManage.ErrorService.InitInfo)(base.EndInvoke("Login", _args, result)));
                 return _result;
             }
             
@@ -84,9 +84,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.InformationKey[] EndgetInformationKeyByGroup(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.InformationKey[] EndgetInformationKeyByGroup(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.InformationKey[] _result = ((SuperviseClient.ErrorService.InformationKey[])(base.EndInvoke("getInformationKeyByGroup", _args, result)));
+                SLErrorManage.ErrorService.InformationKey[] _result = ((SLErrorManage.ErrorService.InformationKey[])(base.EndInvoke("getInformationKeyByGroup", _args, result)));
                 return _result;
             }
             
@@ -104,9 +104,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.InformationKey[] EndSearchInformationKey(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.InformationKey[] EndSearchInformationKey(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.InformationKey[] _result = ((SuperviseClient.ErrorService.InformationKey[])(base.EndInvoke("SearchInformationKey", _args, result)));
+                SLErrorManage.ErrorService.InformationKey[] _result = ((SLErrorManage.ErrorService.InformationKey[])(base.EndInvoke("SearchInformationKey", _args, result)));
                 return _result;
             }
             
@@ -115,7 +115,7 @@ namespace SLErrorManage.ErrorService {
             /// New fields belong in SearchInformationKey2Request, not in this array. The same shape
             /// applies to uploadMP3, uploadAnswer, StoreFileAdvanced and UploadStrokeImg.
             /// </summary>
-            public System.IAsyncResult BeginSearchInformationKey2(SuperviseClient.ErrorService.SearchInformationKey2Request request, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginSearchInformationKey2(SLErrorManage.ErrorService.SearchInformationKey2Request request, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("SearchInformationKey2", _args, callback, asyncState);
@@ -125,9 +125,9 @@ namespace SLErrorManage.ErrorService {
             /// <summary>
             /// The reply is a wrapper too; the caller reads the actual data from its members.
             /// </summary>
-            public SuperviseClient.ErrorService.SearchInformationKey2Response EndSearchInformationKey2(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.SearchInformationKey2Response EndSearchInformationKey2(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.SearchInformationKey2Response _result = ((SuperviseClient.ErrorService.SearchInformationKey2Response)(base.EndInvoke("SearchInformationKey2", _args, result)));
+                SLErrorManage.ErrorService.SearchInformationKey2Response _result = ((SLErrorManage.ErrorService.SearchInformationKey2Response)(base.EndInvoke("SearchInformationKey2", _args, result)));
                 return _result;
             }
             
@@ -135,7 +135,7 @@ namespace SLErrorManage.ErrorService {
             /// SerialNumber is a plain string here, while Login sends a ProductKey object under
             /// that name.
             /// </summary>
-            public System.IAsyncResult BegingetSubjectXK(SuperviseClient.ErrorService.User u, string edtion, string SerialNumber, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BegingetSubjectXK(SLErrorManage.ErrorService.User u, string edtion, string SerialNumber, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[3];
                 _args[0] = u;
                 _args[1] = edtion;
@@ -170,16 +170,16 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginuploadMP3(SuperviseClient.ErrorService.uploadMP3Request request, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginuploadMP3(SLErrorManage.ErrorService.uploadMP3Request request, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("uploadMP3", _args, callback, asyncState);
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.uploadMP3Response EnduploadMP3(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.uploadMP3Response EnduploadMP3(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.uploadMP3Response _result = ((SuperviseClient.ErrorService.uploadMP3Response)(base.EndInvoke("uploadMP3", _args, result)));
+                SLErrorManage.ErrorService.uploadMP3Response _result = ((SLErrorManage.ErrorService.uploadMP3Response)(base.EndInvoke("uploadMP3", _args, result)));
                 return _result;
             }
             
@@ -203,42 +203,42 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginuploadAnswer(SuperviseClient.ErrorService.uploadAnswerRequest request, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginuploadAnswer(SLErrorManage.ErrorService.uploadAnswerRequest request, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("uploadAnswer", _args, callback, asyncState);
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.uploadAnswerResponse EnduploadAnswer(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.uploadAnswerResponse EnduploadAnswer(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.uploadAnswerResponse _result = ((SuperviseClient.ErrorService.uploadAnswerResponse)(base.EndInvoke("uploadAnswer", _args, result)));
+                SLErrorManage.ErrorService.uploadAnswerResponse _result = ((SLErrorManage.ErrorService.uploadAnswerResponse)(base.EndInvoke("uploadAnswer", _args, result)));
                 return _result;
             }
             
-            public System.IAsyncResult BeginStoreFileAdvanced(SuperviseClient.ErrorService.StoreFileAdvancedRequest request, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginStoreFileAdvanced(SLErrorManage.ErrorService.StoreFileAdvancedRequest request, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("StoreFileAdvanced", _args, callback, asyncState);
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.StoreFileAdvancedResponse EndStoreFileAdvanced(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.StoreFileAdvancedResponse EndStoreFileAdvanced(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.StoreFileAdvancedResponse _result = ((SuperviseClient.ErrorService.StoreFileAdvancedResponse)(base.EndInvoke("StoreFileAdvanced", _args, result)));
+                SLErrorManage.ErrorService.StoreFileAdvancedResponse _result = ((SLErrorManage.ErrorService.StoreFileAdvancedResponse)(base.EndInvoke("StoreFileAdvanced", _args, result)));
                 return _result;
             }
             
-            public System.IAsyncResult BeginUploadStrokeImg(SuperviseClient.ErrorService.UploadStrokeImgRequest request, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginUploadStrokeImg(SLErrorManage.ErrorService.UploadStrokeImgRequest request, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("UploadStrokeImg", _args, callback, asyncState);
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.UploadStrokeImgResponse EndUploadStrokeImg(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.UploadStrokeImgResponse EndUploadStrokeImg(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.UploadStrokeImgResponse _result = ((SuperviseClient.ErrorService.UploadStrokeImgResponse)(base.EndInvoke("UploadStrokeImg", _args, result)));
+                SLErrorManage.ErrorService.UploadStrokeImgResponse _result = ((SLErrorManage.ErrorService.UploadStrokeImgResponse)(base.EndInvoke("UploadStrokeImg", _args, result)));
                 return _result;
             }
             
@@ -268,9 +268,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.QuestionInfo[] EndgetSearchHand(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.QuestionInfo[] EndgetSearchHand(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.QuestionInfo[] _result = ((SuperviseClient.ErrorService.QuestionInfo[])(base.EndInvoke("getSearchHand", _args, result)));
+                SLErrorManage.ErrorService.QuestionInfo[] _result = ((SLErrorManage.ErrorService.QuestionInfo[])(base.EndInvoke("getSearchHand", _args, result)));
                 return _result;
             }
             
@@ -298,9 +298,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.QuestionInfo[] EndgetSearch(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.QuestionInfo[] EndgetSearch(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.QuestionInfo[] _result = ((SuperviseClient.ErrorService.QuestionInfo[])(base.EndInvoke("getSearch", _args, result)));
+                SLErrorManage.ErrorService.QuestionInfo[] _result = ((SLErrorManage.ErrorService.QuestionInfo[])(base.EndInvoke("getSearch", _args, result)));
                 return _result;
             }
             
@@ -320,9 +320,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.QuestionInfo[] EndgetSearchTop(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.QuestionInfo[] EndgetSearchTop(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.QuestionInfo[] _result = ((SuperviseClient.ErrorService.QuestionInfo[])(base.EndInvoke("getSearchTop", _args, result)));
+                SLErrorManage.ErrorService.QuestionInfo[] _result = ((SLErrorManage.ErrorService.QuestionInfo[])(base.EndInvoke("getSearchTop", _args, result)));
                 return _result;
             }
             
@@ -361,7 +361,7 @@ namespace SLErrorManage.ErrorService {
             /// start and end are sent unchanged at indices 3 and 4, after the user and flag. No
             /// ordering between them is enforced on this side.
             /// </summary>
-            public System.IAsyncResult BeginResetPaper(System.Guid id, SuperviseClient.ErrorService.User u, string flag, System.DateTime start, System.DateTime end, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginResetPaper(System.Guid id, SLErrorManage.ErrorService.User u, string flag, System.DateTime start, System.DateTime end, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[5];
                 _args[0] = id;
                 _args[1] = u;
@@ -382,7 +382,7 @@ namespace SLErrorManage.ErrorService {
             /// The paper, its rules, info, user papers and user answers occupy slots 0 to 4 in that
             /// order. All four arrays are sent as single elements, whatever their length.
             /// </summary>
-            public System.IAsyncResult BeginaddPaper(SuperviseClient.ErrorService.Paper p, SuperviseClient.ErrorService.PaperRule[] rules, SuperviseClient.ErrorService.PaperInfo[] info, SuperviseClient.ErrorService.UserPaper[] userpapers, SuperviseClient.ErrorService.UserAnswer[] useranswer, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginaddPaper(SLErrorManage.ErrorService.Paper p, SLErrorManage.ErrorService.PaperRule[] rules, SLErrorManage.ErrorService.PaperInfo[] info, SLErrorManage.ErrorService.UserPaper[] userpapers, SLErrorManage.ErrorService.UserAnswer[] useranswer, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[5];
                 _args[0] = p;
                 _args[1] = rules;
@@ -403,7 +403,7 @@ namespace SLErrorManage.ErrorService {
             /// This is addPaper's five-slot layout with the QuestionMethod appended at index 5. The
             /// first five slots must keep addPaper's order.
             /// </summary>
-            public System.IAsyncResult BeginaddPaperandMethod(SuperviseClient.ErrorService.Paper p, SuperviseClient.ErrorService.PaperRule[] rules, SuperviseClient.ErrorService.PaperInfo[] info, SuperviseClient.ErrorService.UserPaper[] userpapers, SuperviseClient.ErrorService.UserAnswer[] useranswer, SuperviseClient.ErrorService.QuestionMethod m, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginaddPaperandMethod(SLErrorManage.ErrorService.Paper p, SLErrorManage.ErrorService.PaperRule[] rules, SLErrorManage.ErrorService.PaperInfo[] info, SLErrorManage.ErrorService.UserPaper[] userpapers, SLErrorManage.ErrorService.UserAnswer[] useranswer, SLErrorManage.ErrorService.QuestionMethod m, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
                 _args[0] = p;
                 _args[1] = rules;
@@ -425,7 +425,7 @@ namespace SLErrorManage.ErrorService {
             /// getAutoPaper sends ten values. starttime is at index 3 and endtime at index 4.
             /// Nothing here checks that starttime precedes endtime; both go to the server as given.
             /// </summary>
-            public System.IAsyncResult BegingetAutoPaper(SuperviseClient.ErrorService.Paper p, SuperviseClient.ErrorService.PaperRule[] rules, System.Guid GradeGuid, System.DateTime starttime, System.DateTime endtime, string levelinfo, int GroupNumber, string flag, string ClassGuid, int BookVersionID, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BegingetAutoPaper(SLErrorManage.ErrorService.Paper p, SLErrorManage.ErrorService.PaperRule[] rules, System.Guid GradeGuid, System.DateTime starttime, System.DateTime endtime, string levelinfo, int GroupNumber, string flag, string ClassGuid, int BookVersionID, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[10];
                 _args[0] = p;
                 _args[1] = rules;
@@ -441,9 +441,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.paperandrule EndgetAutoPaper(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.paperandrule EndgetAutoPaper(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.paperandrule _result = ((SuperviseClient.ErrorService.paperandrule)(base.EndInvoke("getAutoPaper", _args, result)));
+                SLErrorManage.ErrorService.paperandrule _result = ((SLErrorManage.ErrorService.paperandrule)(base.EndInvoke("getAutoPaper", _args, result)));
                 return _result;
             }
             
@@ -454,25 +454,25 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.QuestionMethod EndgetMethod(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.QuestionMethod EndgetMethod(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.QuestionMethod _result = ((SuperviseClient.ErrorService.QuestionMethod)(base.EndInvoke("getMethod", _args, result)));
+                SLErrorManage.ErrorService.QuestionMethod _result = ((SLErrorManage.ErrorService.QuestionMethod)(base.EndInvoke("getMethod", _args, result)));
                 return _result;
             }
             
             /// <summary>
             /// The whole QuestionMethod object is sent, not just its id as in getMethod.
             /// </summary>
-            public System.IAsyncResult BegingetMethodResult(SuperviseClient.ErrorService.QuestionMethod method, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BegingetMethodResult(SLErrorManage.ErrorService.QuestionMethod method, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = method;
                 System.IAsyncResult _result = base.BeginInvoke("getMethodResult", _args, callback, asyncState);
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.MethodResult EndgetMethodResult(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.MethodResult EndgetMethodResult(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.MethodResult _result = ((SuperviseClient.ErrorService.MethodResult)(base.EndInvoke("getMethodResult", _args, result)));
+                SLErrorManage.ErrorService.MethodResult _result = ((SLErrorManage.ErrorService.MethodResult)(base.EndInvoke("getMethodResult", _args, result)));
                 return _result;
             }
             
@@ -483,9 +483,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.QuestionMethod[] EndgetMethods(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.QuestionMethod[] EndgetMethods(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.QuestionMethod[] _result = ((SuperviseClient.ErrorService.QuestionMethod[])(base.EndInvoke("getMethods", _args, result)));
+                SLErrorManage.ErrorService.QuestionMethod[] _result = ((SLErrorManage.ErrorService.QuestionMethod[])(base.EndInvoke("getMethods", _args, result)));
                 return _result;
             }
             
@@ -520,9 +520,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.UserPaperInfo[] EndgetUserPaper(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.UserPaperInfo[] EndgetUserPaper(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.UserPaperInfo[] _result = ((SuperviseClient.ErrorService.UserPaperInfo[])(base.EndInvoke("getUserPaper", _args, result)));
+                SLErrorManage.ErrorService.UserPaperInfo[] _result = ((SLErrorManage.ErrorService.UserPaperInfo[])(base.EndInvoke("getUserPaper", _args, result)));
                 return _result;
             }
             
@@ -541,9 +541,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.Paper[] EndgetGroupPaper(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.Paper[] EndgetGroupPaper(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.Paper[] _result = ((SuperviseClient.ErrorService.Paper[])(base.EndInvoke("getGroupPaper", _args, result)));
+                SLErrorManage.ErrorService.Paper[] _result = ((SLErrorManage.ErrorService.Paper[])(base.EndInvoke("getGroupPaper", _args, result)));
                 return _result;
             }
             
@@ -551,7 +551,7 @@ namespace SLErrorManage.ErrorService {
             /// The paper is at index 0 and the user at index 1, the reverse of addUserAnswer, where
             /// the user comes first.
             /// </summary>
-            public System.IAsyncResult BeginAnswerPaper(SuperviseClient.ErrorService.Paper paper, SuperviseClient.ErrorService.User user, string flag, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginAnswerPaper(SLErrorManage.ErrorService.Paper paper, SLErrorManage.ErrorService.User user, string flag, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[3];
                 _args[0] = paper;
                 _args[1] = user;
@@ -560,9 +560,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.PaperResult EndAnswerPaper(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.PaperResult EndAnswerPaper(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.PaperResult _result = ((SuperviseClient.ErrorService.PaperResult)(base.EndInvoke("AnswerPaper", _args, result)));
+                SLErrorManage.ErrorService.PaperResult _result = ((SLErrorManage.ErrorService.PaperResult)(base.EndInvoke("AnswerPaper", _args, result)));
                 return _result;
             }
             
@@ -570,7 +570,7 @@ namespace SLErrorManage.ErrorService {
             /// autoMark and pfjl are value types, boxed into slots 4 and 5. flag sits between
             /// userAnswer and autoMark.
             /// </summary>
-            public System.IAsyncResult BeginaddUserAnswer(SuperviseClient.ErrorService.User user, SuperviseClient.ErrorService.Paper paper, SuperviseClient.ErrorService.UserAnswer[] userAnswer, string flag, bool autoMark, int pfjl, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginaddUserAnswer(SLErrorManage.ErrorService.User user, SLErrorManage.ErrorService.Paper paper, SLErrorManage.ErrorService.UserAnswer[] userAnswer, string flag, bool autoMark, int pfjl, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[6];
                 _args[0] = user;
                 _args[1] = paper;
@@ -588,7 +588,7 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginaddUserMind(SuperviseClient.ErrorService.UserMind mind, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginaddUserMind(SLErrorManage.ErrorService.UserMind mind, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = mind;
                 System.IAsyncResult _result = base.BeginInvoke("addUserMind", _args, callback, asyncState);
@@ -612,9 +612,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.UserMind[] EndgetGroupMind(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.UserMind[] EndgetGroupMind(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.UserMind[] _result = ((SuperviseClient.ErrorService.UserMind[])(base.EndInvoke("getGroupMind", _args, result)));
+                SLErrorManage.ErrorService.UserMind[] _result = ((SLErrorManage.ErrorService.UserMind[])(base.EndInvoke("getGroupMind", _args, result)));
                 return _result;
             }
             
@@ -651,7 +651,7 @@ namespace SLErrorManage.ErrorService {
             /// GroupNumber is a string for this operation, unlike the int used by the other
             /// operations.
             /// </summary>
-            public System.IAsyncResult BeginaddUserPopedom(SuperviseClient.ErrorService.Popedom[] popedoms, string GroupNumber, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginaddUserPopedom(SLErrorManage.ErrorService.Popedom[] popedoms, string GroupNumber, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[2];
                 _args[0] = popedoms;
                 _args[1] = GroupNumber;
@@ -744,7 +744,7 @@ namespace SLErrorManage.ErrorService {
             /// GroupNumber and addUser are both ints at indices 1 and 2, so exchanging them
             /// compiles without complaint.
             /// </summary>
-            public System.IAsyncResult BeginaddQuestion(SuperviseClient.ErrorService.QuestionInfo q, int GroupNumber, int addUser, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginaddQuestion(SLErrorManage.ErrorService.QuestionInfo q, int GroupNumber, int addUser, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[3];
                 _args[0] = q;
                 _args[1] = GroupNumber;
@@ -763,7 +763,7 @@ namespace SLErrorManage.ErrorService {
             /// The whole InformationKey is sent as one element. updateInfomation and delInfomation
             /// use the same single-slot shape.
             /// </summary>
-            public System.IAsyncResult BeginaddInfomation(SuperviseClient.ErrorService.InformationKey info, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginaddInfomation(SLErrorManage.ErrorService.InformationKey info, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = info;
                 System.IAsyncResult _result = base.BeginInvoke("addInfomation", _args, callback, asyncState);
@@ -776,7 +776,7 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginupdateInfomation(SuperviseClient.ErrorService.InformationKey info, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginupdateInfomation(SLErrorManage.ErrorService.InformationKey info, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = info;
                 System.IAsyncResult _result = base.BeginInvoke("updateInfomation", _args, callback, asyncState);
@@ -789,7 +789,7 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public System.IAsyncResult BegindelInfomation(SuperviseClient.ErrorService.InformationKey info, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BegindelInfomation(SLErrorManage.ErrorService.InformationKey info, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = info;
                 System.IAsyncResult _result = base.BeginInvoke("delInfomation", _args, callback, asyncState);
@@ -805,7 +805,7 @@ namespace SLErrorManage.ErrorService {
             /// <summary>
             /// TeacherNumber is at index 2, after the HangTi and the user objects.
             /// </summary>
-            public System.IAsyncResult BeginaddGT(SuperviseClient.ErrorService.HangTi ti, SuperviseClient.ErrorService.User user, int TeacherNumber, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginaddGT(SLErrorManage.ErrorService.HangTi ti, SLErrorManage.ErrorService.User user, int TeacherNumber, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[3];
                 _args[0] = ti;
                 _args[1] = user;
@@ -856,9 +856,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.TeacherUser[] EndgetTeacher(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.TeacherUser[] EndgetTeacher(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.TeacherUser[] _result = ((SuperviseClient.ErrorService.TeacherUser[])(base.EndInvoke("getTeacher", _args, result)));
+                SLErrorManage.ErrorService.TeacherUser[] _result = ((SLErrorManage.ErrorService.TeacherUser[])(base.EndInvoke("getTeacher", _args, result)));
                 return _result;
             }
             
@@ -878,16 +878,16 @@ namespace SLErrorManage.ErrorService {
             /// <summary>
             /// The full User object is sent as the only argument.
             /// </summary>
-            public System.IAsyncResult BegingetInfoCount(SuperviseClient.ErrorService.User user, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BegingetInfoCount(SLErrorManage.ErrorService.User user, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = user;
                 System.IAsyncResult _result = base.BeginInvoke("getInfoCount", _args, callback, asyncState);
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.InfoCount EndgetInfoCount(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.InfoCount EndgetInfoCount(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.InfoCount _result = ((SuperviseClient.ErrorService.InfoCount)(base.EndInvoke("getInfoCount", _args, result)));
+                SLErrorManage.ErrorService.InfoCount _result = ((SLErrorManage.ErrorService.InfoCount)(base.EndInvoke("getInfoCount", _args, result)));
                 return _result;
             }
             
@@ -903,9 +903,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.Chat[] EndgetUserTalkAll(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.Chat[] EndgetUserTalkAll(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.Chat[] _result = ((SuperviseClient.ErrorService.Chat[])(base.EndInvoke("getUserTalkAll", _args, result)));
+                SLErrorManage.ErrorService.Chat[] _result = ((SLErrorManage.ErrorService.Chat[])(base.EndInvoke("getUserTalkAll", _args, result)));
                 return _result;
             }
             
@@ -921,9 +921,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.TalkUser EndgetUserTalk(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.TalkUser EndgetUserTalk(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.TalkUser _result = ((SuperviseClient.ErrorService.TalkUser)(base.EndInvoke("getUserTalk", _args, result)));
+                SLErrorManage.ErrorService.TalkUser _result = ((SLErrorManage.ErrorService.TalkUser)(base.EndInvoke("getUserTalk", _args, result)));
                 return _result;
             }
             
@@ -962,9 +962,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.HtMachining[] Endgetmachinings(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.HtMachining[] Endgetmachinings(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.HtMachining[] _result = ((SuperviseClient.ErrorService.HtMachining[])(base.EndInvoke("getmachinings", _args, result)));
+                SLErrorManage.ErrorService.HtMachining[] _result = ((SLErrorManage.ErrorService.HtMachining[])(base.EndInvoke("getmachinings", _args, result)));
                 return _result;
             }
         }

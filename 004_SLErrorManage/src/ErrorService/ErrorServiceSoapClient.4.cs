@@ -1,9 +1,9 @@
 #pragma warning disable 1591
 
 namespace SLErrorManage.ErrorService {
-    public partial class ErrorServiceSoapClient : System.ServiceModel.ClientBase<SuperviseClient.ErrorService.ErrorServiceSoap>, SuperviseClient.ErrorService.ErrorServiceSoap {
-        private partial class ErrorServiceSoapClientChannel : System.ServiceModel.ClientBase<SuperviseClient.ErrorService.ErrorServiceSoap>.ChannelBase<SuperviseClient.ErrorService.ErrorServiceSoap>, SuperviseClient.ErrorService.ErrorServiceSoap {
-            public System.IAsyncResult BeginaddMachiningUser(SuperviseClient.ErrorService.MachiningUser u, System.AsyncCallback callback, object asyncState) {
+    public partial class ErrorServiceSoapClient : System.ServiceModel.ClientBase<SLErrorManage.ErrorService.ErrorServiceSoap>, SLErrorManage.ErrorService.ErrorServiceSoap {
+        private partial class ErrorServiceSoapClientChannel : System.ServiceModel.ClientBase<SLErrorManage.ErrorService.ErrorServiceSoap>.ChannelBase<SLErrorManage.ErrorService.ErrorServiceSoap>, SLErrorManage.ErrorService.ErrorServiceSoap {
+            public System.IAsyncResult BeginaddMachiningUser(SLErrorManage.ErrorService.MachiningUser u, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = u;
                 // The string must match the operation name declared on ErrorServiceSoap. A
@@ -45,9 +45,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.HtMachining EndaddLocalHt(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.HtMachining EndaddLocalHt(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.HtMachining _result = ((SuperviseClient.ErrorService.HtMachining)(base.EndInvoke("addLocalHt", _args, result)));
+                SLErrorManage.ErrorService.HtMachining _result = ((SLErrorManage.ErrorService.HtMachining)(base.EndInvoke("addLocalHt", _args, result)));
                 return _result;
             }
             
@@ -58,9 +58,9 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.QuestionWebInfo EndgetQuestionWebInfo(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.QuestionWebInfo EndgetQuestionWebInfo(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.QuestionWebInfo _result = ((SuperviseClient.ErrorService.QuestionWebInfo)(base.EndInvoke("getQuestionWebInfo", _args, result)));
+                SLErrorManage.ErrorService.QuestionWebInfo _result = ((SLErrorManage.ErrorService.QuestionWebInfo)(base.EndInvoke("getQuestionWebInfo", _args, result)));
                 return _result;
             }
             
@@ -75,15 +75,15 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.Program[] EndgetProgram(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.Program[] EndgetProgram(System.IAsyncResult result) {
                 object[] _args = new object[0];
                 // The cast takes the reply as a Program array, which is null if the service sends
                 // no array. Callers should check for that before iterating.
-                SuperviseClient.ErrorService.Program[] _result = ((SuperviseClient.ErrorService.Program[])(base.EndInvoke("getProgram", _args, result)));
+                SLErrorManage.ErrorService.Program[] _result = ((SLErrorManage.ErrorService.Program[])(base.EndInvoke("getProgram", _args, result)));
                 return _result;
             }
             
-            public System.IAsyncResult BeginaddProgram(SuperviseClient.ErrorService.Program p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginaddProgram(SLErrorManage.ErrorService.Program p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("addProgram", _args, callback, asyncState);
@@ -96,7 +96,7 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public System.IAsyncResult BegindelProgram(SuperviseClient.ErrorService.Program p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BegindelProgram(SLErrorManage.ErrorService.Program p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("delProgram", _args, callback, asyncState);
@@ -109,7 +109,7 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginaddGroupProgram(SuperviseClient.ErrorService.GroupProgram p, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginaddGroupProgram(SLErrorManage.ErrorService.GroupProgram p, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = p;
                 System.IAsyncResult _result = base.BeginInvoke("addGroupProgram", _args, callback, asyncState);
@@ -122,7 +122,7 @@ namespace SLErrorManage.ErrorService {
                 return _result;
             }
             
-            public System.IAsyncResult BeginaddMoveInfo(SuperviseClient.ErrorService.MoveMaching m, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginaddMoveInfo(SLErrorManage.ErrorService.MoveMaching m, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = m;
                 System.IAsyncResult _result = base.BeginInvoke("addMoveInfo", _args, callback, asyncState);
@@ -157,16 +157,16 @@ namespace SLErrorManage.ErrorService {
             /// response wrapper. Its values travel inside UpdateGroupProgramRequest rather than as
             /// separate entries in _args.
             /// </summary>
-            public System.IAsyncResult BeginUpdateGroupProgram(SuperviseClient.ErrorService.UpdateGroupProgramRequest request, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginUpdateGroupProgram(SLErrorManage.ErrorService.UpdateGroupProgramRequest request, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("UpdateGroupProgram", _args, callback, asyncState);
                 return _result;
             }
             
-            public SuperviseClient.ErrorService.UpdateGroupProgramResponse EndUpdateGroupProgram(System.IAsyncResult result) {
+            public SLErrorManage.ErrorService.UpdateGroupProgramResponse EndUpdateGroupProgram(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                SuperviseClient.ErrorService.UpdateGroupProgramResponse _result = ((SuperviseClient.ErrorService.UpdateGroupProgramResponse)(base.EndInvoke("UpdateGroupProgram", _args, result)));
+                SLErrorManage.ErrorService.UpdateGroupProgramResponse _result = ((SLErrorManage.ErrorService.UpdateGroupProgramResponse)(base.EndInvoke("UpdateGroupProgram", _args, result)));
                 return _result;
             }
             
@@ -174,7 +174,7 @@ namespace SLErrorManage.ErrorService {
             /// The whole ps array takes a single slot in _args, so the outgoing array always holds
             /// exactly four entries, whatever the length of ps.
             /// </summary>
-            public System.IAsyncResult BeginUpdateGroupPrograms(int GroupNumber, SuperviseClient.ErrorService.Program[] ps, bool isgb, string exe, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginUpdateGroupPrograms(int GroupNumber, SLErrorManage.ErrorService.Program[] ps, bool isgb, string exe, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[4];
                 _args[0] = GroupNumber;
                 _args[1] = ps;

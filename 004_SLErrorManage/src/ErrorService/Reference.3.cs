@@ -5,7 +5,7 @@ namespace SLErrorManage.ErrorService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class MoveMaching : SuperviseClient.ErrorService.EntityObject {
+    public class MoveMaching : SLErrorManage.ErrorService.EntityObject {
         
         private System.Guid moveGuidField;
         
@@ -154,7 +154,7 @@ namespace SLErrorManage.ErrorService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class GroupProgram : SuperviseClient.ErrorService.EntityObject {
+    public class GroupProgram : SLErrorManage.ErrorService.EntityObject {
         
         private System.Guid groupProgramGuidField;
         
@@ -212,7 +212,7 @@ namespace SLErrorManage.ErrorService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class MachiningUser : SuperviseClient.ErrorService.EntityObject {
+    public class MachiningUser : SLErrorManage.ErrorService.EntityObject {
         
         private System.Guid machiningUserGuidField;
         
@@ -257,7 +257,7 @@ namespace SLErrorManage.ErrorService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class HangTi : SuperviseClient.ErrorService.EntityObject {
+    public class HangTi : SLErrorManage.ErrorService.EntityObject {
         
         private string idField;
         
@@ -601,7 +601,7 @@ namespace SLErrorManage.ErrorService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class Program : SuperviseClient.ErrorService.EntityObject {
+    public class Program : SLErrorManage.ErrorService.EntityObject {
         
         private System.Guid programGuidField;
         
@@ -685,7 +685,7 @@ namespace SLErrorManage.ErrorService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class Chat : SuperviseClient.ErrorService.EntityObject {
+    public class Chat : SLErrorManage.ErrorService.EntityObject {
         
         private System.Guid chatGuidField;
         
@@ -769,7 +769,7 @@ namespace SLErrorManage.ErrorService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class UserMind : SuperviseClient.ErrorService.EntityObject {
+    public class UserMind : SLErrorManage.ErrorService.EntityObject {
         
         private System.Guid mindGuidField;
         
@@ -853,7 +853,7 @@ namespace SLErrorManage.ErrorService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class QuestionMethod : SuperviseClient.ErrorService.EntityObject {
+    public class QuestionMethod : SLErrorManage.ErrorService.EntityObject {
         
         private System.Guid methodGuidField;
         

@@ -6,7 +6,7 @@ namespace SLErrorManage.ErrorService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class User : SuperviseClient.ErrorService.EntityObject {
+    public class User : SLErrorManage.ErrorService.EntityObject {
         
         private int userNumberField;
         

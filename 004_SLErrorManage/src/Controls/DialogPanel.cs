@@ -1,0 +1,22 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace SLErrorManage.Controls
+{
+    /// <summary>
+    /// 对话框面板：标题和关闭按钮，关闭时引发 OnClose
+    /// </summary>
+    public class DialogPanel : ContentControl
+    {
+        public event RoutedEventHandler OnClose;
+
+        public DialogPanel()
+        {
+            Button close = new Button { Content = "关闭" };
+            close.Click += (sender, e) => { if (OnClose != null) OnClose(this, e); };
+            Content = close;
+        }
+
+        public string Title { get; set; }
+    }
+}

@@ -9,7 +9,7 @@ using System.Windows;
 
 namespace SLErrorManage
 {
-    public class slhelper
+    public partial class slhelper
     {
 
 

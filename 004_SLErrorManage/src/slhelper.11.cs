@@ -8,7 +8,7 @@ using System.Windows.Shapes;
 
 namespace SLErrorManage
 {
-    public class slhelper
+    public partial class slhelper
     {
         /// <summary>
         /// 是否存在录题一键OK

@@ -9,7 +9,7 @@ using System.Windows.Browser;
 
 namespace SLErrorManage
 {
-    public class slhelper
+    public partial class slhelper
     {
         public static BitmapImage getScaner()
         {

@@ -9,7 +9,7 @@ using System.Runtime.InteropServices.Automation;
 
 namespace SLErrorManage
 {
-    public class slhelper
+    public partial class slhelper
     {
         /// <summary>
         /// A null program throws at ToLower.

@@ -8,7 +8,7 @@ using System.Text.RegularExpressions;
 
 namespace SLErrorManage
 {
-    public class slhelper
+    public partial class slhelper
     {
         /// <summary>
         /// 检测应用程序是否正在运行

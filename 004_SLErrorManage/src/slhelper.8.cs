@@ -6,7 +6,7 @@ namespace SLErrorManage
     using System.ServiceModel;
     using System.Collections.Generic;
 
-    public class slhelper
+    public partial class slhelper
     {
         public static bool WriteINI(string info, string exe)
         {

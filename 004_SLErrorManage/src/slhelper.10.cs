@@ -22,9 +22,9 @@ namespace SLErrorManage
 
             foreach (var us in info.UserSubjects)
             {
-                // SingleOrDefault throws if two subjects share a SubjectId; a user subject with no
+                // SingleOrDefault throws if two subjects share a SubjectGuid; a user subject with no
                 // match is skipped.
-                var subject = info.QuestionSubject.SingleOrDefault(q => us.SubjectId == q.SubjectId);
+                var subject = info.QuestionSubject.SingleOrDefault(q => us.SubjectGuid == q.SubjectGuid);
                 if (subject != null)
                 {
                     string path = sPath + subject.SubjectName;

@@ -339,7 +339,7 @@ namespace SLErrorManage.Controls
                 this.pfbtn = pfbtn;
             }
 
-            IsolatedStorageSettings setting = IsolatedStorageSettings.ApplicationSettings;
+            IsolatedStorageSettings setting = IsolatedStorageSettings.SiteSettings;
             if (setting.Contains("TTSRATE"))
             {
                 rate = Convert.ToInt32(setting["TTSRATE"]);

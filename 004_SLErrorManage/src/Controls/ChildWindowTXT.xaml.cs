@@ -37,7 +37,7 @@ namespace SLErrorManage.Controls
             }
         }
 
-        IsolatedStorageSettings app = IsolatedStorageSettings.ApplicationSettings;
+        IsolatedStorageSettings app = IsolatedStorageSettings.SiteSettings;
 
         public void load(QuestionInfo q,object voiceSource)
         {

@@ -25,8 +25,8 @@ namespace SLErrorManage.Controls
         public void load(int GroupNumber)
         {
            
-            // A new client per call, pointed at the address in the application resource "Uri".
-            ManageServiceSoapClient em = new ManageServiceSoapClient("ManageServiceSoap", new System.ServiceModel.EndpointAddress((Uri)Application.Current.Resources["Uri"]));
+            // A new client per call, pointed at ../ManageService.asmx as the other ManageService clients are.
+            ManageServiceSoapClient em = new ManageServiceSoapClient("ManageServiceSoap", new System.ServiceModel.EndpointAddress(new Uri(Application.Current.Host.Source, "../ManageService.asmx")));
             loading.SetLoadingText("正在加载意见。。。");
             loading.Visibility = Visibility.Visible;
             // The handler is attached before the async call starts, so the completion is not

@@ -70,7 +70,7 @@ namespace SLErrorManage.Controls
                         dialogGrid.Children.Add(re);
                         re.Visibility = Visibility.Visible;
                         //保存客户端标识到独立存储
-                        isolatedStore = IsolatedStorageSettings.ApplicationSettings;
+                        isolatedStore = IsolatedStorageSettings.SiteSettings;
                         // Add throws if the key already exists, hence the Contains test. Settings
                         // reach disk on Save or when the application shuts down.
                         if (!isolatedStore.Contains("ClientValidate"))
@@ -86,7 +86,7 @@ namespace SLErrorManage.Controls
                     case "16":
                         re = new RegesterInfo();
                         msg = "恭喜您注册成功，请等待管理人员为您开通!";
-                        isolatedStore = IsolatedStorageSettings.ApplicationSettings;
+                        isolatedStore = IsolatedStorageSettings.SiteSettings;
                         if (isolatedStore.Contains("ClientValidate"))
                         {
                             isolatedStore["ClientValidate"] = Application.Current.Resources["ClientValidate"].ToString();
@@ -116,7 +116,7 @@ namespace SLErrorManage.Controls
                         {
                             msg = "您已成功使用试用序列号注册，请重新启动程序登录系统!";
                         }
-                        isolatedStore = IsolatedStorageSettings.ApplicationSettings;
+                        isolatedStore = IsolatedStorageSettings.SiteSettings;
                         if (isolatedStore.Contains("ClientValidate"))
                         {
                             isolatedStore["ClientValidate"] = Application.Current.Resources["ClientValidate"].ToString();

@@ -34,7 +34,7 @@ namespace SLErrorManage.Controls
                 // Checked reads the text with speech synthesis; unchecked plays the MP3.
                 if (rbtnYY1.IsChecked == true)
                 {
-                    IsolatedStorageSettings settings = IsolatedStorageSettings.ApplicationSettings;
+                    IsolatedStorageSettings settings = IsolatedStorageSettings.SiteSettings;
                     string path = slhelper.setVoiceSorce(out voiceSource);
                     // A non-empty path shows the window instead, and nothing is spoken on this
                     // click.
@@ -153,7 +153,7 @@ namespace SLErrorManage.Controls
                 // This is the same synthesis flow as the editing branch.
                 if (rbtnYY1.IsChecked == true)
                 {
-                    IsolatedStorageSettings settings = IsolatedStorageSettings.ApplicationSettings;
+                    IsolatedStorageSettings settings = IsolatedStorageSettings.SiteSettings;
                     string path = slhelper.setVoiceSorce(out voiceSource);
                     if (path != "")
                     {

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using System.Windows.Controls.Data;
 using System.ServiceModel;
 using System.ServiceModel.DomainServices.Client;
-using System.ServiceModel.DomainServices.Client.Web;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.Web;
 using System.Runtime.InteropServices.Automation;

@@ -6,8 +6,6 @@ using RC.Library;
 using SLErrorManage.ErrorService;
 using System.Windows.Interactivity;
 using SLErrorManage.data;
-using SLErrorManage.ErrorService.Web;
-using SLErrorManage.Web;
 using System.ServiceModel.DomainServices.Client;
 using SLErrorManage.Class;
 using System.Windows.Input;

@@ -1,0 +1,143 @@
+// Plain stand-in for Silverlight: System.Windows.Media, .Media.Imaging, .Media.Animation and System.Windows.Ink.
+using System;
+using System.Collections.ObjectModel;
+using System.IO;
+
+namespace System.Windows.Media
+{
+    public enum Stretch { None, Fill, Uniform, UniformToFill }
+
+    public struct Color
+    {
+        public byte A { get; set; }
+        public byte R { get; set; }
+        public byte G { get; set; }
+        public byte B { get; set; }
+
+        public static Color FromArgb(byte a, byte r, byte g, byte b) => new Color { A = a, R = r, G = g, B = b };
+
+        public override string ToString() => "#" + A.ToString("X2") + R.ToString("X2") + G.ToString("X2") + B.ToString("X2");
+        public override bool Equals(object o) => o is Color c && c.A == A && c.R == R && c.G == G && c.B == B;
+        public override int GetHashCode() => (A << 24) | (R << 16) | (G << 8) | B;
+        public static bool operator ==(Color a, Color b) => a.Equals(b);
+        public static bool operator !=(Color a, Color b) => !a.Equals(b);
+    }
+
+    public static class Colors
+    {
+        public static Color Black => Color.FromArgb(0xFF, 0x00, 0x00, 0x00);
+        public static Color White => Color.FromArgb(0xFF, 0xFF, 0xFF, 0xFF);
+        public static Color Transparent => Color.FromArgb(0x00, 0xFF, 0xFF, 0xFF);
+        public static Color Red => Color.FromArgb(0xFF, 0xFF, 0x00, 0x00);
+        public static Color Green => Color.FromArgb(0xFF, 0x00, 0x80, 0x00);
+        public static Color Blue => Color.FromArgb(0xFF, 0x00, 0x00, 0xFF);
+        public static Color Yellow => Color.FromArgb(0xFF, 0xFF, 0xFF, 0x00);
+        public static Color Orange => Color.FromArgb(0xFF, 0xFF, 0xA5, 0x00);
+        public static Color Purple => Color.FromArgb(0xFF, 0x80, 0x00, 0x80);
+        public static Color Brown => Color.FromArgb(0xFF, 0xA5, 0x2A, 0x2A);
+        public static Color Cyan => Color.FromArgb(0xFF, 0x00, 0xFF, 0xFF);
+        public static Color Magenta => Color.FromArgb(0xFF, 0xFF, 0x00, 0xFF);
+        public static Color Gray => Color.FromArgb(0xFF, 0x80, 0x80, 0x80);
+        public static Color DarkGray => Color.FromArgb(0xFF, 0xA9, 0xA9, 0xA9);
+        public static Color LightGray => Color.FromArgb(0xFF, 0xD3, 0xD3, 0xD3);
+    }
+
+    public class Brush : DependencyObject
+    {
+        public double Opacity { get; set; } = 1.0;
+    }
+
+    public class SolidColorBrush : Brush
+    {
+        public SolidColorBrush() { }
+        public SolidColorBrush(Color color) { Color = color; }
+        public Color Color { get; set; }
+    }
+
+    public class ImageSource : DependencyObject { }
+
+    public class FontFamily
+    {
+        public FontFamily(string familyName) { Source = familyName; }
+        public string Source { get; }
+        public override string ToString() => Source;
+    }
+
+    public class Transform : DependencyObject { }
+}
+
+namespace System.Windows.Media.Imaging
+{
+    public class BitmapSource : ImageSource
+    {
+        public int PixelWidth { get; protected set; }
+        public int PixelHeight { get; protected set; }
+
+        public void SetSource(Stream streamSource) { }
+    }
+
+    public class BitmapImage : BitmapSource
+    {
+        public BitmapImage() { }
+        public BitmapImage(Uri uriSource) { UriSource = uriSource; }
+        public Uri UriSource { get; set; }
+    }
+
+    /// <summary>A bitmap with real ARGB pixels, row by row.</summary>
+    public class WriteableBitmap : BitmapSource
+    {
+        public WriteableBitmap(int pixelWidth, int pixelHeight)
+        {
+            PixelWidth = pixelWidth;
+            PixelHeight = pixelHeight;
+            Pixels = new int[pixelWidth * pixelHeight];
+        }
+
+        public WriteableBitmap(BitmapSource source) : this(source.PixelWidth, source.PixelHeight)
+        {
+            if (source is WriteableBitmap w) Array.Copy(w.Pixels, Pixels, Pixels.Length);
+        }
+
+        public WriteableBitmap(UIElement element, Transform transform)
+            : this((int)((element as FrameworkElement)?.ActualWidth ?? 0), (int)((element as FrameworkElement)?.ActualHeight ?? 0)) { }
+
+        public int[] Pixels { get; }
+
+        public void Invalidate() { }
+        public void Render(UIElement element, Transform transform) { }
+    }
+}
+
+namespace System.Windows.Media.Animation
+{
+    public class Timeline : DependencyObject
+    {
+        public event EventHandler Completed;
+    }
+
+    public class Storyboard : Timeline
+    {
+        public Collection<Timeline> Children { get; } = new Collection<Timeline>();
+        public void Begin() { }
+        public void Stop() { }
+        public void Pause() { }
+        public void Resume() { }
+    }
+}
+
+namespace System.Windows.Ink
+{
+    public class DrawingAttributes
+    {
+        public Media.Color Color { get; set; }
+        public double Width { get; set; } = 3;
+        public double Height { get; set; } = 3;
+    }
+
+    public class Stroke : DependencyObject
+    {
+        public DrawingAttributes DrawingAttributes { get; set; } = new DrawingAttributes();
+    }
+
+    public class StrokeCollection : ObservableCollection<Stroke> { }
+}

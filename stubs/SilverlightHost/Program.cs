@@ -12,7 +12,8 @@ namespace SilverlightHost
     /// <summary>
     /// Usage: SilverlightHost.exe &lt;app assembly&gt; [--source http://localhost/ClientBin/X.xap] [--init key=value,key2=value2] [--oob] [--config ServiceReferences.ClientConfig]
     /// The app runs in an AppDomain whose base is the app's folder and whose configuration file is the ServiceReferences.ClientConfig
-    /// given by --config or found next to the assembly, as Silverlight reads that file from the package.
+    /// given by --config or found next to the assembly or in a folder above it (the app project's folder), as Silverlight
+    /// reads that file from the package.
     /// </summary>
     public static class Program
     {
@@ -25,10 +26,12 @@ namespace SilverlightHost
             }
             string app = Path.GetFullPath(args[0]);
             int at = Array.IndexOf(args, "--config");
-            string config = at > 0 && at + 1 < args.Length ? Path.GetFullPath(args[at + 1])
-                : Path.Combine(Path.GetDirectoryName(app), "ServiceReferences.ClientConfig");
+            string config = at > 0 && at + 1 < args.Length ? Path.GetFullPath(args[at + 1]) : null;
+            for (var dir = new DirectoryInfo(Path.GetDirectoryName(app)); config == null && dir != null; dir = dir.Parent)
+                if (File.Exists(Path.Combine(dir.FullName, "ServiceReferences.ClientConfig")))
+                    config = Path.Combine(dir.FullName, "ServiceReferences.ClientConfig");
             var setup = new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(app) };
-            if (File.Exists(config)) setup.ConfigurationFile = config;
+            if (config != null) setup.ConfigurationFile = config;
             AppDomain domain = AppDomain.CreateDomain(Path.GetFileNameWithoutExtension(app), null, setup);
             var runner = (Runner)domain.CreateInstanceFromAndUnwrap(typeof(Runner).Assembly.Location, typeof(Runner).FullName);
             Console.WriteLine(runner.Run(args));

@@ -38,7 +38,9 @@ namespace Tests.Helpers
             return runner.Invoke(body, args);
         }
 
-        public void Dispose() { AppDomain.Unload(domain); }
+        // Under Mono, WCF in a new domain crashes the process once a domain that used WCF has been unloaded,
+        // so there the domains stay until the test process ends.
+        public void Dispose() { if (Type.GetType("Mono.Runtime") == null) AppDomain.Unload(domain); }
 
         public sealed class Runner : MarshalByRefObject
         {

@@ -10,16 +10,16 @@ namespace SLErrorManage.ManageService {
         /// Implements a method that can be called when an asynchronous Open operation completes.
         /// </summary>
         private void OnOpenCompleted(object state) {
-            // afl is raised only when it is non-null. With no handler attached, the open result is
+            // OpenCompleted is raised only when it is non-null. With no handler attached, the open result is
             // dropped without being surfaced to anyone, and that includes any error.
-            if ((this.afl != null)) {
+            if ((this.OpenCompleted != null)) {
                 // InvokeAsync hands its completion arguments over as the untyped state. This cast
                 // is valid only while OpenAsync is the sole place that registers this method as
                 // the completion callback.
                 System.ServiceModel.ClientBase<ManageServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ManageServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
                 // Only Error, Cancelled and UserState are passed on, and the Results array is left
                 // behind. That works because opening yields no values.
-                this.afl(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -72,15 +72,15 @@ namespace SLErrorManage.ManageService {
         }
         
         private void OnCloseCompleted(object state) {
-            // afm is raised only when it is non-null. With no handler attached, the close result
+            // CloseCompleted is raised only when it is non-null. With no handler attached, the close result
             // is dropped silently, and that includes any error raised while closing.
-            if ((this.afm != null)) {
+            if ((this.CloseCompleted != null)) {
                 // The state is the InvokeAsync completion arguments, so this cast holds only while
                 // CloseAsync is the sole place that registers this callback.
                 System.ServiceModel.ClientBase<ManageServiceSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ManageServiceSoap>.InvokeAsyncCompletedEventArgs)(state));
                 // Results is not forwarded, and nothing reads it here, which is why OnEndClose can
                 // return null.
-                this.afm(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -88,7 +88,7 @@ namespace SLErrorManage.ManageService {
         /// Asynchronously closes the <see cref="T:ManageServiceSoapClient"/> instance.
         /// </summary>
         public void CloseAsync() {
-            // Passing null means afm receives a null UserState. Callers who need to match a
+            // Passing null means CloseCompleted receives a null UserState. Callers who need to match a
             // completion to a request should use the overload below.
             this.CloseAsync(null);
         }
@@ -110,7 +110,7 @@ namespace SLErrorManage.ManageService {
                 this.onCloseCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCloseCompleted);
             }
             // inValues is null because closing takes no arguments. userState returns unchanged in
-            // the completion arguments handed to afm.
+            // the completion arguments handed to CloseCompleted.
             base.InvokeAsync(this.onBeginCloseDelegate, null, this.onEndCloseDelegate, this.onCloseCompletedDelegate, userState);
         }
         

@@ -1,50 +1,7 @@
 namespace SLErrorManage.ManageService {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ManageServiceSoapClient : System.ServiceModel.ClientBase<ManageServiceSoap>, ManageServiceSoap {
-        
-        public event System.EventHandler<addUserSchoolCompletedEventArgs> addUserSchoolCompleted;
-    public event System.EventHandler<doMoveCompletedEventArgs> doMoveCompleted;
-    public event System.EventHandler<delUserSchoolCompletedEventArgs> delUserSchoolCompleted;
-    public event System.EventHandler<addUserClassCompletedEventArgs> addUserClassCompleted;
-    
-    public event System.EventHandler<delUserClassCompletedEventArgs> delUserClassCompleted;
-    
-    public event System.EventHandler<delUserCompletedEventArgs> delUserCompleted;
-    
-    public event System.EventHandler<getClientSubjectCompletedEventArgs> getClientSubjectCompleted;
-    
-    public event System.EventHandler<getMindCompletedEventArgs> getMindCompleted;
-    
-    public event System.EventHandler<addUserMindCompletedEventArgs> addUserMindCompleted;
-    
-    public event System.EventHandler<getGroupMindCompletedEventArgs> getGroupMindCompleted;
-    
-    public event System.EventHandler<delMindCompletedEventArgs> delMindCompleted;
-    
-    public event System.EventHandler<addUserMenuCompletedEventArgs> addUserMenuCompleted;
-    
-    public event System.EventHandler<updateClientSubjectCompletedEventArgs> updateClientSubjectCompleted;
-    
-    public event System.EventHandler<ClientQKCompletedEventArgs> ClientQKCompleted;
-    
-    public event System.EventHandler<updateUserPassCompletedEventArgs> updateUserPassCompleted;
-    
-    public event System.EventHandler<updateOperationPassCompletedEventArgs> updateOperationPassCompleted;
-    
-    public event System.EventHandler<updateUserJXTCompletedEventArgs> updateUserJXTCompleted;
-    
-    public event System.EventHandler<updateUserSMSCompletedEventArgs> updateUserSMSCompleted;
-    
-    public event System.EventHandler<getOperationInfoCompletedEventArgs> getOperationInfoCompleted;
-    
-    public event System.EventHandler<updateIsSellCompletedEventArgs> updateIsSellCompleted;
-    
-    public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
-    
-    public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult ManageService.ManageServiceSoap.BegingetTeachers(System.AsyncCallback callback, object asyncState) {

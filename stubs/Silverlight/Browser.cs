@@ -5,14 +5,14 @@ using System.Net;
 
 namespace System.Windows.Browser
 {
-    public static class HtmlPage
+    public static partial class HtmlPage
     {
         public static bool IsEnabled => true;
         public static HtmlDocument Document { get; } = new HtmlDocument();
         public static HtmlWindow Window { get; } = new HtmlWindow();
     }
 
-    public class HtmlDocument
+    public partial class HtmlDocument
     {
         private Uri documentUri;
 
@@ -40,7 +40,7 @@ namespace System.Windows.Browser
         }
     }
 
-    public class HtmlWindow
+    public partial class HtmlWindow
     {
         public void Navigate(Uri navigateToUri) { }
         public void Navigate(Uri navigateToUri, string target) { }
@@ -48,7 +48,7 @@ namespace System.Windows.Browser
         public bool Confirm(string confirmText) { Console.WriteLine(confirmText); return true; }
     }
 
-    public static class HttpUtility
+    public static partial class HttpUtility
     {
         public static string UrlEncode(string url) => WebUtility.UrlEncode(url);
         public static string UrlDecode(string url) => WebUtility.UrlDecode(url);
@@ -60,7 +60,7 @@ namespace System.Windows.Browser
 namespace System.IO.IsolatedStorage
 {
     /// <summary>Settings kept in memory for the life of the process.</summary>
-    public sealed class IsolatedStorageSettings : Dictionary<string, object>
+    public sealed partial class IsolatedStorageSettings : Dictionary<string, object>
     {
         private IsolatedStorageSettings() { }
 

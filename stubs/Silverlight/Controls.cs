@@ -13,7 +13,7 @@ namespace System.Windows.Controls
     public enum Orientation { Vertical, Horizontal }
 
     /// <summary>A list that makes its owner the parent of the elements put in it.</summary>
-    public class PresentationFrameworkCollection<T> : Collection<T>
+    public partial class PresentationFrameworkCollection<T> : Collection<T>
     {
         internal FrameworkElement Owner;
 
@@ -30,10 +30,10 @@ namespace System.Windows.Controls
         }
     }
 
-    public class UIElementCollection : PresentationFrameworkCollection<UIElement> { }
-    public class ItemCollection : PresentationFrameworkCollection<object> { }
+    public partial class UIElementCollection : PresentationFrameworkCollection<UIElement> { }
+    public partial class ItemCollection : PresentationFrameworkCollection<object> { }
 
-    public class Control : FrameworkElement
+    public partial class Control : FrameworkElement
     {
         public Brush Foreground { get; set; }
         public Brush Background { get; set; }
@@ -51,7 +51,7 @@ namespace System.Windows.Controls
         public bool Focus() => true;
     }
 
-    public class ContentControl : Control
+    public partial class ContentControl : Control
     {
         private object content;
 
@@ -64,7 +64,7 @@ namespace System.Windows.Controls
         public DataTemplate ContentTemplate { get; set; }
     }
 
-    public class UserControl : Control
+    public partial class UserControl : Control
     {
         private UIElement content;
 
@@ -75,19 +75,19 @@ namespace System.Windows.Controls
         }
     }
 
-    public class DataTemplate { }
+    public partial class DataTemplate { }
 
-    public class Panel : FrameworkElement
+    public partial class Panel : FrameworkElement
     {
         public Panel() { Children.Owner = this; }
         public UIElementCollection Children { get; } = new UIElementCollection();
         public Brush Background { get; set; }
     }
 
-    public class RowDefinition { public GridLength Height { get; set; } = new GridLength(1, GridUnitType.Star); }
-    public class ColumnDefinition { public GridLength Width { get; set; } = new GridLength(1, GridUnitType.Star); }
+    public partial class RowDefinition { public GridLength Height { get; set; } = new GridLength(1, GridUnitType.Star); }
+    public partial class ColumnDefinition { public GridLength Width { get; set; } = new GridLength(1, GridUnitType.Star); }
 
-    public class Grid : Panel
+    public partial class Grid : Panel
     {
         public static readonly DependencyProperty RowProperty = DependencyProperty.RegisterAttached("Row", typeof(int), typeof(Grid), null);
         public static readonly DependencyProperty ColumnProperty = DependencyProperty.RegisterAttached("Column", typeof(int), typeof(Grid), null);
@@ -108,12 +108,12 @@ namespace System.Windows.Controls
         public static void SetColumnSpan(FrameworkElement element, int value) => element.SetValue(ColumnSpanProperty, value);
     }
 
-    public class StackPanel : Panel
+    public partial class StackPanel : Panel
     {
         public Orientation Orientation { get; set; }
     }
 
-    public class Canvas : Panel
+    public partial class Canvas : Panel
     {
         public static readonly DependencyProperty LeftProperty = DependencyProperty.RegisterAttached("Left", typeof(double), typeof(Canvas), null);
         public static readonly DependencyProperty TopProperty = DependencyProperty.RegisterAttached("Top", typeof(double), typeof(Canvas), null);
@@ -127,7 +127,7 @@ namespace System.Windows.Controls
         public static void SetZIndex(UIElement element, int value) => element.SetValue(ZIndexProperty, value);
     }
 
-    public class Border : FrameworkElement
+    public partial class Border : FrameworkElement
     {
         private UIElement child;
 
@@ -144,7 +144,7 @@ namespace System.Windows.Controls
         public Thickness Padding { get; set; }
     }
 
-    public class TextBlock : FrameworkElement
+    public partial class TextBlock : FrameworkElement
     {
         public string Text { get; set; } = "";
         public Brush Foreground { get; set; }
@@ -154,10 +154,10 @@ namespace System.Windows.Controls
         public TextAlignment TextAlignment { get; set; } = TextAlignment.Left;
     }
 
-    public class TextChangedEventArgs : RoutedEventArgs { }
+    public partial class TextChangedEventArgs : RoutedEventArgs { }
     public delegate void TextChangedEventHandler(object sender, TextChangedEventArgs e);
 
-    public class TextBox : Control
+    public partial class TextBox : Control
     {
         private string text = "";
 
@@ -187,28 +187,28 @@ namespace System.Windows.Controls
         public void Select(int start, int length) { SelectionStart = start; SelectionLength = length; }
     }
 
-    public class PasswordBox : Control
+    public partial class PasswordBox : Control
     {
         public string Password { get; set; } = "";
         public event RoutedEventHandler PasswordChanged;
     }
 
-    public class Button : ButtonBase { }
+    public partial class Button : ButtonBase { }
 
-    public class HyperlinkButton : ButtonBase
+    public partial class HyperlinkButton : ButtonBase
     {
         public Uri NavigateUri { get; set; }
         public string TargetName { get; set; }
     }
 
-    public class CheckBox : ToggleButton { }
+    public partial class CheckBox : ToggleButton { }
 
-    public class RadioButton : ToggleButton
+    public partial class RadioButton : ToggleButton
     {
         public string GroupName { get; set; }
     }
 
-    public class ItemsControl : Control
+    public partial class ItemsControl : Control
     {
         private IEnumerable itemsSource;
 
@@ -232,7 +232,7 @@ namespace System.Windows.Controls
         }
     }
 
-    public class SelectionChangedEventArgs : RoutedEventArgs
+    public partial class SelectionChangedEventArgs : RoutedEventArgs
     {
         public SelectionChangedEventArgs(IList removedItems, IList addedItems) { RemovedItems = removedItems; AddedItems = addedItems; }
         public IList AddedItems { get; }
@@ -241,35 +241,35 @@ namespace System.Windows.Controls
 
     public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 
-    public class ComboBox : Selector
+    public partial class ComboBox : Selector
     {
         public bool IsDropDownOpen { get; set; }
     }
 
-    public class ComboBoxItem : ListBoxItem { }
+    public partial class ComboBoxItem : ListBoxItem { }
 
-    public class ListBox : Selector
+    public partial class ListBox : Selector
     {
         public void ScrollIntoView(object item) { }
     }
 
-    public class ListBoxItem : ContentControl
+    public partial class ListBoxItem : ContentControl
     {
         public bool IsSelected { get; set; }
     }
 
-    public class Image : FrameworkElement
+    public partial class Image : FrameworkElement
     {
         public ImageSource Source { get; set; }
         public Stretch Stretch { get; set; } = Stretch.Uniform;
     }
 
-    public class InkPresenter : Canvas
+    public partial class InkPresenter : Canvas
     {
         public StrokeCollection Strokes { get; set; } = new StrokeCollection();
     }
 
-    public class MediaElement : FrameworkElement
+    public partial class MediaElement : FrameworkElement
     {
         public Uri Source { get; set; }
         public bool AutoPlay { get; set; } = true;
@@ -280,7 +280,7 @@ namespace System.Windows.Controls
         public void Stop() { }
     }
 
-    public class ScrollViewer : ContentControl
+    public partial class ScrollViewer : ContentControl
     {
         public double VerticalOffset { get; private set; }
         public double HorizontalOffset { get; private set; }
@@ -288,7 +288,7 @@ namespace System.Windows.Controls
         public void ScrollToHorizontalOffset(double offset) { HorizontalOffset = offset; }
     }
 
-    public class ChildWindow : ContentControl
+    public partial class ChildWindow : ContentControl
     {
         private bool? dialogResult;
 
@@ -321,14 +321,14 @@ namespace System.Windows.Controls
 
 namespace System.Windows.Controls.Primitives
 {
-    public class ButtonBase : ContentControl
+    public partial class ButtonBase : ContentControl
     {
         public event RoutedEventHandler Click;
 
         protected virtual void OnClick() => Click?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
     }
 
-    public class ToggleButton : ButtonBase
+    public partial class ToggleButton : ButtonBase
     {
         private bool? isChecked = false;
 
@@ -357,7 +357,7 @@ namespace System.Windows.Controls.Primitives
         }
     }
 
-    public class Selector : ItemsControl
+    public partial class Selector : ItemsControl
     {
         private int selectedIndex = -1;
 
@@ -387,7 +387,7 @@ namespace System.Windows.Controls.Primitives
         public object SelectedValue => SelectedItem;
     }
 
-    public class Popup : FrameworkElement
+    public partial class Popup : FrameworkElement
     {
         public UIElement Child { get; set; }
         public bool IsOpen { get; set; }

@@ -14,24 +14,24 @@ namespace System.Windows.Input
 
     public enum ModifierKeys { None = 0, Alt = 1, Control = 2, Shift = 4, Windows = 8, Apple = 8 }
 
-    public static class Keyboard
+    public static partial class Keyboard
     {
         public static ModifierKeys Modifiers => ModifierKeys.None;
     }
 
-    public class MouseEventArgs : RoutedEventArgs
+    public partial class MouseEventArgs : RoutedEventArgs
     {
         internal Point Position;
         public Point GetPosition(UIElement relativeTo) => Position;
     }
 
-    public class MouseButtonEventArgs : MouseEventArgs
+    public partial class MouseButtonEventArgs : MouseEventArgs
     {
         public bool Handled { get; set; }
         public int ClickCount { get; internal set; } = 1;
     }
 
-    public class KeyEventArgs : RoutedEventArgs
+    public partial class KeyEventArgs : RoutedEventArgs
     {
         public Key Key { get; internal set; }
         public int PlatformKeyCode { get; internal set; }

@@ -23,7 +23,7 @@ namespace System.Windows.Media
         public static bool operator !=(Color a, Color b) => !a.Equals(b);
     }
 
-    public static class Colors
+    public static partial class Colors
     {
         public static Color Black => Color.FromArgb(0xFF, 0x00, 0x00, 0x00);
         public static Color White => Color.FromArgb(0xFF, 0xFF, 0xFF, 0xFF);
@@ -42,33 +42,33 @@ namespace System.Windows.Media
         public static Color LightGray => Color.FromArgb(0xFF, 0xD3, 0xD3, 0xD3);
     }
 
-    public class Brush : DependencyObject
+    public partial class Brush : DependencyObject
     {
         public double Opacity { get; set; } = 1.0;
     }
 
-    public class SolidColorBrush : Brush
+    public partial class SolidColorBrush : Brush
     {
         public SolidColorBrush() { }
         public SolidColorBrush(Color color) { Color = color; }
         public Color Color { get; set; }
     }
 
-    public class ImageSource : DependencyObject { }
+    public partial class ImageSource : DependencyObject { }
 
-    public class FontFamily
+    public partial class FontFamily
     {
         public FontFamily(string familyName) { Source = familyName; }
         public string Source { get; }
         public override string ToString() => Source;
     }
 
-    public class Transform : DependencyObject { }
+    public partial class Transform : DependencyObject { }
 }
 
 namespace System.Windows.Media.Imaging
 {
-    public class BitmapSource : ImageSource
+    public partial class BitmapSource : ImageSource
     {
         public int PixelWidth { get; protected set; }
         public int PixelHeight { get; protected set; }
@@ -76,7 +76,7 @@ namespace System.Windows.Media.Imaging
         public void SetSource(Stream streamSource) { }
     }
 
-    public class BitmapImage : BitmapSource
+    public partial class BitmapImage : BitmapSource
     {
         public BitmapImage() { }
         public BitmapImage(Uri uriSource) { UriSource = uriSource; }
@@ -84,7 +84,7 @@ namespace System.Windows.Media.Imaging
     }
 
     /// <summary>A bitmap with real ARGB pixels, row by row.</summary>
-    public class WriteableBitmap : BitmapSource
+    public partial class WriteableBitmap : BitmapSource
     {
         public WriteableBitmap(int pixelWidth, int pixelHeight)
         {
@@ -110,12 +110,12 @@ namespace System.Windows.Media.Imaging
 
 namespace System.Windows.Media.Animation
 {
-    public class Timeline : DependencyObject
+    public partial class Timeline : DependencyObject
     {
         public event EventHandler Completed;
     }
 
-    public class Storyboard : Timeline
+    public partial class Storyboard : Timeline
     {
         public Collection<Timeline> Children { get; } = new Collection<Timeline>();
         public void Begin() { }
@@ -127,17 +127,17 @@ namespace System.Windows.Media.Animation
 
 namespace System.Windows.Ink
 {
-    public class DrawingAttributes
+    public partial class DrawingAttributes
     {
         public Media.Color Color { get; set; }
         public double Width { get; set; } = 3;
         public double Height { get; set; } = 3;
     }
 
-    public class Stroke : DependencyObject
+    public partial class Stroke : DependencyObject
     {
         public DrawingAttributes DrawingAttributes { get; set; } = new DrawingAttributes();
     }
 
-    public class StrokeCollection : ObservableCollection<Stroke> { }
+    public partial class StrokeCollection : ObservableCollection<Stroke> { }
 }

@@ -6,7 +6,7 @@ using System.Threading;
 namespace System.Windows.Threading
 {
     /// <summary>The one UI dispatcher: BeginInvoke and posts to its synchronization context queue work that Run carries out.</summary>
-    public class Dispatcher
+    public partial class Dispatcher
     {
         internal static readonly Dispatcher Current = new Dispatcher();
         private readonly Queue<Action> queue = new Queue<Action>();
@@ -42,9 +42,9 @@ namespace System.Windows.Threading
         }
     }
 
-    public class DispatcherOperation { }
+    public partial class DispatcherOperation { }
 
-    public class DispatcherSynchronizationContext : SynchronizationContext
+    public partial class DispatcherSynchronizationContext : SynchronizationContext
     {
         public override void Post(SendOrPostCallback d, object state) => Dispatcher.Current.BeginInvoke(() => d(state));
         public override void Send(SendOrPostCallback d, object state) => d(state);
@@ -52,7 +52,7 @@ namespace System.Windows.Threading
     }
 
     /// <summary>A timer whose Tick is posted to the dispatcher.</summary>
-    public class DispatcherTimer
+    public partial class DispatcherTimer
     {
         private Timer timer;
 

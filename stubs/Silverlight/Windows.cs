@@ -14,7 +14,7 @@ namespace System.Windows
 {
     public delegate void PropertyChangedCallback(DependencyObject d, DependencyPropertyChangedEventArgs e);
 
-    public class PropertyMetadata
+    public partial class PropertyMetadata
     {
         public PropertyMetadata(object defaultValue) { DefaultValue = defaultValue; }
         public PropertyMetadata(PropertyChangedCallback propertyChangedCallback) { PropertyChangedCallback = propertyChangedCallback; }
@@ -23,7 +23,7 @@ namespace System.Windows
         public PropertyChangedCallback PropertyChangedCallback { get; }
     }
 
-    public class DependencyPropertyChangedEventArgs : EventArgs
+    public partial class DependencyPropertyChangedEventArgs : EventArgs
     {
         public DependencyPropertyChangedEventArgs(DependencyProperty property, object oldValue, object newValue) { Property = property; OldValue = oldValue; NewValue = newValue; }
         public DependencyProperty Property { get; }
@@ -31,7 +31,7 @@ namespace System.Windows
         public object NewValue { get; }
     }
 
-    public class DependencyProperty
+    public partial class DependencyProperty
     {
         public static readonly object UnsetValue = new object();
         internal string Name;
@@ -48,7 +48,7 @@ namespace System.Windows
             => Metadata?.DefaultValue ?? (PropertyType.IsValueType ? Activator.CreateInstance(PropertyType) : null);
     }
 
-    public class DependencyObject
+    public partial class DependencyObject
     {
         private readonly Dictionary<DependencyProperty, object> values = new Dictionary<DependencyProperty, object>();
 
@@ -125,19 +125,19 @@ namespace System.Windows
         public bool IsAbsolute => GridUnitType == GridUnitType.Pixel;
     }
 
-    public class RoutedEventArgs : EventArgs
+    public partial class RoutedEventArgs : EventArgs
     {
         public object OriginalSource { get; set; }
     }
 
     public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
 
-    public class ResourceDictionary : Dictionary<object, object>
+    public partial class ResourceDictionary : Dictionary<object, object>
     {
         public bool Contains(object key) => ContainsKey(key);
     }
 
-    public class UIElement : DependencyObject
+    public partial class UIElement : DependencyObject
     {
         public Visibility Visibility { get; set; }
         public double Opacity { get; set; } = 1.0;
@@ -159,7 +159,7 @@ namespace System.Windows
         public void UpdateLayout() { }
     }
 
-    public class FrameworkElement : UIElement
+    public partial class FrameworkElement : UIElement
     {
         internal Dictionary<string, object> nameScope;
 
@@ -200,14 +200,14 @@ namespace System.Windows
         internal void RaiseLoaded() => Loaded?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
     }
 
-    public class Style
+    public partial class Style
     {
         public Style() { }
         public Style(Type targetType) { TargetType = targetType; }
         public Type TargetType { get; set; }
     }
 
-    public class SizeChangedEventArgs : RoutedEventArgs
+    public partial class SizeChangedEventArgs : RoutedEventArgs
     {
         public Size NewSize { get; internal set; }
         public Size PreviousSize { get; internal set; }
@@ -215,7 +215,7 @@ namespace System.Windows
 
     public delegate void SizeChangedEventHandler(object sender, SizeChangedEventArgs e);
 
-    public static class MessageBox
+    public static partial class MessageBox
     {
         public static MessageBoxResult Show(string messageBoxText)
         {
@@ -227,12 +227,12 @@ namespace System.Windows
             => Show(messageBoxText);
     }
 
-    public class StartupEventArgs : EventArgs
+    public partial class StartupEventArgs : EventArgs
     {
         public IDictionary<string, string> InitParams { get; internal set; } = new Dictionary<string, string>();
     }
 
-    public class ApplicationUnhandledExceptionEventArgs : EventArgs
+    public partial class ApplicationUnhandledExceptionEventArgs : EventArgs
     {
         public ApplicationUnhandledExceptionEventArgs(Exception ex, bool handled) { ExceptionObject = ex; Handled = handled; }
         public Exception ExceptionObject { get; set; }
@@ -241,14 +241,14 @@ namespace System.Windows
 
     namespace Interop
     {
-        public class SilverlightHost
+        public partial class SilverlightHost
         {
             public Uri Source { get; internal set; }
             public IDictionary<string, string> InitParams { get; } = new Dictionary<string, string>();
             public Content Content { get; } = new Content();
         }
 
-        public class Content
+        public partial class Content
         {
             public double ActualWidth { get; internal set; }
             public double ActualHeight { get; internal set; }
@@ -258,7 +258,7 @@ namespace System.Windows
         }
     }
 
-    public class Window
+    public partial class Window
     {
         public WindowState WindowState { get; set; }
         public double Top { get; set; }
@@ -277,13 +277,13 @@ namespace System.Windows
         }
     }
 
-    public class ClosingEventArgs : CancelEventArgs
+    public partial class ClosingEventArgs : CancelEventArgs
     {
         public ClosingEventArgs(bool isCancelable) { IsCancelable = isCancelable; }
         public bool IsCancelable { get; }
     }
 
-    public class Application
+    public partial class Application
     {
         public Application() { Current = this; }
 
@@ -341,7 +341,7 @@ namespace System.Windows
 
     public delegate void StartupEventHandler(object sender, StartupEventArgs e);
 
-    public class Deployment : DependencyObject
+    public partial class Deployment : DependencyObject
     {
         public static Deployment Current { get; } = new Deployment();
     }
@@ -349,7 +349,7 @@ namespace System.Windows
 
 namespace System.Windows.Resources
 {
-    public class StreamResourceInfo
+    public partial class StreamResourceInfo
     {
         public StreamResourceInfo(Stream stream, string contentType) { Stream = stream; ContentType = contentType; }
         public Stream Stream { get; }
@@ -359,7 +359,7 @@ namespace System.Windows.Resources
 
 namespace System.Windows.Markup
 {
-    public class XamlParseException : Exception
+    public partial class XamlParseException : Exception
     {
         public XamlParseException(string message) : base(message) { }
         public XamlParseException(string message, Exception innerException) : base(message, innerException) { }

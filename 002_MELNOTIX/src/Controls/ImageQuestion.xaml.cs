@@ -13,6 +13,7 @@ using ImageTools;
 using System.Windows.Media.Imaging;
 using System.Collections.ObjectModel;
 using SLErrorManage.ErrorService;
+using SLErrorManage.Controls;
 using System.Windows.Controls.Primitives;
 using ImageTools.Helpers;
 using ImageTools.Utils;

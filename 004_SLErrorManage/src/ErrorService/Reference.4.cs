@@ -645,6 +645,7 @@ namespace SLErrorManage.ErrorService {
         private int questionCountField;
         private int publicQuestionCountField;
         private System.Nullable<System.Guid> baseTypeGuidField;
+        private string questionTypeNameField;
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public System.Guid TypeGuid {
             get {
@@ -763,6 +764,16 @@ namespace SLErrorManage.ErrorService {
             set {
                 this.baseTypeGuidField = value;
                 this.RaisePropertyChanged("BaseTypeGuid");
+            }
+        }
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public string QuestionTypeName {
+            get {
+                return this.questionTypeNameField;
+            }
+            set {
+                this.questionTypeNameField = value;
+                this.RaisePropertyChanged("QuestionTypeName");
             }
         }
     }

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Media.Imaging;
 using System.Runtime.InteropServices.Automation;
 using System.IO;
-using SLErrorManage.msgServer;
-using System.Json;
 using System.Windows;
 using System.Windows.Browser;
 

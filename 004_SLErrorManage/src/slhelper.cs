@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.Xml.Serialization;
-using System.Windows.Controls.Data;
 using System.ServiceModel;
 using System.ServiceModel.DomainServices.Client;
 using System.ComponentModel.DataAnnotations;

@@ -384,7 +384,7 @@ namespace System.Windows.Controls.Primitives
             set => SelectedIndex = value == null ? -1 : Items.IndexOf(value);
         }
 
-        public object SelectedValue => SelectedItem;
+        public object SelectedValue { get => SelectedItem; set => SelectedItem = value; }
     }
 
     public partial class Popup : FrameworkElement

@@ -277,12 +277,6 @@ namespace System.Windows
         }
     }
 
-    public partial class ClosingEventArgs : CancelEventArgs
-    {
-        public ClosingEventArgs(bool isCancelable) { IsCancelable = isCancelable; }
-        public bool IsCancelable { get; }
-    }
-
     public partial class Application
     {
         public Application() { Current = this; }

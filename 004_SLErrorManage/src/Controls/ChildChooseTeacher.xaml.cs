@@ -5,7 +5,6 @@ using System.Windows.Documents;
 using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
-using SLErrorManage.Class;
 using SLErrorManage.ErrorService;
 using System.Collections.Generic;
 using System.ServiceModel;

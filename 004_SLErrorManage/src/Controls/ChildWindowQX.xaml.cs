@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Controls.Navigation;
 using SLErrorManage.ErrorService;
 using System.Windows.Browser;
 using ImageTools.Controls;

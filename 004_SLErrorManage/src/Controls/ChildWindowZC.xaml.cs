@@ -3,9 +3,7 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
-using SLErrorManage.Class;
 using SLErrorManage.ErrorService;
-using RC.Library;
 using System.Windows.Browser;
 using System.Windows.Resources;
 

@@ -1,13 +1,8 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using RC.Library.UserComponent.Extend;
-using RC.Library;
 using SLErrorManage.ErrorService;
-using System.Windows.Interactivity;
-using SLErrorManage.data;
 using System.ServiceModel.DomainServices.Client;
-using SLErrorManage.Class;
 using System.Windows.Input;
 using System.Windows.Browser;
 using System.Windows.Resources;

@@ -18,7 +18,6 @@ using SLErrorManage.Controls;
 using SLErrorManage.ErrorService;
 using System.Text.RegularExpressions;
 using System.Threading;
-using System.Windows.Media.Effects;
 using RC2Controls;
 using System.Windows.Threading;
 using System.Windows.Browser;

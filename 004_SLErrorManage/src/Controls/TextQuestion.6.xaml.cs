@@ -9,7 +9,6 @@ using System.Windows.Media.Animation;
 using System.Windows.Resources;
 using System.Windows.Threading;
 using System.IO.IsolatedStorage;
-using SLErrorManage.ALLMessageControl;
 using System.Windows.Controls.Primitives;
 using System.Runtime.InteropServices.Automation;
 using System.Text;

@@ -6,7 +6,6 @@ using System.Windows.Media.Animation;
 using SLErrorManage.ErrorService;
 using System.IO;
 using System.Windows.Controls.Primitives;
-using SLErrorManage.Resources;
 
 using System.Windows.Media.Imaging;
 using System.Windows.Browser;

@@ -20,7 +20,7 @@ using ImageTools.IO.Png;
 using ImageTools.Utils;
 using System.Windows.Controls.Primitives;
 
-namespace MELNOTIX.Controls
+namespace SLErrorManage.Controls
 {
     public partial class ChildWindowAnswerStroke : ChildWindow
     {

@@ -1,0 +1,67 @@
+// Plain stand-in for Silverlight: more of System.Windows.Controls (Slider, ScrollViewer sizes, WebBrowser, file dialogs).
+using System;
+using System.IO;
+using System.Windows.Controls.Primitives;
+
+namespace System.Windows.Controls
+{
+    public partial class Slider : RangeBase { }
+
+    public partial class ScrollViewer
+    {
+        public double ViewportWidth => ActualWidth;
+        public double ViewportHeight => ActualHeight;
+        public double ExtentHeight => (Content as FrameworkElement)?.ActualHeight ?? 0;
+    }
+
+    public partial class WebBrowser : FrameworkElement
+    {
+        public Uri Source { get; set; }
+        public event Navigation.LoadCompletedEventHandler LoadCompleted;
+
+        public void Navigate(Uri uri) { Source = uri; }
+        public void NavigateToString(string text) { }
+        public object InvokeScript(string scriptName, params string[] args) => null;
+    }
+
+    public sealed partial class OpenFileDialog
+    {
+        public string Filter { get; set; } = "";
+        public int FilterIndex { get; set; } = 1;
+        public bool Multiselect { get; set; }
+        public FileInfo File { get; private set; }
+        public Collections.Generic.IEnumerable<FileInfo> Files { get; private set; } = new FileInfo[0];
+
+        /// <summary>No one to ask here: the user cancels.</summary>
+        public bool? ShowDialog() => false;
+    }
+
+    public sealed partial class SaveFileDialog
+    {
+        public string Filter { get; set; } = "";
+        public int FilterIndex { get; set; } = 1;
+        public string DefaultExt { get; set; } = "";
+        public string SafeFileName => "";
+
+        /// <summary>No one to ask here: the user cancels.</summary>
+        public bool? ShowDialog() => false;
+
+        public Stream OpenFile() => throw new InvalidOperationException("No file was chosen.");
+    }
+}
+
+namespace System.Windows.Controls.Primitives
+{
+    public abstract partial class RangeBase : Control
+    {
+        public double Minimum { get; set; }
+        public double Maximum { get; set; } = 1;
+        public double Value { get; set; }
+        public event RoutedPropertyChangedEventHandler<double> ValueChanged;
+    }
+}
+
+namespace System.Windows.Navigation
+{
+    public delegate void LoadCompletedEventHandler(object sender, NavigationEventArgs e);
+}

@@ -1,4 +1,4 @@
-// Plain stand-in for Silverlight: more of System.Windows.Controls (Slider, ScrollViewer sizes, WebBrowser, file dialogs).
+// Plain stand-in for Silverlight: more of System.Windows.Controls (Slider, ScrollViewer sizes, MediaElement sources, WebBrowser, file dialogs).
 using System;
 using System.IO;
 using System.Windows.Controls.Primitives;
@@ -12,6 +12,14 @@ namespace System.Windows.Controls
         public double ViewportWidth => ActualWidth;
         public double ViewportHeight => ActualHeight;
         public double ExtentHeight => (Content as FrameworkElement)?.ActualHeight ?? 0;
+    }
+
+    public partial class MediaElement
+    {
+        public Media.MediaElementState CurrentState { get; private set; } = Media.MediaElementState.Closed;
+        public Duration NaturalDuration { get; private set; }
+
+        public void SetSource(Stream stream) { CurrentState = Media.MediaElementState.Stopped; }
     }
 
     public partial class WebBrowser : FrameworkElement
@@ -59,6 +67,11 @@ namespace System.Windows.Controls.Primitives
         public double Value { get; set; }
         public event RoutedPropertyChangedEventHandler<double> ValueChanged;
     }
+}
+
+namespace System.Windows.Media
+{
+    public enum MediaElementState { Closed, Opening, Buffering, Playing, Paused, Stopped, Individualizing, AcquiringLicense }
 }
 
 namespace System.Windows.Navigation

@@ -1,4 +1,4 @@
-// Plain stand-in for Silverlight: more of System.Windows.Media, .Media.Animation and System.Windows.Ink (transforms, brushes, geometry, capture devices, key frames, stylus strokes).
+// Plain stand-in for Silverlight: more of System.Windows.Media, .Media.Animation, .Media.Effects and System.Windows.Ink (transforms, brushes, geometry, projection, blur, capture devices, key frames, stylus strokes).
 using System;
 using System.Collections.ObjectModel;
 
@@ -108,9 +108,13 @@ namespace System.Windows.Media.Animation
         public static readonly DependencyProperty TargetProperty = DependencyProperty.RegisterAttached("Target", typeof(DependencyObject), typeof(Storyboard), null);
         public static readonly DependencyProperty TargetPropertyProperty = DependencyProperty.RegisterAttached("TargetProperty", typeof(PropertyPath), typeof(Storyboard), null);
 
+        public ClockState GetCurrentState() => ClockState.Stopped;
+
         public static void SetTarget(Timeline timeline, DependencyObject target) => timeline.SetValue(TargetProperty, target);
         public static void SetTargetProperty(Timeline element, PropertyPath path) => element.SetValue(TargetPropertyProperty, path);
     }
+
+    public enum ClockState { Active, Filling, Stopped }
 
     public partial class DoubleAnimation : Timeline
     {
@@ -137,6 +141,7 @@ namespace System.Windows.Media.Animation
     {
         public TimeSpan? TimeSpan { get; private set; }
         public static KeyTime FromTimeSpan(TimeSpan timeSpan) => new KeyTime { TimeSpan = timeSpan };
+        public static implicit operator KeyTime(TimeSpan timeSpan) => FromTimeSpan(timeSpan);
     }
 }
 
@@ -171,5 +176,25 @@ namespace System.Windows.Ink
             }
             return hit;
         }
+    }
+}
+
+namespace System.Windows.Media
+{
+    public abstract partial class Projection : DependencyObject { }
+
+    public sealed partial class PlaneProjection : Projection
+    {
+        public double RotationY { get; set; }
+    }
+}
+
+namespace System.Windows.Media.Effects
+{
+    public abstract partial class Effect : DependencyObject { }
+
+    public sealed partial class BlurEffect : Effect
+    {
+        public double Radius { get; set; } = 5;
     }
 }

@@ -14,7 +14,11 @@ namespace System.Windows.Controls
         public object SelectedItem { get; set; }
         public int SelectedIndex { get; set; } = -1;
         public bool IsReadOnly { get; set; }
+        public DataGridColumn CurrentColumn { get; set; }
         public event SelectionChangedEventHandler SelectionChanged;
+
+        public bool BeginEdit() => !IsReadOnly;
+        public void ScrollIntoView(object item, DataGridColumn column) { }
     }
 
     public abstract partial class DataGridColumn : DependencyObject
@@ -49,6 +53,8 @@ namespace System.Windows.Controls
         public string Text { get; set; } = "";
         public Collections.IEnumerable ItemsSource { get; set; }
         public object SelectedItem { get; set; }
+        public int MinimumPrefixLength { get; set; } = 1;
+        public bool IsDropDownOpen { get; set; }
     }
 
     public partial class TabControl : Selector { }

@@ -66,6 +66,8 @@ namespace System.Windows
     {
         public event MouseButtonEventHandler MouseRightButtonDown;
         public event MouseEventHandler LostMouseCapture;
+        public Media.Projection Projection { get; set; }
+        public Media.Effects.Effect Effect { get; set; }
     }
 
     public partial class FrameworkElement

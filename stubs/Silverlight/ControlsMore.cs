@@ -7,6 +7,8 @@ namespace System.Windows.Controls
 {
     public partial class Slider : RangeBase { }
 
+    public partial class ProgressBar : RangeBase { }
+
     public partial class ScrollViewer
     {
         public double ViewportWidth => ActualWidth;

@@ -137,6 +137,8 @@ namespace System.Windows.Media.Animation
 
     public partial class EasingDoubleKeyFrame : DoubleKeyFrame { }
 
+    public partial class LinearDoubleKeyFrame : DoubleKeyFrame { }
+
     public struct KeyTime
     {
         public TimeSpan? TimeSpan { get; private set; }

@@ -38,7 +38,8 @@ namespace Tests.Helpers
             return runner.Invoke(body, args);
         }
 
-        public void Dispose() { AppDomain.Unload(domain); }
+        // Not unloaded: under Mono, WCF in a new domain crashes the process once a domain that ran WCF was unloaded.
+        public void Dispose() { }
 
         public sealed class Runner : MarshalByRefObject
         {

@@ -1,3 +1,5 @@
+using EntityKeyMember = SLErrorManage.ErrorService.EntityKeyMember;
+
 namespace SuperviseClient.ServiceTeacher {
     
     

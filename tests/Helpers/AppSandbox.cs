@@ -11,6 +11,8 @@ namespace Tests.Helpers
     public sealed class AppSandbox : IDisposable
     {
         private readonly AppDomain domain;
+        // Mono's remoting races when test classes running in parallel create or enter domains: one sandbox at a time.
+        private static readonly object Gate = new object();
 
         public AppSandbox(string appFolder)
         {
@@ -19,7 +21,7 @@ namespace Tests.Helpers
                 ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
                 ConfigurationFile = Path.Combine(RepoRoot, appFolder, "ServiceReferences.ClientConfig"),
             };
-            domain = AppDomain.CreateDomain(appFolder, null, setup);
+            lock (Gate) domain = AppDomain.CreateDomain(appFolder, null, setup);
         }
 
         public static string RepoRoot
@@ -34,8 +36,11 @@ namespace Tests.Helpers
 
         public object Run(Func<object[], object> body, params object[] args)
         {
-            var runner = (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
-            return runner.Invoke(body, args);
+            lock (Gate)
+            {
+                var runner = (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
+                return runner.Invoke(body, args);
+            }
         }
 
         // Not unloaded: under Mono, WCF in a new domain crashes the process once a domain that ran WCF was unloaded.

@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Threading;
+using SuperviseClient;
+using SuperviseClient.ServiceTeacher;
+using Tests.Helpers;
+using Xunit;
+
+namespace Tests
+{
+    public class SuperviseClientTests
+    {
+        [Fact]
+        public void NotesFolderListsEachNoteAndRendersTheSelectedOne()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "notes" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string pic = Path.Combine(dir, "p.png");
+            File.WriteAllBytes(pic, new byte[] { 1 });
+            File.WriteAllText(Path.Combine(dir, "a.xml"), "<Supervise><SuperviseInfo Flag=\"0\" Info=\"课堂纪律良好\" Tag=\"\" /></Supervise>");
+            File.WriteAllText(Path.Combine(dir, "b.xml"), "<Supervise><SuperviseInfo Flag=\"1\" Info=\"板书\" Tag=\"" + pic + "\" /></Supervise>");
+            try
+            {
+                var window = new childDD();
+                window.load(dir, 1);
+                var names = (ComboBox)window.FindName("cobName");
+                var rich = (RichTextBox)window.FindName("richTxt");
+                Assert.Equal(new[] { "a", "b" }, names.Items.Cast<ComboBoxItem>().Select(i => (string)i.Content).OrderBy(n => n));
+
+                names.SelectedItem = names.Items.Cast<ComboBoxItem>().Single(i => (string)i.Content == "a");
+                var text = (TextBlock)((InlineUIContainer)((Paragraph)rich.Blocks.Single()).Inlines.Single()).Child;
+                Assert.Equal("课堂纪律良好", text.Text);
+
+                names.SelectedItem = names.Items.Cast<ComboBoxItem>().Single(i => (string)i.Content == "b");
+                var panel = (StackPanel)((InlineUIContainer)((Paragraph)rich.Blocks.Single()).Inlines.Single()).Child;
+                Assert.Equal("板书", ((TextBlock)panel.Children[0]).Text);
+                Assert.Equal(pic, ((Image)panel.Children[1]).Tag);
+            }
+            finally { Directory.Delete(dir, true); }
+        }
+
+        // In the sandbox: the host's part (Host.Source, the dispatcher), then the report tab is chosen.
+        private static object ShowReportTab(object[] args)
+        {
+            SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext());
+            var app = new Application();
+            app.Host.Source = new Uri((string)args[0] + "ClientBin/SuperviseClient.xap");
+            var output = new StringWriter();
+            Console.SetOut(output);
+            var window = new childDD();
+            window.load((string)args[1], 12);
+            ((TabControl)window.FindName("tabList")).SelectedIndex = 1;
+            var loading = (FrameworkElement)window.FindName("loading");
+            string during = loading.Visibility.ToString();
+            for (int i = 0; i < 100 && loading.Visibility == Visibility.Visible; i++)
+                Dispatcher.Current.Run(TimeSpan.FromMilliseconds(100), TimeSpan.FromMilliseconds(100));
+            var list = (ComboBox)window.FindName("cobBGName");
+            list.SelectedIndex = list.Items.Count - 1;
+            return during + "|" + loading.Visibility + "|" + string.Join(",", list.Items.Cast<Report>().Select(r => r.Title))
+                + "|" + ((TextBlock)window.FindName("txtBG")).Text + "|" + output.ToString().Trim();
+        }
+
+        [Fact]
+        public void ReportTabFillsTheReportsOfTheGroupFromTeacherService()
+        {
+            using (var server = new SoapServer((action, body) =>
+                "<GetReportsResponse xmlns=\"http://tempuri.org/\"><GetReportsResult>" +
+                "<Report><ReportGuid>00000000-0000-0000-0000-000000000001</ReportGuid><TeacherNumber>3</TeacherNumber><StudentNumber>12</StudentNumber><Title>Week 1</Title><Info>good</Info></Report>" +
+                "<Report><ReportGuid>00000000-0000-0000-0000-000000000002</ReportGuid><TeacherNumber>3</TeacherNumber><StudentNumber>12</StudentNumber><Title>Week 2</Title><Info>better</Info></Report>" +
+                "</GetReportsResult></GetReportsResponse>"))
+            using (var sandbox = new AppSandbox("005_SuperviseClient"))
+            {
+                var r = sandbox.Run(ShowReportTab, server.Address, Path.GetTempPath());
+                Assert.Equal("Visible|Collapsed|Week 1,Week 2|better|", r);
+                Assert.Contains("<GroupNumber>12</GroupNumber>", server.Requests.Single());
+            }
+        }
+
+        [Fact]
+        public void FailedReportCallLeavesTheListEmptyAndHidesLoading()
+        {
+            using (var server = new SoapServer((action, body) => SoapServer.Fault("down")))
+            using (var sandbox = new AppSandbox("005_SuperviseClient"))
+                Assert.Equal("Visible|Collapsed|||加载督导报告失败", sandbox.Run(ShowReportTab, server.Address, Path.GetTempPath()));
+        }
+    }
+}

@@ -1,7 +1,5 @@
 namespace SLErrorManage.ServiceRoom {
     using System;
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ClassRoomSoapClient : System.ServiceModel.ClientBase<ClassRoomSoap>, ClassRoomSoap {
      
         private void OnGetTeachersTopJBCompleted(object state) {

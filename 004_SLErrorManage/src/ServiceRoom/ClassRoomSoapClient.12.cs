@@ -4,8 +4,6 @@ namespace SLErrorManage.ServiceRoom {
     using System.ServiceModel;
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ClassRoomSoapClient : System.ServiceModel.ClientBase<ClassRoomSoap>, ClassRoomSoap {
         #region Callbacks
         private System.IAsyncResult OnBeginGetCzjl(object[] inValues, System.AsyncCallback callback, object asyncState)

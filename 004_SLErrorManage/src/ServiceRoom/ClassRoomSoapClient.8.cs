@@ -6,8 +6,6 @@ namespace SLErrorManage.ServiceRoom {
     using System.Collections.ObjectModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ClassRoomSoapClient : System.ServiceModel.ClientBase<ClassRoomSoap>, ClassRoomSoap {
 
         private void OnTeacherUserUpdateCompleted(object state) {

@@ -30,9 +30,9 @@ namespace SLErrorManage.ServiceRoom
         }
         
         private void OngethtmodelCompleted(object state) {
-            if ((this.akq != null)) {
+            if ((this.gethtmodelCompleted != null)) {
                 System.ServiceModel.ClientBase<SLErrorManage.ServiceRoom.ClassRoomSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SLErrorManage.ServiceRoom.ClassRoomSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.akq(this, new SLErrorManage.ServiceRoom.gethtmodelCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gethtmodelCompleted(this, new SLErrorManage.ServiceRoom.gethtmodelCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -64,9 +64,9 @@ namespace SLErrorManage.ServiceRoom
         }
         
         private void OnOpenCompleted(object state) {
-            if ((this.akr != null)) {
+            if ((this.OpenCompleted != null)) {
                 System.ServiceModel.ClientBase<SLErrorManage.ServiceRoom.ClassRoomSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SLErrorManage.ServiceRoom.ClassRoomSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.akr(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -97,9 +97,9 @@ namespace SLErrorManage.ServiceRoom
         }
 
         private void OnCloseCompleted(object state) {
-            if ((this.aks != null)) {
+            if ((this.CloseCompleted != null)) {
                 System.ServiceModel.ClientBase<SLErrorManage.ServiceRoom.ClassRoomSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SLErrorManage.ServiceRoom.ClassRoomSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.aks(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -38,7 +38,9 @@ namespace Tests.Helpers
             return runner.Invoke(body, args);
         }
 
-        public void Dispose() { AppDomain.Unload(domain); }
+        // No AppDomain.Unload: under Mono, unloading a domain that made an async WCF call (ClientBase.InvokeAsync)
+        // crashes the test host at the next such domain. The domain lives until the test process ends.
+        public void Dispose() { }
 
         public sealed class Runner : MarshalByRefObject
         {

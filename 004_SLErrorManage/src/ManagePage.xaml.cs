@@ -20,6 +20,7 @@ using SLErrorManage.ErrorService;
 using SLErrorManage.BakService;
 using ImageTools;
 using Window = SLErrorManage.Controls.Window;
+using getProgramCompletedEventArgs = SLErrorManage.BakService.getProgramCompletedEventArgs;
 
 namespace SLErrorManage
 {

@@ -7,7 +7,7 @@ namespace System.Runtime.InteropServices.Automation
     {
         public static bool IsAvailable => false;
 
-        public static object CreateObject(string progID)
+        public static dynamic CreateObject(string progID)
         {
             throw new NotSupportedException("COM automation is not available.");
         }

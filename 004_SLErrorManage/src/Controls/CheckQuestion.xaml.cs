@@ -10,7 +10,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
-using ImageTools;
 using System.Xml.Linq;
 using System.Windows.Controls.Primitives;
 

@@ -2,6 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System;
+using SLErrorManage.ErrorService;
 
 namespace SLErrorManage.Controls
 {

@@ -90,7 +90,7 @@ namespace SLErrorManage.Controls
             // The weakness list below is filtered by this subject, so it must be set first.
             CurrSubject = q.SubjectGuid;
             //弱点信息
-            autotxtWeakness.ItemsSource = info.InformationKeys.Where((wk) => wk.Subject == CurrSubject).OrderBy((p) => p.InformationText).ToList();
+            autotxtWeakness.ItemsSource = info.InformationKeys.Where((wk) => wk.SubjectGuid == CurrSubject).OrderBy((p) => p.InformationKeyName).ToList();
             ////重筛子类型,重新设置题型
             loadType();
             // Single throws unless exactly one loaded type matches, and nothing in this method

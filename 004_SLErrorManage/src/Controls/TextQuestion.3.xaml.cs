@@ -251,9 +251,9 @@ namespace SLErrorManage.Controls
                         // Xaml{extra}A,x{ID}B,y{extra}A,z{ID}B,w.
                         string extra = "{" + CurrQuestionType.BaseTypeGuid.ToString().ToUpper() + "}";
                         question.QuestionText = richText.Xaml + extra;
-                        // Sub-questions are written in itemindex order so the parts line up with
+                        // Sub-questions are written in XH order so the parts line up with
                         // their positions in the text.
-                        foreach (tabanswer tabanswers in tabAnswers.OrderBy(tt => tt.itemindex))
+                        foreach (tabanswer tabanswers in tabAnswers.OrderBy(tt => tt.XH))
                         {
                             foreach (Answer line in tabanswers.answers)
                             {
@@ -297,7 +297,7 @@ namespace SLErrorManage.Controls
                     {
                         string extra = "{" + CurrQuestionType.BaseTypeGuid.ToString().ToUpper() + "}";
                         question.QuestionText = richText.Xaml + extra;
-                        foreach (tabanswer tabanswers in tabAnswers.OrderBy(tt => tt.itemindex))
+                        foreach (tabanswer tabanswers in tabAnswers.OrderBy(tt => tt.XH))
                         {
                             foreach (Answer line in tabanswers.answers)
                             {
@@ -337,7 +337,7 @@ namespace SLErrorManage.Controls
                     {
                         string extra = "{" + CurrQuestionType.BaseTypeGuid.ToString().ToUpper() + "}";
                         question.QuestionText = richText.Xaml;
-                        foreach (tabanswer tabanswers in tabAnswers.OrderBy(tt => tt.itemindex))
+                        foreach (tabanswer tabanswers in tabAnswers.OrderBy(tt => tt.XH))
                         {
                             foreach (Answer line in tabanswers.answers)
                             {
@@ -370,7 +370,7 @@ namespace SLErrorManage.Controls
                     {
                         string extra = "{" + CurrQuestionType.BaseTypeGuid.ToString().ToUpper() + "}";
                         question.QuestionText = richText.Xaml;
-                        foreach (tabanswer tabanswers in tabAnswers.OrderBy(tt => tt.itemindex))
+                        foreach (tabanswer tabanswers in tabAnswers.OrderBy(tt => tt.XH))
                         {
                             foreach (Answer line in tabanswers.answers)
                             {
@@ -395,7 +395,7 @@ namespace SLErrorManage.Controls
                     {
                         string extra = "{" + CurrQuestionType.BaseTypeGuid.ToString().ToUpper() + "}";
                         question.QuestionText = richText.Xaml;
-                        foreach (tabanswer tabanswers in tabAnswers.OrderBy(tt => tt.itemindex))
+                        foreach (tabanswer tabanswers in tabAnswers.OrderBy(tt => tt.XH))
                         {
                             foreach (Answer line in tabanswers.answers)
                             {

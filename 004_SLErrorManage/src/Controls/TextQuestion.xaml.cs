@@ -44,7 +44,7 @@ namespace SLErrorManage.Controls
 
         private Stream stream;
         private object voiceSource;
-        private object ISpeechVoice;
+        private dynamic ISpeechVoice;
         public Stream mp3stream;
 
         public TextQuestion()

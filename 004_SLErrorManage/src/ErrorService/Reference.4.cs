@@ -194,6 +194,7 @@ namespace SLErrorManage.ErrorService {
         private System.Nullable<int> addUserNumberField;
         private System.Nullable<int> xhField;
         private int bookVersionField;
+        private string typeGuidField;
         private System.Nullable<int> countField;
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public System.Guid InformationKeyGuid {
@@ -293,6 +294,16 @@ namespace SLErrorManage.ErrorService {
             set {
                 this.countField = value;
                 this.RaisePropertyChanged("Count");
+            }
+        }
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public string TypeGuid {
+            get {
+                return this.typeGuidField;
+            }
+            set {
+                this.typeGuidField = value;
+                this.RaisePropertyChanged("TypeGuid");
             }
         }
     }

@@ -29,7 +29,12 @@ namespace System.Windows.Controls
         public Uri Source { get; set; }
         public event Navigation.LoadCompletedEventHandler LoadCompleted;
 
-        public void Navigate(Uri uri) { Source = uri; }
+        /// <summary>Nothing is fetched here; the page counts as loaded once the dispatcher runs.</summary>
+        public void Navigate(Uri uri)
+        {
+            Source = uri;
+            Threading.Dispatcher.Current.BeginInvoke(() => LoadCompleted?.Invoke(this, new Navigation.NavigationEventArgs { Uri = uri }));
+        }
         public void NavigateToString(string text) { }
         public object InvokeScript(string scriptName, params string[] args) => null;
     }

@@ -14,6 +14,7 @@ using System.Windows.Resources;
 using ImageTools.IO;
 using ImageTools.IO.Bmp;
 using System.Collections.Generic;
+using SLErrorManage;
 using SLErrorManage.ErrorService;
 using SLErrorManage.Controls;
 using System.Linq;

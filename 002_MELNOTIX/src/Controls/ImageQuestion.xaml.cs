@@ -12,6 +12,7 @@ using System.Windows.Shapes;
 using ImageTools;
 using System.Windows.Media.Imaging;
 using System.Collections.ObjectModel;
+using SLErrorManage;
 using SLErrorManage.ErrorService;
 using SLErrorManage.Controls;
 using System.Windows.Controls.Primitives;

@@ -12,6 +12,7 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using ImageTools;
 using ImageTools.IO;
+using SLErrorManage;
 using SLErrorManage.ErrorService;
 using System.ServiceModel;
 using ImageTools.IO.Bmp;

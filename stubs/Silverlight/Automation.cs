@@ -1,15 +1,17 @@
-// Plain stand-in for Silverlight: System.Runtime.InteropServices.Automation (no COM automation here).
+// Plain stand-in for Silverlight: System.Runtime.InteropServices.Automation (no COM automation unless IsAvailable: see AutomationMore.cs).
 using System;
 
 namespace System.Runtime.InteropServices.Automation
 {
     public static partial class AutomationFactory
     {
-        public static bool IsAvailable => false;
+        /// <summary>False unless the host runs the app elevated out of the browser (then the plain objects in AutomationMore.cs).</summary>
+        public static bool IsAvailable { get; internal set; }
 
         public static dynamic CreateObject(string progID)
         {
-            throw new NotSupportedException("COM automation is not available.");
+            object known = IsAvailable ? Known(progID) : null;
+            return known ?? throw new NotSupportedException("COM automation is not available.");
         }
     }
 }

@@ -1,0 +1,101 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Threading;
+using SLErrorManage.Controls;
+using SLErrorManage.ErrorService;
+using Tests.Helpers;
+using Xunit;
+
+namespace Tests
+{
+    public class ViewsTests
+    {
+        // An Application as ManagePage leaves it (host source, "Uri" and the InitInfo members the windows read); MessageBox text goes to the returned writer.
+        private static StringWriter Start(string address)
+        {
+            var app = new Application();
+            typeof(System.Windows.Interop.SilverlightHost).GetProperty("Source").SetValue(app.Host, new Uri(address + "ClientBin/SLErrorManage.xap"));
+            app.Resources["Uri"] = new Uri(address + "ErrorService.asmx");
+            app.Resources["info"] = new InitInfo { GroupNumber = "1", GradeInfo = new Grade[0], User = new User { UserPassWord = "right" } };
+            var output = new StringWriter();
+            Console.SetOut(output);
+            return output;
+        }
+
+        private static Button ButtonOf(object element, string text) =>
+            element is Button b && (string)b.Content == text ? b
+            : element is Panel p ? p.Children.Select(c => ButtonOf(c, text)).FirstOrDefault(c => c != null)
+            : element is ContentControl c ? ButtonOf(c.Content, text) : null;
+
+        private static void Click(Button button)
+            => typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, null);
+
+        [Fact]
+        public void EveryViewBuildsWithAllItsNamedElements()
+        {
+            using (var server = new SoapServer((action, body) => ""))
+            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            {
+                var r = (string)sandbox.Run(args =>
+                {
+                    Start((string)args[0]);
+                    Type[] views = { typeof(AnswerQuestion), typeof(CheckQuestion), typeof(ChildChooseGT), typeof(ChildWindowDZJZ), typeof(ChildWindowFMS), typeof(ChildWindowHand),
+                        typeof(ChildWindowInfomation), typeof(ChildWindowMove), typeof(ChildWindowMp3), typeof(ChildWindowPass), typeof(ChildWindowSubject),
+                        typeof(ChildWindowWrite), typeof(ChildWindowYJ), typeof(ChildWindowZYCT), typeof(ImageQuestion2), typeof(MaxWeb), typeof(QuestionView),
+                        typeof(RegesterInfo), typeof(Report), typeof(ShowQuestion), typeof(ShowTS), typeof(TextQuestion), typeof(UpdateInfo) };
+                    return string.Join(" ", views.SelectMany(t =>
+                    {
+                        object view = Activator.CreateInstance(t);
+                        return t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                            .Where(f => f.IsAssembly && f.GetValue(view) == null).Select(f => t.Name + "." + f.Name);
+                    }));
+                }, server.Address);
+                Assert.Equal("", r);
+            }
+        }
+
+        [Fact]
+        public void PassRefusesAPasswordOtherThanTheUsers()
+        {
+            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            {
+                var r = (string)sandbox.Run(args =>
+                {
+                    var output = Start("http://127.0.0.1:9/");
+                    var window = new ChildWindowPass();
+                    ((PasswordBox)window.FindName("pass2")).Password = "wrong";
+                    Click(ButtonOf(window.Content, "确定"));
+                    return output.ToString().Trim() + "|" + window.DialogResult;
+                });
+                Assert.Equal("管理密码错误!|", r);
+            }
+        }
+
+        [Fact]
+        public void MoveWithoutAPasswordSaysSoAndSendsNothing()
+        {
+            using (var server = new SoapServer((action, body) => ""))
+            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            {
+                var r = (string)sandbox.Run(args =>
+                {
+                    var output = Start((string)args[0]);
+                    var window = new ChildWindowMove();
+                    ((TextBox)window.FindName("txt1")).Text = "SN1";
+                    ((TextBox)window.FindName("txt2")).Text = "1";
+                    ((TextBox)window.FindName("txt3")).Text = "user";
+                    Click(ButtonOf(window.Content, "确定"));
+                    object dispatcher = typeof(Dispatcher).GetField("Current", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                    typeof(Dispatcher).GetMethod("Run", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dispatcher, new object[] { TimeSpan.FromMilliseconds(300), TimeSpan.FromMilliseconds(500) });
+                    return output.ToString().Trim() + "|" + window.DialogResult + "|" + ((UIElement)window.FindName("loading")).Visibility;
+                }, server.Address);
+                Assert.Equal("请输入密码!||Collapsed", r);
+                Assert.Empty(server.Actions);
+            }
+        }
+    }
+}

@@ -12,11 +12,12 @@ namespace SLErrorManage
     public partial class slhelper
     {
         /// <summary>
-        /// A null program throws at ToLower.
+        /// Any failure (COM automation unavailable, a null program) is swallowed, as in the other WMI helpers.
         /// </summary>
         public static void Terminate(string program)
         {
-
+            try
+            {
             dynamic locator = AutomationFactory.CreateObject("WbemScripting.SWbemLocator");
             using (locator)
             {
@@ -38,8 +39,10 @@ namespace SLErrorManage
                     }
                 }
             }
-
-
+            }
+            catch
+            {
+            }
         }
 
 

@@ -8,7 +8,6 @@ namespace SuperviseClient
     {
         public App()
         {
-            this.Startup += this.Application_Startup;
             InitializeComponent();
         }
 

@@ -16,7 +16,6 @@ namespace Tests.Helpers
         public readonly List<string> Requests = new List<string>();
         public readonly List<string> Actions = new List<string>();
         public string Address { get; }
-        public int Status = 200;
 
         /// <param name="answer">(SOAPAction, request body) → the inner XML of soap:Body.</param>
         public SoapServer(Func<string, string, string> answer)
@@ -49,7 +48,7 @@ namespace Tests.Helpers
                 lock (Requests) { Requests.Add(body); Actions.Add(action); }
                 string inner = answer(action, body);
                 byte[] bytes = Encoding.UTF8.GetBytes(Envelope(inner));
-                ctx.Response.StatusCode = inner.StartsWith("<soap:Fault") ? 500 : Status;
+                ctx.Response.StatusCode = inner.StartsWith("<soap:Fault") ? 500 : 200;
                 ctx.Response.ContentType = "text/xml; charset=utf-8";
                 ctx.Response.ContentLength64 = bytes.Length;
                 ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);

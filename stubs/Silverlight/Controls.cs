@@ -3,7 +3,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Controls.Primitives;
 using System.Windows.Ink;
 using System.Windows.Media;
@@ -31,7 +33,33 @@ namespace System.Windows.Controls
     }
 
     public partial class UIElementCollection : PresentationFrameworkCollection<UIElement> { }
-    public partial class ItemCollection : PresentationFrameworkCollection<object> { }
+    /// <summary>An items control's items: each change makes or drops the item's container.</summary>
+    public partial class ItemCollection : PresentationFrameworkCollection<object>
+    {
+        protected override void InsertItem(int index, object item)
+        {
+            base.InsertItem(index, item);
+            (Owner as ItemsControl)?.InsertContainer(index, item);
+        }
+
+        protected override void SetItem(int index, object item)
+        {
+            RemoveItem(index);
+            InsertItem(index, item);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            (Owner as ItemsControl)?.containers.RemoveAt(index);
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            (Owner as ItemsControl)?.containers.Clear();
+        }
+    }
 
     public partial class Control : FrameworkElement
     {
@@ -75,7 +103,21 @@ namespace System.Windows.Controls
         }
     }
 
-    public partial class DataTemplate { }
+    /// <summary>Keeps its XAML and the component whose handlers it names; LoadContent builds one copy of it.</summary>
+    public partial class DataTemplate
+    {
+        internal System.Xml.Linq.XElement xaml;
+        internal object component;
+
+        public DependencyObject LoadContent() => XamlLoader.LoadTemplate(this, null);
+    }
+
+    /// <summary>Shows its content through its template, as an ItemsControl's item container.</summary>
+    public partial class ContentPresenter : FrameworkElement
+    {
+        public object Content { get; set; }
+        public DataTemplate ContentTemplate { get; set; }
+    }
 
     public partial class Panel : FrameworkElement
     {
@@ -206,30 +248,82 @@ namespace System.Windows.Controls
     public partial class RadioButton : ToggleButton
     {
         public string GroupName { get; set; }
+
+        /// <summary>Unchecks the other radio buttons of its group: those of the same GroupName below its topmost parent, or, without one, its parent's.</summary>
+        internal void UncheckOthers()
+        {
+            var root = Parent;
+            if (!string.IsNullOrEmpty(GroupName))
+                while ((root as FrameworkElement)?.Parent != null) root = ((FrameworkElement)root).Parent;
+            IEnumerable<DependencyObject> group = root == null ? new DependencyObject[0]
+                : string.IsNullOrEmpty(GroupName) ? VisualTreeHelper.ChildrenOf(root) : VisualTreeHelper.Descendants(root);
+            foreach (RadioButton r in group.OfType<RadioButton>().ToList())
+                if (r != this && (r.GroupName ?? "") == (GroupName ?? "") && r.IsChecked == true) r.IsChecked = false;
+        }
     }
 
     public partial class ItemsControl : Control
     {
         private IEnumerable itemsSource;
+        internal readonly List<FrameworkElement> containers = new List<FrameworkElement>();
 
-        public ItemsControl() { Items.Owner = this; }
+        public ItemsControl() { Items.Owner = this; ItemContainerGenerator = new ItemContainerGenerator(containers, Items); }
 
         public ItemCollection Items { get; } = new ItemCollection();
         public DataTemplate ItemTemplate { get; set; }
         public string DisplayMemberPath { get; set; }
+        public ItemContainerGenerator ItemContainerGenerator { get; }
 
-        /// <summary>Setting a source refills Items with its elements.</summary>
+        /// <summary>Setting a source refills Items with its elements, and again whenever a source that notifies changes.</summary>
         public IEnumerable ItemsSource
         {
             get => itemsSource;
             set
             {
+                if (itemsSource is INotifyCollectionChanged old) old.CollectionChanged -= SourceChanged;
                 itemsSource = value;
-                Items.Clear();
-                if (value != null)
-                    foreach (object item in value) Items.Add(item);
+                if (value is INotifyCollectionChanged now) now.CollectionChanged += SourceChanged;
+                SourceChanged(value, null);
             }
         }
+
+        private void SourceChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            Items.Clear();
+            if (itemsSource != null)
+                foreach (object item in itemsSource) Items.Add(item);
+        }
+
+        internal virtual FrameworkElement NewContainer(object item) => new ContentPresenter { Content = item, ContentTemplate = ItemTemplate };
+
+        /// <summary>An element is its own container; another item gets a container showing its ItemTemplate, or a TextBlock with
+        /// its DisplayMemberPath or text, whose DataContext is the item. Loaded is raised on it when this control is in a loaded tree.</summary>
+        internal void InsertContainer(int index, object item)
+        {
+            var container = item as FrameworkElement;
+            if (container == null)
+            {
+                container = NewContainer(item);
+                container.DataContext = item;
+                container.presented = ItemTemplate != null ? (FrameworkElement)XamlLoader.LoadTemplate(ItemTemplate, item)
+                    : new TextBlock { Text = Convert.ToString(string.IsNullOrEmpty(DisplayMemberPath) ? item : XamlLoader.PathValue(item, DisplayMemberPath)) };
+                if (container.presented != null) container.presented.Parent = container;
+                container.Parent = this;
+            }
+            containers.Insert(index, container);
+            if (IsInLoadedTree) container.RaiseLoadedTree();
+        }
+    }
+
+    public sealed partial class ItemContainerGenerator
+    {
+        private readonly List<FrameworkElement> containers;
+        private readonly ItemCollection items;
+
+        internal ItemContainerGenerator(List<FrameworkElement> containers, ItemCollection items) { this.containers = containers; this.items = items; }
+
+        public DependencyObject ContainerFromIndex(int index) => index >= 0 && index < containers.Count ? containers[index] : null;
+        public DependencyObject ContainerFromItem(object item) => ContainerFromIndex(items.IndexOf(item));
     }
 
     public partial class SelectionChangedEventArgs : RoutedEventArgs
@@ -244,6 +338,8 @@ namespace System.Windows.Controls
     public partial class ComboBox : Selector
     {
         public bool IsDropDownOpen { get; set; }
+
+        internal override FrameworkElement NewContainer(object item) => new ComboBoxItem { Content = item, ContentTemplate = ItemTemplate };
     }
 
     public partial class ComboBoxItem : ListBoxItem { }
@@ -251,6 +347,8 @@ namespace System.Windows.Controls
     public partial class ListBox : Selector
     {
         public void ScrollIntoView(object item) { }
+
+        internal override FrameworkElement NewContainer(object item) => new ListBoxItem { Content = item, ContentTemplate = ItemTemplate };
     }
 
     public partial class ListBoxItem : ContentControl
@@ -307,14 +405,20 @@ namespace System.Windows.Controls
         public event EventHandler Closed;
         public event EventHandler<CancelEventArgs> Closing;
 
-        public void Show() { }
+        /// <summary>Opens the window in a popup (listed by VisualTreeHelper.GetOpenPopups); Loaded is raised the first time.</summary>
+        public void Show()
+        {
+            if (!(Parent is Popup)) new Popup { Child = this };
+            ((Popup)Parent).IsOpen = true;
+        }
 
         public void Close()
         {
             var e = new CancelEventArgs();
             Closing?.Invoke(this, e);
-            if (!e.Cancel)
-                Closed?.Invoke(this, EventArgs.Empty);
+            if (e.Cancel) return;
+            if (Parent is Popup popup) popup.IsOpen = false;
+            Closed?.Invoke(this, EventArgs.Empty);
         }
     }
 }
@@ -340,6 +444,7 @@ namespace System.Windows.Controls.Primitives
             {
                 if (value == isChecked) return;
                 isChecked = value;
+                if (value == true) (this as RadioButton)?.UncheckOthers();
                 var e = new RoutedEventArgs { OriginalSource = this };
                 if (value == true) Checked?.Invoke(this, e);
                 else if (value == false) Unchecked?.Invoke(this, e);
@@ -389,8 +494,29 @@ namespace System.Windows.Controls.Primitives
 
     public partial class Popup : FrameworkElement
     {
-        public UIElement Child { get; set; }
-        public bool IsOpen { get; set; }
+        private UIElement child;
+        private bool isOpen;
+
+        public UIElement Child
+        {
+            get => child;
+            set { child = value; if (value is FrameworkElement e) e.Parent = this; }
+        }
+
+        /// <summary>An open popup is listed by VisualTreeHelper.GetOpenPopups, and its child gets Loaded when it first opens.</summary>
+        public bool IsOpen
+        {
+            get => isOpen;
+            set
+            {
+                if (value == isOpen) return;
+                isOpen = value;
+                if (!value) { VisualTreeHelper.OpenPopups.Remove(this); return; }
+                VisualTreeHelper.OpenPopups.Add(this);
+                (child as FrameworkElement)?.RaiseLoadedTree();
+            }
+        }
+
         public double HorizontalOffset { get; set; }
         public double VerticalOffset { get; set; }
     }

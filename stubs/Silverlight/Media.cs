@@ -1,7 +1,11 @@
 // Plain stand-in for Silverlight: System.Windows.Media, .Media.Imaging, .Media.Animation and System.Windows.Ink.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
+using System.Linq;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 
 namespace System.Windows.Media
 {
@@ -64,6 +68,37 @@ namespace System.Windows.Media
     }
 
     public partial class Transform : DependencyObject { }
+
+    /// <summary>The element tree as the stand-in holds it: panels' children, content, borders' child, items controls' containers,
+    /// a container's templated element, a DataGrid's template cells; and the open popups.</summary>
+    public static partial class VisualTreeHelper
+    {
+        internal static readonly List<Popup> OpenPopups = new List<Popup>();
+
+        public static IEnumerable<Popup> GetOpenPopups() => OpenPopups.ToArray();
+        public static int GetChildrenCount(DependencyObject reference) => ChildrenOf(reference).Count();
+        public static DependencyObject GetChild(DependencyObject reference, int childIndex) => ChildrenOf(reference).ElementAt(childIndex);
+
+        internal static IEnumerable<DependencyObject> ChildrenOf(DependencyObject element)
+        {
+            switch (element)
+            {
+                case Panel p: return p.Children;
+                case Border b: return One(b.Child);
+                case UserControl u: return One(u.Content);
+                case ItemsControl i: return i.containers;
+                case DataGrid g: return g.Columns.SelectMany(c => c.cells);
+                case ContentControl c: return One(c.Content as UIElement ?? c.presented);
+                case FrameworkElement f: return One(f.presented);
+                default: return new DependencyObject[0];
+            }
+        }
+
+        internal static IEnumerable<DependencyObject> Descendants(DependencyObject element)
+            => ChildrenOf(element).SelectMany(c => new[] { c }.Concat(Descendants(c)));
+
+        private static IEnumerable<DependencyObject> One(UIElement e) => e == null ? new DependencyObject[0] : new DependencyObject[] { e };
+    }
 }
 
 namespace System.Windows.Media.Imaging
@@ -113,13 +148,44 @@ namespace System.Windows.Media.Animation
     public partial class Timeline : DependencyObject
     {
         public event EventHandler Completed;
+
+        /// <summary>When it ends after it begins: its Duration, or else its children's or key frames' end (an animation's default is one second).</summary>
+        internal TimeSpan End
+        {
+            get
+            {
+                TimeSpan d = Duration.TimeSpan;
+                if (d == TimeSpan.Zero)
+                    d = this is Storyboard s ? s.Children.Select(c => c.End).DefaultIfEmpty().Max()
+                        : this is DoubleAnimationUsingKeyFrames k ? k.KeyFrames.Select(f => f.KeyTime.TimeSpan ?? TimeSpan.Zero).DefaultIfEmpty().Max()
+                        : TimeSpan.FromSeconds(1);
+                return (BeginTime ?? TimeSpan.Zero) + (AutoReverse ? d + d : d);
+            }
+        }
+
+        internal void RaiseCompleted() => Completed?.Invoke(this, EventArgs.Empty);
     }
 
+    /// <summary>Nothing is animated here: Begin raises Completed on the dispatcher once the storyboard's time has passed.</summary>
     public partial class Storyboard : Timeline
     {
+        private System.Threading.Timer timer;
+
         public Collection<Timeline> Children { get; } = new Collection<Timeline>();
-        public void Begin() { }
-        public void Stop() { }
+
+        public void Begin()
+        {
+            Stop();
+            timer = new System.Threading.Timer(_ => Threading.Dispatcher.Current.BeginInvoke(() => { Stop(); RaiseCompleted(); }),
+                null, (long)End.TotalMilliseconds, System.Threading.Timeout.Infinite);
+        }
+
+        public void Stop()
+        {
+            timer?.Dispose();
+            timer = null;
+        }
+
         public void Pause() { }
         public void Resume() { }
     }

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Resources;
@@ -162,9 +163,20 @@ namespace System.Windows
     public partial class FrameworkElement : UIElement
     {
         internal Dictionary<string, object> nameScope;
+        /// <summary>The element an item container or content presenter shows for its item (built from the item template).</summary>
+        internal FrameworkElement presented;
+        internal bool isLoaded;
+        private object dataContext;
+        private bool hasDataContext;
 
         public string Name { get; set; }
-        public object DataContext { get; set; }
+
+        /// <summary>Inherited from the parent unless set here, as in Silverlight.</summary>
+        public object DataContext
+        {
+            get => hasDataContext ? dataContext : (Parent as FrameworkElement)?.DataContext;
+            set { dataContext = value; hasDataContext = true; }
+        }
         public object Tag { get; set; }
         public double Width { get; set; } = double.NaN;
         public double Height { get; set; } = double.NaN;
@@ -197,7 +209,30 @@ namespace System.Windows
             return null;
         }
 
-        internal void RaiseLoaded() => Loaded?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+        internal void RaiseLoaded()
+        {
+            isLoaded = true;
+            Loaded?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+        }
+
+        /// <summary>Raises Loaded on this element and each element below it that has not had it yet, parents first.</summary>
+        internal void RaiseLoadedTree()
+        {
+            if (!isLoaded) RaiseLoaded();
+            foreach (DependencyObject child in Media.VisualTreeHelper.ChildrenOf(this).ToList())
+                (child as FrameworkElement)?.RaiseLoadedTree();
+        }
+
+        /// <summary>Whether this element or one of its parents has been loaded (a shown page or window).</summary>
+        internal bool IsInLoadedTree
+        {
+            get
+            {
+                for (FrameworkElement e = this; e != null; e = e.Parent as FrameworkElement)
+                    if (e.isLoaded) return true;
+                return false;
+            }
+        }
     }
 
     public partial class Style

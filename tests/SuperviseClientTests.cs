@@ -21,7 +21,8 @@ namespace Tests
             string dir = Path.Combine(Path.GetTempPath(), "notes" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string pic = Path.Combine(dir, "p.png");
-            File.WriteAllBytes(pic, new byte[] { 1 });
+            using (var png = new SixLabors.ImageSharp.Image<SixLabors.ImageSharp.PixelFormats.Rgba32>(40, 30))
+                SixLabors.ImageSharp.ImageExtensions.SaveAsPng(png, pic);
             File.WriteAllText(Path.Combine(dir, "a.xml"), "<Supervise><SuperviseInfo Flag=\"0\" Info=\"课堂纪律良好\" Tag=\"\" /></Supervise>");
             File.WriteAllText(Path.Combine(dir, "b.xml"), "<Supervise><SuperviseInfo Flag=\"1\" Info=\"板书\" Tag=\"" + pic + "\" /></Supervise>");
             try
@@ -40,6 +41,8 @@ namespace Tests
                 var panel = (StackPanel)((InlineUIContainer)((Paragraph)rich.Blocks.Single()).Inlines.Single()).Child;
                 Assert.Equal("板书", ((TextBlock)panel.Children[0]).Text);
                 Assert.Equal(pic, ((Image)panel.Children[1]).Tag);
+                var thumbnail = (System.Windows.Media.Imaging.WriteableBitmap)((Image)panel.Children[1]).Source;
+                Assert.Equal("40x30", thumbnail.PixelWidth + "x" + thumbnail.PixelHeight);
             }
             finally { Directory.Delete(dir, true); }
         }

@@ -97,5 +97,33 @@ namespace Tests
                 Assert.Empty(server.Actions);
             }
         }
+
+        // ImageQuestion opens a machining record kept on the server: its picture, beside the package, is fetched and once
+        // Image_ImageOpened has it, it is the page shown at its own size; a picture that can't be read says so.
+        private static object OpenMachining(object[] args)
+        {
+            var output = Start((string)args[0]);
+            var view = new ImageQuestion();
+            view.loadmachining(new HtMachining { IsLoacl = false, imgPath = (string)args[1] });
+            var image = (Image)view.FindName("Image");
+            for (int i = 0; i < 50 && double.IsNaN(image.Width) && output.ToString() == ""; i++)
+                Dispatcher.Current.Run(TimeSpan.FromMilliseconds(100), TimeSpan.FromMilliseconds(100));
+            return output.ToString().Trim() + "|" + image.Width + "x" + image.Height + "|" + (image.Source as System.Windows.Media.Imaging.WriteableBitmap)?.Pixels[0];
+        }
+
+        [Fact]
+        public void ImageQuestionOpensTheRemoteMachiningPicture()
+        {
+            using (var server = new SoapServer((action, body) => ""))
+            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var png = new SixLabors.ImageSharp.Image<SixLabors.ImageSharp.PixelFormats.Rgba32>(120, 80, new SixLabors.ImageSharp.PixelFormats.Rgba32(255, 0, 0)))
+            using (var bytes = new MemoryStream())
+            {
+                SixLabors.ImageSharp.ImageExtensions.SaveAsPng(png, bytes);
+                server.Files["/ht/1.png"] = bytes.ToArray();
+                Assert.Equal("|120x80|" + unchecked((int)0xFFFF0000), sandbox.Run(OpenMachining, server.Address, "ht/1.png"));
+                Assert.Equal("图像加载失败!|NaNxNaN|", sandbox.Run(OpenMachining, server.Address, "ht/2.png"));
+            }
+        }
     }
 }

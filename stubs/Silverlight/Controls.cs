@@ -260,8 +260,31 @@ namespace System.Windows.Controls
 
     public partial class Image : FrameworkElement
     {
-        public ImageSource Source { get; set; }
+        private ImageSource source;
+
+        /// <summary>A BitmapImage with an absolute http or file UriSource is read, then ImageOpened or ImageFailed is raised.</summary>
+        public ImageSource Source
+        {
+            get => source;
+            set
+            {
+                if (value == source) return;
+                (source as Media.Imaging.BitmapImage)?.Hide(Opened);
+                source = value;
+                (value as Media.Imaging.BitmapImage)?.Show(Opened);
+            }
+        }
+
         public Stretch Stretch { get; set; } = Stretch.Uniform;
+        public event EventHandler<RoutedEventArgs> ImageOpened;
+        public event EventHandler<ExceptionRoutedEventArgs> ImageFailed;
+
+        private void Opened(Media.Imaging.BitmapImage picture, Exception error)
+        {
+            if (picture != source) return;
+            if (error == null) ImageOpened?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+            else ImageFailed?.Invoke(this, new ExceptionRoutedEventArgs { OriginalSource = this, ErrorException = error });
+        }
     }
 
     public partial class InkPresenter : Canvas

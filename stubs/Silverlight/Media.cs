@@ -2,6 +2,8 @@
 using System;
 using System.Collections.ObjectModel;
 using System.IO;
+using System.Net;
+using System.Threading;
 
 namespace System.Windows.Media
 {
@@ -70,17 +72,69 @@ namespace System.Windows.Media.Imaging
 {
     public partial class BitmapSource : ImageSource
     {
+        /// <summary>The picture's premultiplied ARGB pixels, row by row.</summary>
+        internal int[] pixels = new int[0];
+
         public int PixelWidth { get; protected set; }
         public int PixelHeight { get; protected set; }
 
-        public void SetSource(Stream streamSource) { }
+        /// <summary>Decodes the picture in the stream (PNG, JPEG, BMP, GIF …) by SixLabors.ImageSharp: its size and pixels.</summary>
+        public void SetSource(Stream streamSource)
+        {
+            using (var image = SixLabors.ImageSharp.Image.Load<SixLabors.ImageSharp.PixelFormats.Bgra32>(streamSource))
+            {
+                var decoded = new SixLabors.ImageSharp.PixelFormats.Bgra32[image.Width * image.Height];
+                image.CopyPixelDataTo(decoded);
+                int[] argb = new int[decoded.Length];
+                for (int i = 0; i < decoded.Length; i++)
+                {
+                    var p = decoded[i];
+                    argb[i] = (p.A << 24) | ((p.R * p.A + 127) / 255 << 16) | ((p.G * p.A + 127) / 255 << 8) | (p.B * p.A + 127) / 255;
+                }
+                pixels = argb;
+                PixelWidth = image.Width;
+                PixelHeight = image.Height;
+            }
+        }
     }
 
     public partial class BitmapImage : BitmapSource
     {
+        private Uri uriSource;
+        private Action<BitmapImage, Exception> shownBy;
+
         public BitmapImage() { }
         public BitmapImage(Uri uriSource) { UriSource = uriSource; }
-        public Uri UriSource { get; set; }
+
+        public Uri UriSource
+        {
+            get => uriSource;
+            set
+            {
+                uriSource = value;
+                if (shownBy != null)
+                    foreach (Action<BitmapImage, Exception> opened in shownBy.GetInvocationList()) Open(opened);
+            }
+        }
+
+        /// <summary>An Image shows this picture: opened is called once it is read (error null) or can't be.</summary>
+        internal void Show(Action<BitmapImage, Exception> opened) { shownBy += opened; Open(opened); }
+        internal void Hide(Action<BitmapImage, Exception> opened) => shownBy -= opened;
+
+        /// <summary>Reads and decodes an absolute http or file UriSource off the UI thread, then calls opened on the dispatcher.
+        /// A relative one (a picture of the package) stays as it is.</summary>
+        private void Open(Action<BitmapImage, Exception> opened)
+        {
+            Uri uri = uriSource;
+            if (uri == null || !uri.IsAbsoluteUri || !uri.IsFile && uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps) return;
+            ThreadPool.QueueUserWorkItem(_ =>
+            {
+                Exception error = null;
+                try { using (var web = new WebClient()) SetSource(new MemoryStream(web.DownloadData(uri))); }
+                catch (Exception e) { error = e; }
+                Threading.Dispatcher.Current.BeginInvoke(() => opened(this, error));
+            });
+        }
     }
 
     /// <summary>A bitmap with real ARGB pixels, row by row.</summary>
@@ -90,18 +144,18 @@ namespace System.Windows.Media.Imaging
         {
             PixelWidth = pixelWidth;
             PixelHeight = pixelHeight;
-            Pixels = new int[pixelWidth * pixelHeight];
+            pixels = new int[pixelWidth * pixelHeight];
         }
 
         public WriteableBitmap(BitmapSource source) : this(source.PixelWidth, source.PixelHeight)
         {
-            if (source is WriteableBitmap w) Array.Copy(w.Pixels, Pixels, Pixels.Length);
+            Array.Copy(source.pixels, pixels, pixels.Length);
         }
 
         public WriteableBitmap(UIElement element, Transform transform)
             : this((int)((element as FrameworkElement)?.ActualWidth ?? 0), (int)((element as FrameworkElement)?.ActualHeight ?? 0)) { }
 
-        public int[] Pixels { get; }
+        public int[] Pixels => pixels;
 
         public void Invalidate() { }
         public void Render(UIElement element, Transform transform) { }

@@ -15,6 +15,8 @@ namespace Tests.Helpers
         private readonly Func<string, string, string> answer;
         public readonly List<string> Requests = new List<string>();
         public readonly List<string> Actions = new List<string>();
+        /// <summary>Files served as they are by path (e.g. "/ht/1.png"), as the server's pictures.</summary>
+        public readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
         public string Address { get; }
 
         /// <param name="answer">(SOAPAction, request body) → the inner XML of soap:Body.</param>
@@ -43,6 +45,12 @@ namespace Tests.Helpers
             {
                 HttpListenerContext ctx;
                 try { ctx = listener.GetContext(); } catch { return; }
+                if (Files.TryGetValue(ctx.Request.Url.AbsolutePath, out byte[] file))
+                {
+                    ctx.Response.OutputStream.Write(file, 0, file.Length);
+                    ctx.Response.Close();
+                    continue;
+                }
                 string body = new StreamReader(ctx.Request.InputStream, Encoding.UTF8).ReadToEnd();
                 string action = (ctx.Request.Headers["SOAPAction"] ?? "").Trim('"');
                 lock (Requests) { Requests.Add(body); Actions.Add(action); }

@@ -31,10 +31,12 @@ namespace ImageTools
         }
 
         /// <summary>Renders the element into a bitmap of its size. The stand-in's WriteableBitmap can't render,
-        /// so the image is the element's ActualWidth x ActualHeight in transparent pixels.</summary>
+        /// so the image is the element's ActualWidth x ActualHeight in transparent pixels, at least 1 x 1
+        /// (an element the stand-in can't measure has no size).</summary>
         public static Image ToImage(this UIElement element)
         {
-            return new WriteableBitmap(element, null).ToImage();
+            var bitmap = new WriteableBitmap(element, null);
+            return new Image(Math.Max(1, bitmap.PixelWidth), Math.Max(1, bitmap.PixelHeight));
         }
 
         public static WriteableBitmap ToBitmap(this Image image)

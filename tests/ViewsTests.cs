@@ -31,8 +31,13 @@ namespace Tests
             : element is Panel p ? p.Children.Select(c => ButtonOf(c, text)).FirstOrDefault(c => c != null)
             : element is ContentControl c ? ButtonOf(c.Content, text) : null;
 
-        private static void Click(Button button)
-            => typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, null);
+        private static void Click(System.Windows.Controls.Primitives.ButtonBase button)
+            => button.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, null);
+
+        private static void Pump(Func<bool> until)
+        {
+            for (int i = 0; i < 50 && !until(); i++) Dispatcher.Current.Run(TimeSpan.FromMilliseconds(100), TimeSpan.FromMilliseconds(100));
+        }
 
         [Fact]
         public void EveryViewBuildsWithAllItsNamedElements()
@@ -145,6 +150,75 @@ namespace Tests
                 for (int i = 0; i < 50 && server.Actions.Count == 0; i++) System.Threading.Thread.Sleep(100);
                 Assert.Equal("", r);
                 Assert.Equal("http://tempuri.org/StoreFileAdvanced", server.Actions.FirstOrDefault());
+            }
+        }
+    
+        // QuestionView's level filter: the levels checked in its popup (read through panelJB.FindName) go out as getSearch's JB.
+        [Fact]
+        public void QuestionViewSearchSendsTheCheckedLevels()
+        {
+            using (var server = new SoapServer((action, body) => ""))
+            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            {
+                var r = (string)sandbox.Run(args =>
+                {
+                    Start((string)args[0]);
+                    Application.Current.Resources["info"] = new InitInfo { Type = "", GroupNumber = "5", Group = new Group { GroupNumber = 5 }, UserSubjects = new UserSubject[0] };
+                    var view = new QuestionView();
+                    ((CheckBox)view.FindName("chkjb1")).IsChecked = true;
+                    ((CheckBox)view.FindName("chkjb3")).IsChecked = true;
+                    Click((Button)view.FindName("btnCX"));
+                    return ((TextBox)view.FindName("textBoxJB")).Text;
+                }, server.Address);
+                for (int i = 0; i < 50 && server.Requests.Count == 0; i++) System.Threading.Thread.Sleep(100);
+                Assert.Equal("1,3", r);
+                Assert.Contains("<JB>1,3</JB>", server.Requests[0]);
+            }
+        }
+
+        // 电子家长: a rule loaded as 关闭 (isuse '0'); choosing 限制 leaves only it checked (reward by default), and 保存 sends isuse '1', flag '2'.
+        [Fact]
+        public void DzjzSavesTheModeChosenAfterTheLoadedOne()
+        {
+            using (var server = new SoapServer((action, body) => action.EndsWith("getFMS")
+                ? "<getFMSResponse xmlns=\"http://tempuri.org/\"><getFMSResult><FMSGroup>1</FMSGroup><isuse>48</isuse><flag>52</flag><minutes>0</minutes><starttime xsi:nil=\"true\" /><endtime xsi:nil=\"true\" />" +
+                  "<gz1>5</gz1><gz2>10</gz2><gz3>15</gz3><gz4>20</gz4><hasminutes xsi:nil=\"true\" /><exe /><fmsid>5d0f1a9e-0000-4000-8000-000000000001</fmsid></getFMSResult></getFMSResponse>"
+                : "<UpdateFMSResponse xmlns=\"http://tempuri.org/\"><UpdateFMSResult>true</UpdateFMSResult></UpdateFMSResponse>"))
+            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            {
+                var r = (string)sandbox.Run(args =>
+                {
+                    Start((string)args[0]);
+                    var window = new ChildWindowDZJZ();
+                    var chk1 = (RadioButton)window.FindName("chk1");
+                    Pump(() => chk1.IsChecked == true);
+                    string loaded = chk1.IsChecked + "";
+                    Click((RadioButton)window.FindName("chk4"));
+                    Click((HyperlinkButton)window.FindName("hbtnBC"));
+                    return loaded + "|" + chk1.IsChecked;
+                }, server.Address);
+                for (int i = 0; i < 50 && server.Requests.Count < 2; i++) System.Threading.Thread.Sleep(100);
+                Assert.Equal("True|False", r);
+                Assert.Contains("<isuse>49</isuse><flag>50</flag>", server.Requests[1]);
+            }
+        }
+
+        // Printing a paper: the print window, opened over an empty paper, prints its pages and says so when done.
+        [Fact]
+        public void PrintWindowPrintsThePaper()
+        {
+            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            {
+                var r = (string)sandbox.Run(args =>
+                {
+                    var output = Start("http://127.0.0.1:9/");
+                    var window = new ChildWindowPrint();
+                    window.load(new PaperResult { result = new RuleResult[0] });
+                    window.Show();
+                    Click((Button)window.FindName("btnDY"));
+                    return output.ToString().Trim();
+                });
+                Assert.Equal("打印完成!", r);
             }
         }
     }

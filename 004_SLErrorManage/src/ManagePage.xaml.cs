@@ -2473,7 +2473,8 @@ namespace SLErrorManage
             {
                 try
                 {
-                    Stream s = e.Result;
+                    MemoryStream s = new MemoryStream();
+                    e.Result.CopyTo(s);
                     if (bakUri[CurrIndex].isQuestionImg)
                     {
                         string[] ff = bakUri[CurrIndex].filePath.Split('/');
@@ -2485,8 +2486,7 @@ namespace SLErrorManage
                         {
                             Directory.CreateDirectory(pathImage + "\\" + ff[1]);
                         }
-                        byte[] imgbytes = new byte[e.Result.Length];
-                        int r = e.Result.Read(imgbytes, 0, (int)e.Result.Length);
+                        byte[] imgbytes = s.ToArray();
 
                         File.WriteAllBytes(pathImage + "\\" + ff[1] + "\\" + ff[2], imgbytes);
                     }
@@ -2501,8 +2501,7 @@ namespace SLErrorManage
                         {
                             Directory.CreateDirectory(pathFile + "\\" + ff[1]);
                         }
-                        byte[] imgbytes = new byte[e.Result.Length];
-                        int r = e.Result.Read(imgbytes, 0, (int)e.Result.Length);
+                        byte[] imgbytes = s.ToArray();
 
                         File.WriteAllBytes(pathFile + "\\" + ff[1] + "\\" + ff[2], imgbytes);
                     }

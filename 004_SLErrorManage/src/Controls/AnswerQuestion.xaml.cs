@@ -288,9 +288,9 @@ namespace SLErrorManage.Controls
             {
                 MusicMedia.Stop();
 
-                byte[] b = new byte[e.Result.Length];
-                e.Result.Read(b, 0, b.Length);
-                mp3stream = new System.IO.MemoryStream(b);
+                mp3stream = new System.IO.MemoryStream();
+                e.Result.CopyTo(mp3stream);
+                mp3stream.Position = 0;
                 MusicMedia.SetSource(mp3stream);
 
                 MusicMedia.Play();

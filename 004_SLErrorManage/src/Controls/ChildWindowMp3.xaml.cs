@@ -274,11 +274,10 @@ namespace SLErrorManage.Controls
                         
                         MusicMedia.Stop();                            
 
-                        byte[] buffer = new byte[e.Result.Length];
-
-                        e.Result.Read(buffer, 0, buffer.Length);
                         // Held in memory. A non-null mp3stream is what lets the play button play.
-                        mp3stream = new MemoryStream(buffer);
+                        mp3stream = new MemoryStream();
+                        e.Result.CopyTo(mp3stream);
+                        mp3stream.Position = 0;
                         MusicMedia.SetSource(mp3stream);
                         MusicMedia.Play();
                         Refresher.Stop();

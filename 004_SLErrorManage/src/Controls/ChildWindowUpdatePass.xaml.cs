@@ -54,6 +54,7 @@ namespace SLErrorManage.Controls
                     applicationSettings[info.User.UserName] = enrc2.EncryptRC2(pass2.Password, saltValue, pwdValue);//保存登陆数据
                 }
                 applicationSettings.Save();
+                info.User.UserPassWord = pass2.Password;
 
                 MessageBox.Show("密码修改成功!","错题宝提示",MessageBoxButton.OK);
                 this.DialogResult = true;

@@ -6,7 +6,7 @@ namespace SLErrorManage.Controls
     /// <summary>
     /// 对话框面板：标题和关闭按钮，关闭时引发 OnClose
     /// </summary>
-    public class DialogPanel : ContentControl
+    public class DialogPanel : StackPanel
     {
         public event RoutedEventHandler OnClose;
 
@@ -14,7 +14,7 @@ namespace SLErrorManage.Controls
         {
             Button close = new Button { Content = "关闭" };
             close.Click += (sender, e) => { if (OnClose != null) OnClose(this, e); };
-            Content = close;
+            Children.Add(close);
         }
 
         public string Title { get; set; }

@@ -32,9 +32,9 @@ namespace SLErrorManage.Controls
                 MusicMedia.Stop();
                 // The download is copied into a field-held MemoryStream, so the audio stays
                 // referenced while MusicMedia plays it.
-                byte[] b = new byte[e.Result.Length];
-                e.Result.Read(b, 0, b.Length);
-                mp3stream = new MemoryStream(b);
+                mp3stream = new MemoryStream();
+                e.Result.CopyTo(mp3stream);
+                mp3stream.Position = 0;
                 MusicMedia.SetSource(mp3stream);
                 MusicMedia.Play();
                 btnYY.Content = "停止朗读";
@@ -140,6 +140,11 @@ namespace SLErrorManage.Controls
             {
                 rbtn.GroupName = "txtquestiontype";
             }
+        }
+        private void RadioButton_Checked(object sender, RoutedEventArgs e)
+        {
+            CurrQuestionType = (QuestionType)((RadioButton)sender).DataContext;
+            comboBoxType.Text = CurrQuestionType.QuestionTypeName;
         }
         private void chkS_Loaded(object sender, RoutedEventArgs e)
         {

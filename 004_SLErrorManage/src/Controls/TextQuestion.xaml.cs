@@ -397,7 +397,7 @@ namespace SLErrorManage.Controls
         public void loadType()
         {
             InitInfo info = (InitInfo)Application.Current.Resources["info"];
-            var types = info.QuestionTypes.Where(p => p.SubjectGuid == info.Subject.SubjectGuid).OrderBy(p => p.XH);
+            var types = info.QuestionTypes.Where(p => p.SubjectGuid == CurrSubject).OrderBy(p => p.XH);
             questiontypes.Clear();
             questiontypes = new List<QuestionType>();
             questiontype.ItemsSource = null;
@@ -415,6 +415,7 @@ namespace SLErrorManage.Controls
                 qt.TypeName = type.TypeName;
                 qt.XH = type.XH;
                 qt.BaseTypeGuid = type.BaseTypeGuid;
+                qt.QuestionTypeName = type.QuestionTypeName;
                 if (info.ProductKey.Edition == "0")
                 {
                     // Edition "0" leaves out every type whose BaseType contains "听写类型".

@@ -1,0 +1,147 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using System.Windows.Threading;
+using SLErrorManage;
+using SLErrorManage.Controls;
+using SLErrorManage.ErrorService;
+using Tests.Helpers;
+using Xunit;
+
+namespace Tests
+{
+    // ManagePage's menu items as a logged-in user uses them.
+    public class ManageWindowsTests
+    {
+        const string Login = "<User><UserNumber>7</UserNumber><UserName>张三</UserName><UserPassWord>secret</UserPassWord><UserType>1</UserType></User>" +
+            "<UserSubjects><UserSubject><SubjectGuid>" + ManagePageTests.Subject + "</SubjectGuid></UserSubject></UserSubjects><QuestionTypes /><InformationKeys /><UserClasses /><ClassUsers />" +
+            "<Popedoms><Popedom><PopedomName>修改密码</PopedomName><IsChecked>true</IsChecked></Popedom><Popedom><PopedomName>许可</PopedomName><IsChecked>true</IsChecked></Popedom>" +
+            "<Popedom><PopedomName>数据备份</PopedomName><IsChecked>true</IsChecked></Popedom></Popedoms><HtMachinings />";
+
+        static string Result(string action, string result)
+        {
+            string op = action.Substring(action.LastIndexOf('/') + 1);
+            return "<" + op + "Response xmlns=\"http://tempuri.org/\"><" + op + "Result>" + result + "</" + op + "Result></" + op + "Response>";
+        }
+
+        // The start and login, 许可's licence date, the answers to the menu's calls; BakService's lists are empty but for one question with its picture,
+        // answer picture and handwriting file on the server.
+        static string Answer(string action, string body)
+        {
+            if (action.EndsWith("/updateUserPass")) return Result(action, "true");
+            if (action.EndsWith("/getSubjectXK")) return Result(action, "数学");
+            if (action.EndsWith("/getFMS")) return "<getFMSResponse xmlns=\"http://tempuri.org/\" />";
+            if (action.EndsWith("/getGroupQuestion"))
+                return Result(action, "<QuestionInfo><QuestionGuid>" + Guid.NewGuid() + "</QuestionGuid><QuestionImgPath>2024-01-01/q.jpg</QuestionImgPath><QuestionFlag>1</QuestionFlag>" +
+                    "<StrokeImg>StrokeImage/2024-01-01/s.png</StrokeImg><QuestionAnswerDoc>2024-01-01/a.jpeg</QuestionAnswerDoc></QuestionInfo>");
+            string op = action.Substring(action.LastIndexOf('/') + 1);
+            if (op.StartsWith("getGroup") || op == "getProgram" || op == "getHtMachining") return Result(action, "");
+            return ManagePageTests.Reply(action, Login).Replace("<RemnantDays>", "<AvailabilityDate>2030-01-01T00:00:00</AvailabilityDate><RemnantDays>");
+        }
+
+        static void Wait(Func<bool> done)
+        {
+            for (int i = 0; i < 200 && !done(); i++) Dispatcher.Current.Run(TimeSpan.FromMilliseconds(50), TimeSpan.FromMilliseconds(100));
+        }
+
+        static readonly MethodInfo OnClick = typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        static Button ButtonOf(object element, string text) =>
+            element is Button b && (string)b.Content == text ? b
+            : element is Panel p ? p.Children.Select(c => ButtonOf(c, text)).FirstOrDefault(c => c != null)
+            : element is ContentControl c ? ButtonOf(c.Content, text) : null;
+
+        // Opens the menu and clicks the item of that name.
+        internal static void Menu(ManagePage page, string name)
+        {
+            typeof(ManagePage).GetMethod("btnTKGL_MouseLeftButtonDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, null });
+            var menu = (ItemsControl)page.FindName("menuList");
+            OnClick.Invoke(Enumerable.Range(0, menu.Items.Count).Select(i => ((Panel)VisualTreeHelper.GetChild(menu.ItemContainerGenerator.ContainerFromIndex(i), 0)).Children[0])
+                .Single(b => ((Popedom)((FrameworkElement)b).DataContext).PopedomName == name), null);
+        }
+
+        // 修改密码 twice: the second change gives the first one's new password as the old one.
+        [Fact]
+        public void ChangedPasswordIsTheOldOneOfTheNextChange()
+        {
+            using (var server = new SoapServer(Answer))
+            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            {
+                var r = sandbox.Run(args =>
+                {
+                    var output = new StringWriter();
+                    var page = ManagePageTests.LogIn((string)args[0], output);
+                    foreach (var change in new[] { "secret,new1", "new1,new2" })
+                    {
+                        Menu(page, "修改密码");
+                        var window = VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<ChildWindowUpdatePass>().Single();
+                        ((PasswordBox)window.FindName("pass1")).Password = change.Split(',')[0];
+                        ((PasswordBox)window.FindName("pass2")).Password = ((PasswordBox)window.FindName("pass3")).Password = change.Split(',')[1];
+                        OnClick.Invoke(window.FindName("buttonXG"), null);
+                        Wait(() => window.DialogResult != null || output.ToString().Contains("错误"));
+                    }
+                    return string.Join(",", output.ToString().Split('\n').Select(l => l.Trim()).Where(l => l.Contains("密码")));
+                }, server.Address);
+                Assert.Equal("密码修改成功!,密码修改成功!", r);
+                Assert.Equal(2, server.Actions.Count(a => a.EndsWith("/updateUserPass")));
+            }
+        }
+
+        [Fact]
+        public void PermissionDialogClosesByItsCloseButton()
+        {
+            using (var server = new SoapServer(Answer))
+            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            {
+                var r = sandbox.Run(args =>
+                {
+                    var page = ManagePageTests.LogIn((string)args[0], new StringWriter());
+                    Menu(page, "许可");
+                    var grid = (Grid)page.FindName("dialogGrid");
+                    Wait(() => grid.Children.Count > 0);
+                    var permission = (Permission)grid.Children.Single();
+                    string shown = ((TextBlock)permission.FindName("txtXK")).Text;
+                    var close = ButtonOf(permission.Content, "关闭");
+                    if (close == null) return shown + "|no close button";
+                    OnClick.Invoke(close, null);
+                    return shown + "|" + grid.Children.Count + "|" + grid.Visibility;
+                }, server.Address);
+                Assert.Equal("[标准版]|0|Collapsed", r);
+            }
+        }
+
+        // 数据备份 writes each list to My Documents\welravio<group>, then fetches the files the questions name into its QuestionImage and File folders.
+        [Fact]
+        public void BackupFetchesTheQuestionsFilesFromTheServer()
+        {
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "welravio100000000");
+            using (var server = new SoapServer(Answer))
+            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            {
+                server.Files["/QuestionImage/2024-01-01/q.jpg"] = new byte[] { 1, 2, 3 };
+                server.Files["/QuestionImage/2024-01-01/a.jpeg"] = new byte[] { 4, 5 };
+                server.Files["/StrokeImage/2024-01-01/s.png"] = new byte[] { 6 };
+                try
+                {
+                    var r = sandbox.Run(args =>
+                    {
+                        var output = new StringWriter();
+                        var page = ManagePageTests.LogIn((string)args[0], output);
+                        Menu(page, "数据备份");
+                        Wait(() => output.ToString().Contains("备份完成!"));
+                        return output.ToString().Trim().Split('\n').Last();
+                    }, server.Address);
+                    Assert.Equal("备份完成!", r);
+                    Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(folder, "QuestionImage", "2024-01-01", "q.jpg")));
+                    Assert.Equal(new byte[] { 4, 5 }, File.ReadAllBytes(Path.Combine(folder, "QuestionImage", "2024-01-01", "a.jpeg")));
+                    Assert.Equal(new byte[] { 6 }, File.ReadAllBytes(Path.Combine(folder, "File", "2024-01-01", "s.png")));
+                }
+                finally { if (Directory.Exists(folder)) Directory.Delete(folder, true); }
+            }
+        }
+    }
+}

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
+using System.Windows.Media;
 using System.Windows.Threading;
 using SuperviseClient;
 using SuperviseClient.ServiceTeacher;
@@ -25,13 +26,14 @@ namespace Tests
                 SixLabors.ImageSharp.ImageExtensions.SaveAsPng(png, pic);
             File.WriteAllText(Path.Combine(dir, "a.xml"), "<Supervise><SuperviseInfo Flag=\"0\" Info=\"课堂纪律良好\" Tag=\"\" /></Supervise>");
             File.WriteAllText(Path.Combine(dir, "b.xml"), "<Supervise><SuperviseInfo Flag=\"1\" Info=\"板书\" Tag=\"" + pic + "\" /></Supervise>");
+            File.WriteAllText(Path.Combine(dir, "c.xml"), "<Supervise><SuperviseInfo Flag=\"2\" Info=\"朗读\" Tag=\"" + Path.Combine(dir, "gone.mp3") + "\" /></Supervise>");
             try
             {
                 var window = new childDD();
                 window.load(dir, 1);
                 var names = (ComboBox)window.FindName("cobName");
                 var rich = (RichTextBox)window.FindName("richTxt");
-                Assert.Equal(new[] { "a", "b" }, names.Items.Cast<ComboBoxItem>().Select(i => (string)i.Content).OrderBy(n => n));
+                Assert.Equal(new[] { "a", "b", "c" }, names.Items.Cast<ComboBoxItem>().Select(i => (string)i.Content).OrderBy(n => n));
 
                 names.SelectedItem = names.Items.Cast<ComboBoxItem>().Single(i => (string)i.Content == "a");
                 var text = (TextBlock)((InlineUIContainer)((Paragraph)rich.Blocks.Single()).Inlines.Single()).Child;
@@ -43,6 +45,11 @@ namespace Tests
                 Assert.Equal(pic, ((Image)panel.Children[1]).Tag);
                 var thumbnail = (System.Windows.Media.Imaging.WriteableBitmap)((Image)panel.Children[1]).Source;
                 Assert.Equal("40x30", thumbnail.PixelWidth + "x" + thumbnail.PixelHeight);
+
+                // A voice note whose clip is gone still shows its text, with the note that the file was deleted.
+                names.SelectedItem = names.Items.Cast<ComboBoxItem>().Single(i => (string)i.Content == "c");
+                panel = (StackPanel)((InlineUIContainer)((Paragraph)rich.Blocks.Single()).Inlines.Single()).Child;
+                Assert.Equal("朗读\r\n语音文件已被删除!!!", ((TextBlock)panel.Children.Single()).Text);
             }
             finally { Directory.Delete(dir, true); }
         }
@@ -64,7 +71,9 @@ namespace Tests
                 Dispatcher.Current.Run(TimeSpan.FromMilliseconds(100), TimeSpan.FromMilliseconds(100));
             var list = (ComboBox)window.FindName("cobBGName");
             list.SelectedIndex = list.Items.Count - 1;
-            return during + "|" + loading.Visibility + "|" + string.Join(",", list.Items.Cast<Report>().Select(r => r.Title))
+            // Each entry shows as the stand-in's TextBlock of the list's DisplayMemberPath.
+            string shown = string.Join(",", Enumerable.Range(0, list.Items.Count).Select(i => ((TextBlock)VisualTreeHelper.GetChild(list.ItemContainerGenerator.ContainerFromIndex(i), 0)).Text));
+            return during + "|" + loading.Visibility + "|" + shown
                 + "|" + ((TextBlock)window.FindName("txtBG")).Text + "|" + output.ToString().Trim();
         }
 

@@ -143,6 +143,7 @@ namespace SuperviseClient
                             TextBlock txt = new TextBlock();
                             string spath = item.Tag;
                             txt.Text = item.Info;
+                            sp.Children.Add(txt);
                             if (File.Exists(spath))
                             {
                                 HyperlinkButton hbtn = new HyperlinkButton();
@@ -152,7 +153,6 @@ namespace SuperviseClient
                                 // serves every clip.
                                 hbtn.Tag = spath;
                                 hbtn.Click += new RoutedEventHandler(hbtn_Click);
-                                sp.Children.Add(txt);
                                 sp.Children.Add(hbtn);
                             }
                             else

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using System.Windows.Media;
 using System.Windows.Threading;
 using SLErrorManage;
@@ -82,7 +83,7 @@ namespace Tests
                         ((PasswordBox)window.FindName("pass1")).Password = change.Split(',')[0];
                         ((PasswordBox)window.FindName("pass2")).Password = ((PasswordBox)window.FindName("pass3")).Password = change.Split(',')[1];
                         OnClick.Invoke(window.FindName("buttonXG"), null);
-                        Wait(() => window.DialogResult != null || output.ToString().Contains("错误"));
+                        Wait(() => !((Popup)window.Parent).IsOpen || output.ToString().Contains("错误"));
                     }
                     return string.Join(",", output.ToString().Split('\n').Select(l => l.Trim()).Where(l => l.Contains("密码")));
                 }, server.Address);

@@ -111,7 +111,7 @@ namespace Tests
             var view = (QuestionView)page.FindName("view");
             ManageWindowsTests.Menu(page, "查看错题");
             var list = (ItemsControl)view.FindName("list");
-            Wait(() => list.Items.Count == 2);
+            Wait(() => list.ItemContainerGenerator.ContainerFromIndex(1) != null);
             Click((Button)((FrameworkElement)Row(list, i)).FindName("edit"));
             return (UserControl)((Grid)page.FindName("dialogGrid")).Children.Single();
         }

@@ -51,11 +51,6 @@ namespace Tests
 
         static readonly MethodInfo OnClick = typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
 
-        static Button ButtonOf(object element, string text) =>
-            element is Button b && (string)b.Content == text ? b
-            : element is Panel p ? p.Children.Select(c => ButtonOf(c, text)).FirstOrDefault(c => c != null)
-            : element is ContentControl c ? ButtonOf(c.Content, text) : null;
-
         // Opens the menu and clicks the item of that name.
         internal static void Menu(ManagePage page, string name)
         {
@@ -106,7 +101,7 @@ namespace Tests
                     Wait(() => grid.Children.Count > 0);
                     var permission = (Permission)grid.Children.Single();
                     string shown = ((TextBlock)permission.FindName("txtXK")).Text;
-                    var close = ButtonOf(permission.Content, "关闭");
+                    var close = ViewsTests.ButtonOf(permission.Content, "关闭");
                     if (close == null) return shown + "|no close button";
                     OnClick.Invoke(close, null);
                     return shown + "|" + grid.Children.Count + "|" + grid.Visibility;

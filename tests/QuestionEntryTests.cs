@@ -147,8 +147,6 @@ namespace Tests
                     var page = ManagePageTests.LogIn((string)args[0], new StringWriter());
                     var entry = (TextQuestion)((UserControl)Edit(page, 0)).FindName("txtQuestion");
                     var button = (Button)entry.FindName("btnYY");
-                    // The button starts labelled 语音: the first click sets 预读语音, the second fetches the voice.
-                    Click(button);
                     Click(button);
                     Wait(() => (string)button.Content == "停止朗读");
                     return button.Content + "|" + entry.mp3stream?.Length;

@@ -26,7 +26,7 @@ namespace Tests
             return output;
         }
 
-        private static Button ButtonOf(object element, string text) =>
+        internal static Button ButtonOf(object element, string text) =>
             element is Button b && (string)b.Content == text ? b
             : element is Panel p ? p.Children.Select(c => ButtonOf(c, text)).FirstOrDefault(c => c != null)
             : element is ContentControl c ? ButtonOf(c.Content, text) : null;

@@ -44,20 +44,13 @@ namespace Tests
             return ManagePageTests.Reply(action, Login).Replace("<RemnantDays>", "<AvailabilityDate>2030-01-01T00:00:00</AvailabilityDate><RemnantDays>");
         }
 
-        static void Wait(Func<bool> done)
-        {
-            for (int i = 0; i < 200 && !done(); i++) Dispatcher.Current.Run(TimeSpan.FromMilliseconds(50), TimeSpan.FromMilliseconds(100));
-        }
-
-        static readonly MethodInfo OnClick = typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-
         // Opens the menu and clicks the item of that name.
         internal static void Menu(ManagePage page, string name)
         {
             typeof(ManagePage).GetMethod("btnTKGL_MouseLeftButtonDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, null });
             var menu = (ItemsControl)page.FindName("menuList");
-            OnClick.Invoke(Enumerable.Range(0, menu.Items.Count).Select(i => ((Panel)VisualTreeHelper.GetChild(menu.ItemContainerGenerator.ContainerFromIndex(i), 0)).Children[0])
-                .Single(b => ((Popedom)((FrameworkElement)b).DataContext).PopedomName == name), null);
+            ViewsTests.Click(Enumerable.Range(0, menu.Items.Count).Select(i => (ButtonBase)((Panel)VisualTreeHelper.GetChild(menu.ItemContainerGenerator.ContainerFromIndex(i), 0)).Children[0])
+                .Single(b => ((Popedom)b.DataContext).PopedomName == name));
         }
 
         // 修改密码 twice: the second change gives the first one's new password as the old one.
@@ -77,8 +70,8 @@ namespace Tests
                         var window = VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<ChildWindowUpdatePass>().Single();
                         ((PasswordBox)window.FindName("pass1")).Password = change.Split(',')[0];
                         ((PasswordBox)window.FindName("pass2")).Password = ((PasswordBox)window.FindName("pass3")).Password = change.Split(',')[1];
-                        OnClick.Invoke(window.FindName("buttonXG"), null);
-                        Wait(() => !((Popup)window.Parent).IsOpen || output.ToString().Contains("错误"));
+                        ViewsTests.Click((ButtonBase)window.FindName("buttonXG"));
+                        ViewsTests.Wait(() => !((Popup)window.Parent).IsOpen || output.ToString().Contains("错误"));
                     }
                     return string.Join(",", output.ToString().Split('\n').Select(l => l.Trim()).Where(l => l.Contains("密码")));
                 }, server.Address);
@@ -98,12 +91,12 @@ namespace Tests
                     var page = ManagePageTests.LogIn((string)args[0], new StringWriter());
                     Menu(page, "许可");
                     var grid = (Grid)page.FindName("dialogGrid");
-                    Wait(() => grid.Children.Count > 0);
+                    ViewsTests.Wait(() => grid.Children.Count > 0);
                     var permission = (Permission)grid.Children.Single();
                     string shown = ((TextBlock)permission.FindName("txtXK")).Text;
                     var close = ViewsTests.ButtonOf(permission.Content, "关闭");
                     if (close == null) return shown + "|no close button";
-                    OnClick.Invoke(close, null);
+                    ViewsTests.Click(close);
                     return shown + "|" + grid.Children.Count + "|" + grid.Visibility;
                 }, server.Address);
                 Assert.Equal("[标准版]|0|Collapsed", r);
@@ -128,7 +121,7 @@ namespace Tests
                         var output = new StringWriter();
                         var page = ManagePageTests.LogIn((string)args[0], output);
                         Menu(page, "数据备份");
-                        Wait(() => output.ToString().Contains("备份完成!"));
+                        ViewsTests.Wait(() => output.ToString().Contains("备份完成!"));
                         return output.ToString().Trim().Split('\n').Last();
                     }, server.Address);
                     Assert.Equal("备份完成!", r);

@@ -48,13 +48,6 @@ namespace Tests
             }
         }
 
-        static void Wait(Func<bool> done)
-        {
-            for (int i = 0; i < 200 && !done(); i++) Dispatcher.Current.Run(TimeSpan.FromMilliseconds(50), TimeSpan.FromMilliseconds(100));
-        }
-
-        static void Click(Button button) => typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, null);
-
         static DependencyObject Row(ItemsControl list, int i) => VisualTreeHelper.GetChild(list.ItemContainerGenerator.ContainerFromIndex(i), 0);
 
         // Logged in, the user clicks 文本试题 (one subject: no subject window); returns the text question entry.
@@ -94,8 +87,8 @@ namespace Tests
                     ((RadioButton)Row((ItemsControl)entry.FindName("questiontype"), 1)).IsChecked = true;
                     ((RichTextBox)entry.FindName("richText")).Xaml = "<Section />";
                     ((TextBox)entry.FindName("richTextAnswer")).Text = "答案";
-                    Click((Button)entry.FindName("btnSave"));
-                    Wait(() => output.ToString().Contains("提交成功"));
+                    ViewsTests.Click((Button)entry.FindName("btnSave"));
+                    ViewsTests.Wait(() => output.ToString().Contains("提交成功"));
                     return output.ToString().Trim();
                 }, server.Address);
                 Assert.EndsWith("提交成功", (string)r);
@@ -111,8 +104,8 @@ namespace Tests
             var view = (QuestionView)page.FindName("view");
             ManageWindowsTests.Menu(page, "查看错题");
             var list = (ItemsControl)view.FindName("list");
-            Wait(() => list.ItemContainerGenerator.ContainerFromIndex(1) != null);
-            Click((Button)((FrameworkElement)Row(list, i)).FindName("edit"));
+            ViewsTests.Wait(() => list.ItemContainerGenerator.ContainerFromIndex(1) != null);
+            ViewsTests.Click((Button)((FrameworkElement)Row(list, i)).FindName("edit"));
             return (UserControl)((Grid)page.FindName("dialogGrid")).Children.Single();
         }
 
@@ -147,8 +140,8 @@ namespace Tests
                     var page = ManagePageTests.LogIn((string)args[0], new StringWriter());
                     var entry = (TextQuestion)((UserControl)Edit(page, 0)).FindName("txtQuestion");
                     var button = (Button)entry.FindName("btnYY");
-                    Click(button);
-                    Wait(() => (string)button.Content == "停止朗读");
+                    ViewsTests.Click(button);
+                    ViewsTests.Wait(() => (string)button.Content == "停止朗读");
                     return button.Content + "|" + entry.mp3stream?.Length;
                 }, server.Address);
                 Assert.Equal("停止朗读|5000", r);

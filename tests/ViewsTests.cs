@@ -31,12 +31,13 @@ namespace Tests
             : element is Panel p ? p.Children.Select(c => ButtonOf(c, text)).FirstOrDefault(c => c != null)
             : element is ContentControl c ? ButtonOf(c.Content, text) : null;
 
-        private static void Click(System.Windows.Controls.Primitives.ButtonBase button)
+        internal static void Click(System.Windows.Controls.Primitives.ButtonBase button)
             => button.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, null);
 
-        private static void Pump(Func<bool> until)
+        // Runs the stand-in dispatcher until done() holds or ten seconds or so have passed.
+        internal static void Wait(Func<bool> done)
         {
-            for (int i = 0; i < 50 && !until(); i++) Dispatcher.Current.Run(TimeSpan.FromMilliseconds(100), TimeSpan.FromMilliseconds(100));
+            for (int i = 0; i < 200 && !done(); i++) Dispatcher.Current.Run(TimeSpan.FromMilliseconds(50), TimeSpan.FromMilliseconds(100));
         }
 
         [Fact]
@@ -191,7 +192,7 @@ namespace Tests
                     Start((string)args[0]);
                     var window = new ChildWindowDZJZ();
                     var chk1 = (RadioButton)window.FindName("chk1");
-                    Pump(() => chk1.IsChecked == true);
+                    Wait(() => chk1.IsChecked == true);
                     string loaded = chk1.IsChecked + "";
                     Click((RadioButton)window.FindName("chk4"));
                     Click((HyperlinkButton)window.FindName("hbtnBC"));

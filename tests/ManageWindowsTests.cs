@@ -7,6 +7,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media;
 using System.Windows.Threading;
+using System.Xml.Linq;
 using SLErrorManage;
 using SLErrorManage.Controls;
 using SLErrorManage.ErrorService;
@@ -34,8 +35,13 @@ namespace Tests
         static string Answer(string action, string body)
         {
             if (action.EndsWith("/updateUserPass")) return Result(action, "true");
-            if (action.EndsWith("/getSubjectXK")) return Result(action, "数学");
-            if (action.EndsWith("/getFMS")) return "<getFMSResponse xmlns=\"http://tempuri.org/\" />";
+            if (action.EndsWith("/getSubjectXK")) return Result(action, "数学,语文");
+            if (action.EndsWith("/getFMS"))
+                return Result(action, "<FMSGroup>100000000</FMSGroup><isuse>49</isuse><flag>49</flag><minutes>30</minutes><starttime xsi:nil=\"true\" /><endtime xsi:nil=\"true\" />" +
+                    "<gz1>5</gz1><gz2>10</gz2><gz3>15</gz3><gz4>20</gz4><hasminutes xsi:nil=\"true\" /><exe /><fmsid>5d0f1a9e-0000-4000-8000-000000000001</fmsid>");
+            if (action.EndsWith("/getProgram"))
+                return Result(action, "<Program><ProgramGuid>" + Guid.NewGuid() + "</ProgramGuid><ProgramName>Calc</ProgramName><ProgramEXE>calc.exe</ProgramEXE><GroupNumber>100000000</GroupNumber><IsUse>true</IsUse></Program>" +
+                    "<Program><ProgramGuid>" + Guid.NewGuid() + "</ProgramGuid><ProgramName>Paint</ProgramName><ProgramEXE>mspaint.exe</ProgramEXE><GroupNumber>100000000</GroupNumber><IsUse>false</IsUse></Program>");
             if (action.EndsWith("/getGroupQuestion"))
                 return Result(action, "<QuestionInfo><QuestionGuid>" + Guid.NewGuid() + "</QuestionGuid><QuestionImgPath>2024-01-01/q.jpg</QuestionImgPath><QuestionFlag>1</QuestionFlag>" +
                     "<StrokeImg>StrokeImage/2024-01-01/s.png</StrokeImg><QuestionAnswerDoc>2024-01-01/a.jpeg</QuestionAnswerDoc></QuestionInfo>");
@@ -80,6 +86,7 @@ namespace Tests
             }
         }
 
+        // 许可 shows the edition, the version and the subjects getSubjectXK licenses, and closes by its close button.
         [Fact]
         public void PermissionDialogClosesByItsCloseButton()
         {
@@ -93,17 +100,18 @@ namespace Tests
                     var grid = (Grid)page.FindName("dialogGrid");
                     ViewsTests.Wait(() => grid.Children.Count > 0);
                     var permission = (Permission)grid.Children.Single();
-                    string shown = ((TextBlock)permission.FindName("txtXK")).Text;
+                    string shown = ((TextBlock)permission.FindName("txtXK")).Text + "|" + ((TextBlock)permission.FindName("info3")).Text + "|" + ((TextBox)permission.FindName("info4")).Text;
                     var close = ViewsTests.ButtonOf(permission.Content, "关闭");
                     if (close == null) return shown + "|no close button";
                     ViewsTests.Click(close);
                     return shown + "|" + grid.Children.Count + "|" + grid.Visibility;
                 }, server.Address);
-                Assert.Equal("[标准版]|0|Collapsed", r);
+                Assert.Equal("[标准版]|(1.0.20111216.0)|数学,语文|0|Collapsed", r);
             }
         }
 
-        // 数据备份 writes each list to My Documents\welravio<group>, then fetches the files the questions name into its QuestionImage and File folders.
+        // 数据备份 asks BakService for the group's lists one after another and writes each to My Documents\welravio<group> as XML,
+        // then fetches the files the questions name into its QuestionImage and File folders.
         [Fact]
         public void BackupFetchesTheQuestionsFilesFromTheServer()
         {
@@ -128,6 +136,13 @@ namespace Tests
                     Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(folder, "QuestionImage", "2024-01-01", "q.jpg")));
                     Assert.Equal(new byte[] { 4, 5 }, File.ReadAllBytes(Path.Combine(folder, "QuestionImage", "2024-01-01", "a.jpeg")));
                     Assert.Equal(new byte[] { 6 }, File.ReadAllBytes(Path.Combine(folder, "File", "2024-01-01", "s.png")));
+                    string[] lists = { "Program", "GroupProgram", "FMS", "GroupQuestionPaper:Paper", "GroupQuestionPaperInfo:PaperInfo", "GroupQuestionPaperRule:PaperRule",
+                        "GroupUserPaper:UserPaper", "GroupUserAnswer:UserAnswer", "GroupQuestion:QuestionInfo", "GroupQuestionOther:QuestionOther",
+                        "GroupInformationKey:InformationKey", "HtMachining", "GroupQuestionMethod:QuestionMethod" };
+                    Assert.Equal(lists.Select(l => "http://tempuri.org/get" + l.Split(':')[0]), server.Actions.Where(a => lists.Any(l => a == "http://tempuri.org/get" + l.Split(':')[0])));
+                    Assert.Equal(lists.Select(l => l.Split(':').Last() + ".xml").OrderBy(f => f), Directory.GetFiles(folder, "*.xml").Select(Path.GetFileName).OrderBy(f => f));
+                    Assert.Equal("Calc,Paint", string.Join(",", XDocument.Load(Path.Combine(folder, "Program.xml")).Root.Elements().Select(e => (string)e.Element("ProgramName"))));
+                    Assert.Equal("30", (string)XDocument.Load(Path.Combine(folder, "FMS.xml")).Root.Element("FMS").Element("minutes"));
                 }
                 finally { if (Directory.Exists(folder)) Directory.Delete(folder, true); }
             }

@@ -71,7 +71,21 @@ namespace System.Windows.Controls.Primitives
     {
         public double Minimum { get; set; }
         public double Maximum { get; set; } = 1;
-        public double Value { get; set; }
+        private double value;
+
+        /// <summary>A change raises ValueChanged, as in Silverlight.</summary>
+        public double Value
+        {
+            get => value;
+            set
+            {
+                if (value == this.value) return;
+                double old = this.value;
+                this.value = value;
+                ValueChanged?.Invoke(this, new RoutedPropertyChangedEventArgs<double>(old, value));
+            }
+        }
+
         public event RoutedPropertyChangedEventHandler<double> ValueChanged;
     }
 }

@@ -50,7 +50,7 @@ namespace Tests
                         "<GroupNumber>100000000</GroupNumber><BookVersionID>1</BookVersionID><Group><GroupNumber>100000000</GroupNumber></Group><ProductKey><Edition>1</Edition></ProductKey>" +
                         "<Books><Book><BookVersionID>1</BookVersionID><BookVersionName>人教版</BookVersionName></Book></Books>" +
                         "<GradeInfo><Grade><GradeGuid>6f9619ff-8b86-d011-b42d-00c04fc964ff</GradeGuid><GradeName>一年级</GradeName></Grade></GradeInfo>" +
-                        "<QuestionSubject><Subject><SubjectGuid>" + Subject + "</SubjectGuid><SubjectName>数学</SubjectName></Subject></QuestionSubject>" +
+                        "<QuestionSubject><Subject><SubjectName>数学</SubjectName><SubjectGuid>" + Subject + "</SubjectGuid></Subject></QuestionSubject>" +
                         "<Users><User><UserNumber>7</UserNumber><UserName>张三</UserName><UserReallyName>张三</UserReallyName></User></Users><TTSURI>http://localhost/tts</TTSURI></getInitResult></getInitResponse>";
                 case "http://tempuri.org/Login": return "<LoginResponse xmlns=\"http://tempuri.org/\"><LoginResult><CurrentState>7</CurrentState>" + login + "</LoginResult></LoginResponse>";
                 default: return "";

@@ -76,9 +76,7 @@ namespace Tests
                     return Result(op, "<ReportMX><GroupNumber>200000001</GroupNumber><UserNumber>8</UserNumber><XM>李四</XM><MC>2单元</MC><CTSL>4</CTSL><DTSL>2</DTSL></ReportMX>" +
                         "<ReportMX><GroupNumber>200000002</GroupNumber><UserNumber>9</UserNumber><XM>王五</XM><MC>2单元</MC><CTSL>1</CTSL><DTSL>1</DTSL></ReportMX>");
                 default:
-                    // The start's subject with its members in the declared order (SubjectName first), so that its name reaches the lists.
-                    return ManagePageTests.Reply(action, Login).Replace("<Edition>1</Edition>", "<Edition>2</Edition>")
-                        .Replace("<SubjectGuid>" + ManagePageTests.Subject + "</SubjectGuid><SubjectName>数学</SubjectName>", "<SubjectName>数学</SubjectName><SubjectGuid>" + ManagePageTests.Subject + "</SubjectGuid>");
+                    return ManagePageTests.Reply(action, Login).Replace("<Edition>1</Edition>", "<Edition>2</Edition>");
             }
         }
 

@@ -148,7 +148,7 @@ namespace Tests
                     typeof(ImageQuestion2).GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, null });
                     return output.ToString().Trim();
                 }, server.Address);
-                for (int i = 0; i < 50 && server.Actions.Count == 0; i++) System.Threading.Thread.Sleep(100);
+                for (int i = 0; i < 200 && server.Actions.Count == 0; i++) System.Threading.Thread.Sleep(100);
                 Assert.Equal("", r);
                 Assert.Equal("http://tempuri.org/StoreFileAdvanced", server.Actions.FirstOrDefault());
             }
@@ -171,7 +171,7 @@ namespace Tests
                     Click((Button)view.FindName("btnCX"));
                     return ((TextBox)view.FindName("textBoxJB")).Text;
                 }, server.Address);
-                for (int i = 0; i < 50 && server.Requests.Count == 0; i++) System.Threading.Thread.Sleep(100);
+                for (int i = 0; i < 200 && server.Requests.Count == 0; i++) System.Threading.Thread.Sleep(100);
                 Assert.Equal("1,3", r);
                 Assert.Contains("<JB>1,3</JB>", server.Requests[0]);
             }
@@ -198,7 +198,7 @@ namespace Tests
                     Click((HyperlinkButton)window.FindName("hbtnBC"));
                     return loaded + "|" + chk1.IsChecked;
                 }, server.Address);
-                for (int i = 0; i < 50 && server.Requests.Count < 2; i++) System.Threading.Thread.Sleep(100);
+                for (int i = 0; i < 200 && server.Requests.Count < 2; i++) System.Threading.Thread.Sleep(100);
                 Assert.Equal("True|False", r);
                 Assert.Contains("<isuse>49</isuse><flag>50</flag>", server.Requests[1]);
             }

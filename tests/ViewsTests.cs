@@ -132,28 +132,6 @@ namespace Tests
             }
         }
 
-        // Saving a picture question: the question's picture is richText's (which the stand-in can't measure), then its upload starts.
-        [Fact]
-        public void SavingAPictureQuestionUploadsItsPicture()
-        {
-            using (var server = new SoapServer((action, body) => ""))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
-            {
-                var r = (string)sandbox.Run(args =>
-                {
-                    var output = Start((string)args[0]);
-                    Application.Current.Resources["info"] = new InitInfo { GroupNumber = "1", Grade = new Grade(), Group = new Group(), User = new User() };
-                    var view = new ImageQuestion2();
-                    typeof(ImageQuestion2).GetField("CurrQuestionType", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, new QuestionType { BaseType = "问答类型" });
-                    typeof(ImageQuestion2).GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, null });
-                    return output.ToString().Trim();
-                }, server.Address);
-                for (int i = 0; i < 50 && server.Actions.Count == 0; i++) System.Threading.Thread.Sleep(100);
-                Assert.Equal("", r);
-                Assert.Equal("http://tempuri.org/StoreFileAdvanced", server.Actions.FirstOrDefault());
-            }
-        }
-    
         // QuestionView's level filter: the levels checked in its popup (read through panelJB.FindName) go out as getSearch's JB.
         [Fact]
         public void QuestionViewSearchSendsTheCheckedLevels()

@@ -47,8 +47,16 @@ namespace System.Windows.Controls
         public FileInfo File { get; private set; }
         public Collections.Generic.IEnumerable<FileInfo> Files { get; private set; } = new FileInfo[0];
 
-        /// <summary>No one to ask here: the user cancels.</summary>
-        public bool? ShowDialog() => false;
+        /// <summary>The files the user picks in the dialogs the app opens (set by the host; none: the user cancels).</summary>
+        internal static FileInfo[] Chosen = new FileInfo[0];
+
+        public bool? ShowDialog()
+        {
+            if (Chosen.Length == 0) return false;
+            File = Chosen[0];
+            Files = Multiselect ? Chosen : new[] { Chosen[0] };
+            return true;
+        }
     }
 
     public sealed partial class SaveFileDialog

@@ -42,7 +42,7 @@ namespace Tests
                         "</CurrentState><IPArea>北京</IPArea><KeyArea>北京</KeyArea></doRegesterResult></doRegesterResponse>";
                 case "updateUserReallyName":
                 case "addUserPopedom":
-                    return "<" + op + "Response xmlns=\"http://tempuri.org/\"><" + op + "Result>true</" + op + "Result></" + op + "Response>";
+                    return ManageWindowsTests.Result(op, "true");
                 default:
                     return ManagePageTests.Reply(action, Parent);
             }
@@ -61,14 +61,7 @@ namespace Tests
                 var r = (string)sandbox.Run(args =>
                 {
                     var output = new StringWriter();
-                    Console.SetOut(output);
-                    SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext());
-                    var app = new App();
-                    app.Host.Source = new Uri((string)args[0] + "ClientBin/SLErrorManage.xap");
-                    app.IsRunningOutOfBrowser = true;
-                    app.RaiseStartup(new StartupEventArgs());
-                    var page = (ManagePage)app.RootVisual;
-                    page.RaiseLoaded();
+                    var page = ManagePageTests.Start((string)args[0], output);
                     var links = (UIElement)page.FindName("panelZC");
                     ViewsTests.Wait(() => links.Visibility == Visibility.Visible);
                     ViewsTests.Click((ButtonBase)page.FindName("hbtnZC"));

@@ -20,14 +20,7 @@ namespace Tests
         // 张三 logs in with the Login reply the server gives. Returns the page once storyManage has completed; MessageBox text goes to output.
         internal static ManagePage LogIn(string address, StringWriter output)
         {
-            Console.SetOut(output);
-            SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext());
-            var app = new App();
-            app.Host.Source = new Uri(address + "ClientBin/SLErrorManage.xap");
-            app.IsRunningOutOfBrowser = true;
-            app.RaiseStartup(new StartupEventArgs());
-            var page = (ManagePage)app.RootVisual;
-            page.RaiseLoaded();
+            var page = Start(address, output);
             var login = (Login)page.FindName("login");
             for (int i = 0; i < 100 && login.Visibility != Visibility.Visible; i++) Dispatcher.Current.Run(TimeSpan.FromMilliseconds(50), TimeSpan.FromMilliseconds(100));
             ((ComboBox)login.FindName("comboBoxGrade")).SelectedIndex = 0;
@@ -36,6 +29,20 @@ namespace Tests
             typeof(Login).GetMethod("btnLogin_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(login, new object[] { null, null });
             for (int i = 0; i < 100 && login.Visibility == Visibility.Visible; i++) Dispatcher.Current.Run(TimeSpan.FromMilliseconds(50), TimeSpan.FromMilliseconds(100));
             Dispatcher.Current.Run(TimeSpan.FromMilliseconds(700), TimeSpan.FromMilliseconds(1500));
+            return page;
+        }
+
+        // The App started out of browser as the host starts it, with ManagePage loaded.
+        internal static ManagePage Start(string address, StringWriter output)
+        {
+            Console.SetOut(output);
+            SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext());
+            var app = new App();
+            app.Host.Source = new Uri(address + "ClientBin/SLErrorManage.xap");
+            app.IsRunningOutOfBrowser = true;
+            app.RaiseStartup(new StartupEventArgs());
+            var page = (ManagePage)app.RootVisual;
+            page.RaiseLoaded();
             return page;
         }
 

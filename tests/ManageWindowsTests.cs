@@ -24,7 +24,8 @@ namespace Tests
             "<Popedoms><Popedom><PopedomName>修改密码</PopedomName><IsChecked>true</IsChecked></Popedom><Popedom><PopedomName>许可</PopedomName><IsChecked>true</IsChecked></Popedom>" +
             "<Popedom><PopedomName>数据备份</PopedomName><IsChecked>true</IsChecked></Popedom></Popedoms><HtMachinings />";
 
-        static string Result(string action, string result)
+        // The SOAP body of an operation's reply (the action or the bare operation name) with its result's inner XML.
+        internal static string Result(string action, string result)
         {
             string op = action.Substring(action.LastIndexOf('/') + 1);
             return "<" + op + "Response xmlns=\"http://tempuri.org/\"><" + op + "Result>" + result + "</" + op + "Result></" + op + "Response>";

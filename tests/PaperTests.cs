@@ -77,7 +77,7 @@ namespace Tests
                         "<User><UserNumber>9</UserNumber><UserName>王五</UserName><UserReallyName>王五</UserReallyName><UserType>1</UserType></User>" +
                         "<User><UserNumber>8</UserNumber><UserName>李四</UserName><UserReallyName>李四</UserReallyName><UserType>1</UserType></User></Users>");
             }
-            return "<" + op + "Response xmlns=\"http://tempuri.org/\"><" + op + "Result>" + result + "</" + op + "Result></" + op + "Response>";
+            return ManageWindowsTests.Result(op, result);
         }
 
         // The element and all it holds, item templates included.

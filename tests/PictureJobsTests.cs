@@ -46,7 +46,7 @@ namespace Tests
         {
             string op = action.Substring(action.LastIndexOf('/') + 1);
             if (op == "StoreFileAdvanced" || op == "uploadAnswer" || op == "updateStroke" || op == "addMachiningUser")
-                return "<" + op + "Response xmlns=\"http://tempuri.org/\"><" + op + "Result>true</" + op + "Result></" + op + "Response>";
+                return ManageWindowsTests.Result(op, "true");
             return ManagePageTests.Reply(action, login).Replace("<Edition>1</Edition>", login == Login ? "<Edition>3</Edition>" : "<Edition>5</Edition>");
         }
 
@@ -91,8 +91,6 @@ namespace Tests
             Drag((UIElement)entry.FindName("inkPresenter"), 10, 10, 60, 50);
             return (ImageQuestion2)entry.FindName("imgQuestion");
         }
-
-        static DependencyObject Row(ItemsControl list, int i) => VisualTreeHelper.GetChild(list.ItemContainerGenerator.ContainerFromIndex(i), 0);
 
         static void Run(string login, Func<object[], object> body, Action<SoapServer, string> check)
         {
@@ -149,7 +147,7 @@ namespace Tests
                 var form = Cut(entry);
                 ViewsTests.Click((ButtonBase)form.FindName("btnSave"));
                 string refused = output.ToString().Trim().Split('\n').Last();
-                ((RadioButton)Row((ItemsControl)form.FindName("questiontype"), 0)).IsChecked = true;
+                ((RadioButton)QuestionEntryTests.Row((ItemsControl)form.FindName("questiontype"), 0)).IsChecked = true;
                 var options = (DataGrid)form.FindName("dgAnswer");
                 foreach (Answer option in options.ItemsSource)
                     ((TextBox)options.Columns[1].GetCellContent(option)).Text = option.item == "A" ? "二" : "三";
@@ -162,7 +160,7 @@ namespace Tests
                 string first = refused + " " + tools.Visibility + " " + form.Visibility;
                 // The next question, an essay whose answer is a picture (图文答案): its answer goes up first.
                 Cut(entry);
-                ((RadioButton)Row((ItemsControl)form.FindName("questiontype"), 1)).IsChecked = true;
+                ((RadioButton)QuestionEntryTests.Row((ItemsControl)form.FindName("questiontype"), 1)).IsChecked = true;
                 ViewsTests.Click((ButtonBase)form.FindName("rbtnga2"));
                 ViewsTests.Click((ButtonBase)form.FindName("btnSave"));
                 ViewsTests.Wait(() => tools.Visibility == Visibility.Visible);
@@ -223,14 +221,7 @@ namespace Tests
         {
             Run(Machining, args =>
             {
-                Console.SetOut(new StringWriter());
-                SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext());
-                var app = new App();
-                app.Host.Source = new Uri((string)args[0] + "ClientBin/SLErrorManage.xap");
-                app.IsRunningOutOfBrowser = true;
-                app.RaiseStartup(new StartupEventArgs());
-                var page = (ManagePage)app.RootVisual;
-                page.RaiseLoaded();
+                var page = ManagePageTests.Start((string)args[0], new StringWriter());
                 var login = (Login2)page.FindName("login2");
                 ViewsTests.Wait(() => login.Visibility == Visibility.Visible);
                 ((ComboBox)login.FindName("comboBoxGrade")).SelectedIndex = 0;
@@ -255,7 +246,7 @@ namespace Tests
                 ViewsTests.Wait(() => !double.IsNaN(canvas.Width));
                 string opened = ((UIElement)page.FindName("gridlist")).Visibility + " " + entry.Visibility + " " + canvas.Width + "x" + canvas.Height;
                 var form = Cut(entry);
-                ((RadioButton)Row((ItemsControl)form.FindName("questiontype"), 1)).IsChecked = true;
+                ((RadioButton)QuestionEntryTests.Row((ItemsControl)form.FindName("questiontype"), 1)).IsChecked = true;
                 ViewsTests.Click((ButtonBase)form.FindName("btnSave"));
                 ViewsTests.Wait(() => papers[1].hasts == 2);
                 return string.Join(",", papers.Select(p => p.title)) + "|" + seen + "|" + papers[0].SQZT + "|" + opened + "|" + papers[1].hasts;

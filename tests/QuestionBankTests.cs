@@ -44,9 +44,6 @@ namespace Tests
             "<ClassUsers>" + User(8, "李四", 200000001) + User(9, "王五", 200000002) + "</ClassUsers>" +
             "<Popedoms><Popedom><PopedomName>查看错题</PopedomName><IsChecked>true</IsChecked></Popedom><Popedom><PopedomName>报表查询</PopedomName><IsChecked>true</IsChecked></Popedom></Popedoms><HtMachinings />";
 
-        static string Result(string op, string result) =>
-            "<" + op + "Response xmlns=\"http://tempuri.org/\"><" + op + "Result>" + result + "</" + op + "Result></" + op + "Response>";
-
         // The user's own bank holds Own1 (简答, difficulty 2) and Own2 (填空, 4); 李四's (group 200000001) holds Mate1 and Mate2. The server refuses
         // to delete Own1 (already in a paper, "2") and deletes anything else ("1").
         static string Answer(string action, string body)
@@ -55,32 +52,31 @@ namespace Tests
             switch (op)
             {
                 case "getSearch":
-                    return Result(op, body.Contains("<GroupNumber>200000001</GroupNumber>")
+                    return ManageWindowsTests.Result(op, body.Contains("<GroupNumber>200000001</GroupNumber>")
                         ? Question(Mate1, Essay, "李四的答案1", 3, 200000001) + Question(Mate2, Blank, "李四的答案2", 1, 200000001)
                         : Question(Own1, Essay, "答案甲", 2, 100000000) + Question(Own2, Blank, "答案乙", 4, 100000000));
                 case "SearchInformationKey2":
-                    return Result(op, "<GradeGuid>" + Grade + "</GradeGuid><InformationKeys>" +
+                    return ManageWindowsTests.Result(op, "<GradeGuid>" + Grade + "</GradeGuid><InformationKeys>" +
                         "<InformationKey><InformationKeyGuid>" + Guid.NewGuid() + "</InformationKeyGuid><InformationKeyName>加法</InformationKeyName></InformationKey>" +
                         "<InformationKey><InformationKeyGuid>" + Guid.NewGuid() + "</InformationKeyGuid><InformationKeyName>减法</InformationKeyName></InformationKey></InformationKeys><QuestionTypes>" +
                         "<QuestionType><TypeGuid>" + Essay + "</TypeGuid><QuestionCount>5</QuestionCount></QuestionType>" +
                         "<QuestionType><TypeGuid>" + Blank + "</TypeGuid><QuestionCount>3</QuestionCount></QuestionType></QuestionTypes>");
-                case "delQuestion": return Result(op, body.Contains(Own1) ? "2" : "1");
-                case "addQuestion": return Result(op, "true");
+                case "delQuestion": return ManageWindowsTests.Result(op, body.Contains(Own1) ? "2" : "1");
+                case "addQuestion": return ManageWindowsTests.Result(op, "true");
                 case "getTeacher":
-                    return Result(op, "<TeacherUser><id>1</id><name>王老师</name><km>数学</km><yhh>301</yhh></TeacherUser><TeacherUser><id>2</id><name>赵老师</name><km>数学</km><yhh>302</yhh></TeacherUser>");
-                case "addGT": return Result(op, "4711");
+                    return ManageWindowsTests.Result(op, "<TeacherUser><id>1</id><name>王老师</name><km>数学</km><yhh>301</yhh></TeacherUser><TeacherUser><id>2</id><name>赵老师</name><km>数学</km><yhh>302</yhh></TeacherUser>");
+                case "addGT": return ManageWindowsTests.Result(op, "4711");
                 case "getReport":
-                    return Result(op, "<ReportInfo><GradeGuid>" + Grade + "</GradeGuid><SubjectGuid>" + ManagePageTests.Subject + "</SubjectGuid><ClassGuid>" + Class2 + "</ClassGuid><MC>2单元</MC><CWL>0.5</CWL><FYL>0.2</FYL></ReportInfo>" +
+                    return ManageWindowsTests.Result(op, "<ReportInfo><GradeGuid>" + Grade + "</GradeGuid><SubjectGuid>" + ManagePageTests.Subject + "</SubjectGuid><ClassGuid>" + Class2 + "</ClassGuid><MC>2单元</MC><CWL>0.5</CWL><FYL>0.2</FYL></ReportInfo>" +
                         "<ReportInfo><GradeGuid>" + Grade + "</GradeGuid><SubjectGuid>" + ManagePageTests.Subject + "</SubjectGuid><ClassGuid>" + Class2 + "</ClassGuid><MC>1单元</MC><CWL>0.3</CWL><FYL>0.1</FYL></ReportInfo>");
                 case "getReportMX":
-                    return Result(op, "<ReportMX><GroupNumber>200000001</GroupNumber><UserNumber>8</UserNumber><XM>李四</XM><MC>2单元</MC><CTSL>4</CTSL><DTSL>2</DTSL></ReportMX>" +
+                    return ManageWindowsTests.Result(op, "<ReportMX><GroupNumber>200000001</GroupNumber><UserNumber>8</UserNumber><XM>李四</XM><MC>2单元</MC><CTSL>4</CTSL><DTSL>2</DTSL></ReportMX>" +
                         "<ReportMX><GroupNumber>200000002</GroupNumber><UserNumber>9</UserNumber><XM>王五</XM><MC>2单元</MC><CTSL>1</CTSL><DTSL>1</DTSL></ReportMX>");
                 default:
                     return ManagePageTests.Reply(action, Login).Replace("<Edition>1</Edition>", "<Edition>2</Edition>");
             }
         }
 
-        static FrameworkElement Row(ItemsControl list, int i) => (FrameworkElement)VisualTreeHelper.GetChild(list.ItemContainerGenerator.ContainerFromIndex(i), 0);
 
         // 查看错题 from ManagePage's menu; returns the bank's question list once the user's own two questions are shown.
         static ItemsControl OpenBank(SLErrorManage.ManagePage page)
@@ -93,7 +89,7 @@ namespace Tests
 
         // Each shown row's type and answer.
         static string Shown(ItemsControl list) => string.Join(",", Enumerable.Range(0, list.Items.Count)
-            .Select(i => ((TextBlock)Row(list, i).FindName("textBlockTX")).Text + ":" + ((TextBox)Row(list, i).FindName("txtAnswer")).Text));
+            .Select(i => ((TextBlock)QuestionEntryTests.Row(list, i).FindName("textBlockTX")).Text + ":" + ((TextBox)QuestionEntryTests.Row(list, i).FindName("txtAnswer")).Text));
 
         // Searching 李四's questions with the grade, subject, a type, a weak point and a date sends them all in getSearch and shows his
         // questions; copying one of them (getQ) sends it with the user's own group to addQuestion.
@@ -113,15 +109,15 @@ namespace Tests
                     var types = (ItemsControl)view.FindName("listTX");
                     var keys = (ItemsControl)view.FindName("listDrop");
                     ViewsTests.Wait(() => types.Items.Count == 2 && keys.Items.Count == 2);
-                    ViewsTests.Click((CheckBox)Row(types, 1));
-                    ViewsTests.Click((CheckBox)Row(keys, 0));
+                    ViewsTests.Click((CheckBox)QuestionEntryTests.Row(types, 1));
+                    ViewsTests.Click((CheckBox)QuestionEntryTests.Row(keys, 0));
                     ((DatePicker)view.FindName("datePickerSJ")).Text = "2024-01-02";
                     var users = (ComboBox)view.FindName("comboBoxBase");
                     users.SelectedItem = users.Items.Cast<ComboBoxItem>().Single(i => (string)i.Content == "李四");
                     ViewsTests.Click((Button)view.FindName("btnCX"));
                     ViewsTests.Wait(() => list.ItemContainerGenerator.ContainerFromIndex(1) != null && ((QuestionInfo)list.Items[0]).GroupNumber == 200000001);
                     string shown = Shown(list) + "|" + ((TextBox)view.FindName("textBoxTX")).Text + "|" + ((TextBox)view.FindName("textBoxBRMC")).Text;
-                    var copy = (Button)Row(list, 1).FindName("getQ");
+                    var copy = (Button)QuestionEntryTests.Row(list, 1).FindName("getQ");
                     ViewsTests.Click(copy);
                     ViewsTests.Wait(() => output.ToString().Contains("添加试题"));
                     return shown + "|" + copy.Visibility + "|" + output.ToString().Trim().Split('\n').Last().Trim();
@@ -156,10 +152,10 @@ namespace Tests
                     string sorted = Shown(list);
                     down.DynamicInvoke(sort, null);
                     sorted += ";" + Shown(list);
-                    ViewsTests.Click((Button)Row(list, 0).FindName("del"));
+                    ViewsTests.Click((Button)QuestionEntryTests.Row(list, 0).FindName("del"));
                     ViewsTests.Wait(() => output.ToString().Contains("无法删除"));
                     string refused = list.Items.Count + ":" + output.ToString().Trim().Split('\n').Last().Trim();
-                    ViewsTests.Click((Button)Row(list, 1).FindName("del"));
+                    ViewsTests.Click((Button)QuestionEntryTests.Row(list, 1).FindName("del"));
                     ViewsTests.Wait(() => list.Items.Count == 1);
                     return sorted + "|" + refused + "|" + Shown(list) + "|" + ((TextBlock)view.FindName("textBlockInfo")).Text;
                 }, server.Address);
@@ -186,7 +182,7 @@ namespace Tests
                     receiver.MessageReceived += (s, e) => background.Add(e.Message);
                     receiver.Listen();
                     var list = OpenBank(page);
-                    ViewsTests.Click((Button)Row(list, 1).FindName("setGT"));
+                    ViewsTests.Click((Button)QuestionEntryTests.Row(list, 1).FindName("setGT"));
                     var gt = VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<ChildChooseGT>().Single();
                     int start = output.ToString().Length;
                     ViewsTests.Click(ViewsTests.ButtonOf(gt.Content, "确定"));
@@ -197,7 +193,7 @@ namespace Tests
                     var ct = VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<ChildChooseTeacher>().Single();
                     var teachers = (ItemsControl)ct.FindName("list");
                     ViewsTests.Wait(() => teachers.ItemContainerGenerator.ContainerFromIndex(1) != null);
-                    ViewsTests.Click((RadioButton)((Panel)Row(teachers, 1)).Children[0]);
+                    ViewsTests.Click((RadioButton)((Panel)QuestionEntryTests.Row(teachers, 1)).Children[0]);
                     ViewsTests.Click((Button)ct.FindName("buttonOK"));
                     ViewsTests.Wait(() => output.ToString().Contains("挂题成功") && background.Count > 0);
                     return untitled + "|" + output.ToString().Trim().Split('\n').Last().Trim() + "|" + string.Join(",", background);

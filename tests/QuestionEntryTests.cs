@@ -48,7 +48,7 @@ namespace Tests
             }
         }
 
-        static DependencyObject Row(ItemsControl list, int i) => VisualTreeHelper.GetChild(list.ItemContainerGenerator.ContainerFromIndex(i), 0);
+        internal static FrameworkElement Row(ItemsControl list, int i) => (FrameworkElement)VisualTreeHelper.GetChild(list.ItemContainerGenerator.ContainerFromIndex(i), 0);
 
         // Logged in, the user clicks 文本试题 (one subject: no subject window); returns the text question entry.
         static TextQuestion OpenTextEntry(string address, StringWriter output)

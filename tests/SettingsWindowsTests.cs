@@ -27,12 +27,6 @@ namespace Tests
             "<Popedoms><Popedom><PopedomName>改进意见</PopedomName><IsChecked>true</IsChecked></Popedom><Popedom><PopedomName>薄弱知识点管理</PopedomName><IsChecked>true</IsChecked></Popedom>" +
             "<Popedom><PopedomName>系统设置</PopedomName><IsChecked>true</IsChecked></Popedom><Popedom><PopedomName>父母锁</PopedomName><IsChecked>true</IsChecked></Popedom></Popedoms><HtMachinings />";
 
-        static string Result(string action, string result)
-        {
-            string op = action.Substring(action.LastIndexOf('/') + 1);
-            return "<" + op + "Response xmlns=\"http://tempuri.org/\"><" + op + "Result>" + result + "</" + op + "Result></" + op + "Response>";
-        }
-
         static string Mind(string text, string time) =>
             "<UserMind><MindGuid>" + Guid.NewGuid() + "</MindGuid><GroupNumber>100000000</GroupNumber><MindInfo>" + text + "</MindInfo><MindTime>" + time + "</MindTime></UserMind>";
 
@@ -45,13 +39,13 @@ namespace Tests
             string op = action.Substring(action.LastIndexOf('/') + 1);
             switch (op)
             {
-                case "getGroupMind": return Result(action, Mind("旧意见", "2024-01-01T08:00:00") + Mind("新意见", "2024-02-01T08:00:00"));
-                case "getInfoCount": return Result(action, "<FeedBackCount>2</FeedBackCount><TalkCount>3</TalkCount>");
-                case "getInformationKeyByGroup": return Result(action, Key(Own, 100000000, "分数加法") + Key(Other, 200, "分数减法"));
+                case "getGroupMind": return ManageWindowsTests.Result(action, Mind("旧意见", "2024-01-01T08:00:00") + Mind("新意见", "2024-02-01T08:00:00"));
+                case "getInfoCount": return ManageWindowsTests.Result(action, "<FeedBackCount>2</FeedBackCount><TalkCount>3</TalkCount>");
+                case "getInformationKeyByGroup": return ManageWindowsTests.Result(action, Key(Own, 100000000, "分数加法") + Key(Other, 200, "分数减法"));
                 case "getfms":
-                    return Result(action, "<FMSGroup>100000000</FMSGroup><isuse>1</isuse><flag>0</flag><minutes>0</minutes><starttime xsi:nil=\"true\" /><endtime xsi:nil=\"true\" />" +
+                    return ManageWindowsTests.Result(action, "<FMSGroup>100000000</FMSGroup><isuse>1</isuse><flag>0</flag><minutes>0</minutes><starttime xsi:nil=\"true\" /><endtime xsi:nil=\"true\" />" +
                         "<gz1>5</gz1><gz2>10</gz2><gz3>15</gz3><gz4>20</gz4><hasminutes>30</hasminutes><exe /><fmsid>" + FmsId + "</fmsid>");
-                case "addUserMind": case "addInfomation": case "updateInfomation": case "delInfomation": case "updatefms": return Result(action, "true");
+                case "addUserMind": case "addInfomation": case "updateInfomation": case "delInfomation": case "updatefms": return ManageWindowsTests.Result(action, "true");
                 default:
                     return ManagePageTests.Reply(action, Login).Replace("</Grade></GradeInfo>",
                         "</Grade><Grade><GradeGuid>" + Grade2 + "</GradeGuid><GradeName>二年级</GradeName></Grade></GradeInfo>");

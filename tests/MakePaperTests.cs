@@ -36,12 +36,6 @@ namespace Tests
 
         static string Q(int i) => "c0000000-0000-0000-0000-00000000000" + i;
 
-        static string Result(string action, string result)
-        {
-            string op = action.Substring(action.LastIndexOf('/') + 1);
-            return "<" + op + "Response xmlns=\"http://tempuri.org/\"><" + op + "Result>" + result + "</" + op + "Result></" + op + "Response>";
-        }
-
         // The start and login (the teacher, two students of UserType 1 and a parent), and the answers to the paper jobs' calls.
         static string Answer(string action, string body)
         {
@@ -52,23 +46,22 @@ namespace Tests
                     // The picker asks for one type at a time: three questions of that type.
                     string type = body.Contains(Choice) ? Choice : Essay;
                     int first = type == Choice ? 1 : 4;
-                    return Result(action, string.Concat(Enumerable.Range(first, 3).Select(i => Question(Q(i), type))));
+                    return ManageWindowsTests.Result(action, string.Concat(Enumerable.Range(first, 3).Select(i => Question(Q(i), type))));
                 case "getSearchOK2":
-                    return Result(action, Question(Q(1), Choice) + Question(Q(2), Choice) + Question(Q(4), Essay));
+                    return ManageWindowsTests.Result(action, Question(Q(1), Choice) + Question(Q(2), Choice) + Question(Q(4), Essay));
                 case "getAutoPaper":
-                    return Result(action, "<p><PaperGuid>d0000000-0000-0000-0000-000000000001</PaperGuid><PaperName>单元测验</PaperName><PaperType>0</PaperType><PaperMinute>45</PaperMinute>" +
+                    return ManageWindowsTests.Result(action, "<p><PaperGuid>d0000000-0000-0000-0000-000000000001</PaperGuid><PaperName>单元测验</PaperName><PaperType>0</PaperType><PaperMinute>45</PaperMinute>" +
                         "<PaperMark>100</PaperMark><AutoGrade>false</AutoGrade><PaperSubject>" + ManagePageTests.Subject + "</PaperSubject><GroupNumber>100000000</GroupNumber></p><ruleresult>" +
                         Rule(1, Choice, 40, Question(Q(1), Choice, "20") + Question(Q(2), Choice, "20")) + Rule(2, Essay, 60, Question(Q(4), Essay, "30") + Question(Q(5), Essay, "30")) + "</ruleresult>");
                 case "addPaper":
-                    return Result(action, "true");
+                    return ManageWindowsTests.Result(action, "true");
                 default:
-                    // A second grade and subject; a Subject's name comes before its guid.
+                    // A second grade and subject.
                     return ManagePageTests.Reply(action, Login).Replace("<Users>",
                         "<Users><User><UserNumber>8</UserNumber><UserName>李四</UserName><UserType>1</UserType></User><User><UserNumber>9</UserNumber><UserName>王五</UserName><UserType>1</UserType></User>" +
                         "<User><UserNumber>10</UserNumber><UserName>家长</UserName><UserType>2</UserType></User>")
                         .Replace("</GradeInfo>", "<Grade><GradeGuid>" + Guid.NewGuid() + "</GradeGuid><GradeName>二年级</GradeName></Grade></GradeInfo>")
-                        .Replace("<Subject><SubjectGuid>" + ManagePageTests.Subject + "</SubjectGuid><SubjectName>数学</SubjectName></Subject>",
-                            "<Subject><SubjectName>数学</SubjectName><SubjectGuid>" + ManagePageTests.Subject + "</SubjectGuid></Subject><Subject><SubjectName>语文</SubjectName><SubjectGuid>" + Guid.NewGuid() + "</SubjectGuid></Subject>");
+                        .Replace("</QuestionSubject>", "<Subject><SubjectName>语文</SubjectName><SubjectGuid>" + Guid.NewGuid() + "</SubjectGuid></Subject></QuestionSubject>");
             }
         }
 
@@ -141,7 +134,7 @@ namespace Tests
                         ViewsTests.Wait(() => ((TextBlock)check.FindName("textBlockInfo")).Text.Contains("共查询试题3道"));
                         for (int i = 0; i < 2; i++)
                         {
-                            var row = (Border)VisualTreeHelper.GetChild(list.ItemContainerGenerator.ContainerFromIndex(i), 0);
+                            var row = (Border)QuestionEntryTests.Row(list, i);
                             ((CheckBox)((Panel)((Panel)row.Child).Children[0]).Children[0]).IsChecked = true;
                         }
                         ViewsTests.Click(ViewsTests.ButtonOf(check.Content, "确定"));
@@ -229,7 +222,7 @@ namespace Tests
                     var list = (ItemsControl)bank.FindName("list");
                     ViewsTests.Wait(() => ((TextBlock)bank.FindName("textBlockInfo")).Text.Contains("共查询试题3道"));
                     foreach (int i in new[] { 0, 2 })
-                        ((CheckBox)((FrameworkElement)VisualTreeHelper.GetChild(list.ItemContainerGenerator.ContainerFromIndex(i), 0)).FindName("chk")).IsChecked = true;
+                        ((CheckBox)QuestionEntryTests.Row(list, i).FindName("chk")).IsChecked = true;
                     string picked = ((TextBlock)bank.FindName("txtCheckInfo")).Text;
                     ViewsTests.Click(ViewsTests.ButtonOf(bank.Content, "生成试卷"));
                     var preview = Open<ChildWindowHand>();

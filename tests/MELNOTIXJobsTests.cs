@@ -59,7 +59,7 @@ namespace Tests
                 case "StoreFileAdvanced": case "uploadAnswer": result = "true"; break;
                 default: return "";
             }
-            return "<" + op + "Response xmlns=\"http://tempuri.org/\"><" + op + "Result>" + result + "</" + op + "Result></" + op + "Response>";
+            return ManageWindowsTests.Result(op, result);
         }
 
         // A My Pictures folder as the app leaves it: welravio\<subject> for each subject with the subject's own picture in it, and 题1.png in 数学's.
@@ -98,8 +98,6 @@ namespace Tests
             ViewsTests.Click((ButtonBase)page.FindName(item));
         }
 
-        static DependencyObject Row(ItemsControl list, int i) => VisualTreeHelper.GetChild(list.ItemContainerGenerator.ContainerFromIndex(i), 0);
-
         // The request's operation element and a value under it by local names ("question/TypeGuid").
         static string Field(string request, string path)
         {
@@ -127,7 +125,7 @@ namespace Tests
                         var output = new StringWriter();
                         var page = Open(args, output);
                         ((ComboBox)page.FindName("cobNJ")).SelectedIndex = 1;
-                        ((RadioButton)Row((ItemsControl)page.FindName("questionsubject"), 1)).IsChecked = true;
+                        ((RadioButton)QuestionEntryTests.Row((ItemsControl)page.FindName("questionsubject"), 1)).IsChecked = true;
                         ((ComboBox)page.FindName("cobTX")).SelectedIndex = 1;
                         ((RadioButton)page.FindName("r1")).IsChecked = true;
                         ViewsTests.Click((Button)page.FindName("btnWC"));
@@ -139,7 +137,7 @@ namespace Tests
 
                         var nums = (ItemsControl)page.FindName("nums");
                         string first = text("txtfile"), listed = string.Join(",", nums.Items.Cast<object>());
-                        ViewsTests.Click((ButtonBase)Row(nums, 1));
+                        ViewsTests.Click((ButtonBase)QuestionEntryTests.Row(nums, 1));
                         string second = text("txtfile");
                         ViewsTests.Click((Button)page.FindName("buttonSC"));
                         string folder = Path.Combine((string)args[1], "welravio", "数学");

@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 
+// Mono now and then crashes in class loading while test classes run their sandboxes side by side: one test at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests.Helpers
 {
     /// <summary>

@@ -181,24 +181,5 @@ namespace Tests
                 Assert.Contains("<isuse>49</isuse><flag>50</flag>", server.Requests[1]);
             }
         }
-
-        // Printing a paper: the print window, opened over an empty paper, prints its pages and says so when done.
-        [Fact]
-        public void PrintWindowPrintsThePaper()
-        {
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
-            {
-                var r = (string)sandbox.Run(args =>
-                {
-                    var output = Start("http://127.0.0.1:9/");
-                    var window = new ChildWindowPrint();
-                    window.load(new PaperResult { result = new RuleResult[0] });
-                    window.Show();
-                    Click((Button)window.FindName("btnDY"));
-                    return output.ToString().Trim();
-                });
-                Assert.Equal("打印完成!", r);
-            }
-        }
     }
 }

@@ -48,8 +48,6 @@ namespace Tests
             }
         }
 
-        static T Window<T>() => VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<T>().Single();
-
         // Free use (getInit's state 3): 注册 opens the registration form; submitting it untouched only asks for correct values; filled in, doRegester
         // carries the form's values: a wrong key (10) is refused, a right one (12) registers the client and says so.
         [Fact]
@@ -65,7 +63,7 @@ namespace Tests
                     var links = (UIElement)page.FindName("panelZC");
                     ViewsTests.Wait(() => links.Visibility == Visibility.Visible);
                     ViewsTests.Click((ButtonBase)page.FindName("hbtnZC"));
-                    var form = (Regester)Window<ChildWindowZC>().FindName("regester");
+                    var form = (Regester)ViewsTests.Open<ChildWindowZC>().FindName("regester");
                     int shown = output.ToString().Length;
                     var submit = (UIElement)form.FindName("ImgTJ");
                     var press = (MouseButtonEventHandler)typeof(UIElement).GetField("MouseLeftButtonDown", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(submit);
@@ -104,10 +102,7 @@ namespace Tests
                 var r = sandbox.Run(args =>
                 {
                     var page = ManagePageTests.LogIn((string)args[0], new StringWriter());
-                    typeof(ManagePage).GetMethod("btnTKGL_MouseLeftButtonDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, null });
-                    var menu = (ItemsControl)page.FindName("menuList");
-                    return string.Join(",", Enumerable.Range(0, menu.Items.Count)
-                        .Select(i => ((Popedom)((FrameworkElement)((Panel)VisualTreeHelper.GetChild(menu.ItemContainerGenerator.ContainerFromIndex(i), 0)).Children[0]).DataContext).PopedomName));
+                    return string.Join(",", ManageWindowsTests.MenuButtons(page).Select(b => ((Popedom)b.DataContext).PopedomName));
                 }, server.Address);
                 Assert.Equal("用户信息,权限分配,系统设置,查看错题", r);
             }
@@ -126,13 +121,13 @@ namespace Tests
                     var page = ManagePageTests.LogIn((string)args[0], output);
                     Func<ChildWindowUserInfo, string> shown = w => string.Join(",", Enumerable.Range(1, 6).Select(i => ((TextBox)w.FindName("txt" + i)).Text));
                     ManageWindowsTests.Menu(page, "用户信息");
-                    var window = Window<ChildWindowUserInfo>();
+                    var window = ViewsTests.Open<ChildWindowUserInfo>();
                     string before = shown(window);
                     ((TextBox)window.FindName("txt3")).Text = "张小三";
                     ViewsTests.Click((ButtonBase)window.FindName("buttonXG"));
                     ViewsTests.Wait(() => output.ToString().Contains("信息修改"));
                     ManageWindowsTests.Menu(page, "用户信息");
-                    return before + "|" + output.ToString().Trim().Split('\n').Last().Trim() + "|" + shown(Window<ChildWindowUserInfo>());
+                    return before + "|" + output.ToString().Trim().Split('\n').Last().Trim() + "|" + shown(ViewsTests.Open<ChildWindowUserInfo>());
                 }, server.Address);
                 Assert.Equal("7,张三,张三丰,13900000000,z@example.com,54321|信息修改成功!|7,张三,张小三,13900000000,z@example.com,54321", r);
                 Assert.Contains("<UserNumber>7</UserNumber><UserReallyName>张小三</UserReallyName><RelationPhone>13900000000</RelationPhone><RelationEmail>z@example.com</RelationEmail><RelationQQ>54321</RelationQQ>",
@@ -159,13 +154,13 @@ namespace Tests
                     };
                     Func<ChildWindowQX, string> shown = w => string.Join(",", boxes(w).Select(b => b.Content + "=" + b.IsChecked));
                     ManageWindowsTests.Menu(page, "权限分配");
-                    var window = Window<ChildWindowQX>();
+                    var window = ViewsTests.Open<ChildWindowQX>();
                     string before = shown(window);
                     ViewsTests.Click(boxes(window)[2]);
                     ViewsTests.Click((ButtonBase)window.FindName("OKButton"));
                     ViewsTests.Wait(() => output.ToString().Contains("权限设置"));
                     ManageWindowsTests.Menu(page, "权限分配");
-                    return before + "|" + output.ToString().Trim().Split('\n').Last().Trim() + "|" + shown(Window<ChildWindowQX>());
+                    return before + "|" + output.ToString().Trim().Split('\n').Last().Trim() + "|" + shown(ViewsTests.Open<ChildWindowQX>());
                 }, server.Address);
                 Assert.Equal("用户信息=True,权限分配=False,查看错题=False|权限设置成功!|用户信息=True,权限分配=False,查看错题=True", r);
                 string request = server.Requests[server.Actions.IndexOf("http://tempuri.org/addUserPopedom")];

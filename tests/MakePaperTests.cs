@@ -93,8 +93,6 @@ namespace Tests
             return page;
         }
 
-        static T Open<T>() where T : ChildWindow => VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<T>().SingleOrDefault();
-
         // Fills the paper (subject, 100 marks, 45 minutes) and adds a rule of two 选择 at 40% and one of two 简答 at 60% as HandQuestion and AutoQuestion lay it out.
         static void Rules(UserControl form, string name)
         {
@@ -129,7 +127,7 @@ namespace Tests
                     foreach (PaperRule rule in grid.ItemsSource.Cast<PaperRule>().ToList())
                     {
                         ViewsTests.Click((Button)grid.Columns[5].GetCellContent(rule));
-                        var check = (CheckQuestion)Open<ChildWindowCheck>().FindName("check");
+                        var check = (CheckQuestion)ViewsTests.Open<ChildWindowCheck>().FindName("check");
                         var list = (ItemsControl)check.FindName("list");
                         ViewsTests.Wait(() => ((TextBlock)check.FindName("textBlockInfo")).Text.Contains("共查询试题3道"));
                         for (int i = 0; i < 2; i++)
@@ -143,17 +141,17 @@ namespace Tests
                     // Without a name there is no preview.
                     output.GetStringBuilder().Clear();
                     ViewsTests.Click((ButtonBase)hand.FindName("IbtnYLSC"));
-                    string unnamed = output.ToString().Trim() + (Open<ChildWindowHand>() == null ? "" : " preview");
+                    string unnamed = output.ToString().Trim() + (ViewsTests.Open<ChildWindowHand>() == null ? "" : " preview");
                     output.GetStringBuilder().Clear();
                     ((TextBox)hand.FindName("textBoxMC")).Text = "期中";
                     ViewsTests.Click((ButtonBase)hand.FindName("IbtnYLSC"));
-                    var preview = Open<ChildWindowHand>();
+                    var preview = ViewsTests.Open<ChildWindowHand>();
                     if (preview == null) return states + "|" + unnamed + "|no preview|" + output;
                     ViewsTests.Click(ViewsTests.ButtonOf(preview.Content, "保存"));
                     // Saved, the preview closes and the form is cleared for the next paper (the completion runs on a pool thread: wait for the last of it).
                     var name = (TextBox)hand.FindName("textBoxMC");
                     ViewsTests.Wait(() => name.Text == "");
-                    return states + "|" + unnamed + "|" + (Open<ChildWindowHand>() == null) + "|" + name.Text;
+                    return states + "|" + unnamed + "|" + (ViewsTests.Open<ChildWindowHand>() == null) + "|" + name.Text;
                 }, server.Address);
                 Assert.Equal("已完成,已完成|试卷名称不能为空!|True|", r);
                 Assert.Single(server.Actions, "http://tempuri.org/addPaper");
@@ -184,13 +182,13 @@ namespace Tests
                     ((CheckBox)auto.FindName("checkBox5")).IsChecked = true;
                     ((RadioButton)auto.FindName("gz3")).IsChecked = true;
                     ViewsTests.Click((ButtonBase)auto.FindName("IbtnYLSC"));
-                    ViewsTests.Wait(() => Open<ChildWindowAuto>() != null);
-                    var window = Open<ChildWindowAuto>();
+                    ViewsTests.Wait(() => ViewsTests.Open<ChildWindowAuto>() != null);
+                    var window = ViewsTests.Open<ChildWindowAuto>();
                     if (window == null) return "no window|" + output;
                     ViewsTests.Click((ButtonBase)window.FindName("buttonSave"));
                     var name = (TextBox)auto.FindName("textBoxMC");
                     ViewsTests.Wait(() => name.Text == "");
-                    return (Open<ChildWindowAuto>() == null) + "|" + name.Text;
+                    return (ViewsTests.Open<ChildWindowAuto>() == null) + "|" + name.Text;
                 }, server.Address);
                 Assert.Equal("True|", r);
                 var asked = Sent(server, "getAutoPaper");
@@ -216,7 +214,7 @@ namespace Tests
                 {
                     var output = new StringWriter();
                     var page = OpenCT((string)args[0], output, "imgZYCT2");
-                    var bank = Open<ChildWindowZYCT>();
+                    var bank = ViewsTests.Open<ChildWindowZYCT>();
                     ((ComboBox)bank.FindName("comboBoxSubject")).SelectedIndex = 1;
                     ViewsTests.Click((ButtonBase)bank.FindName("btnCX"));
                     var list = (ItemsControl)bank.FindName("list");
@@ -225,13 +223,13 @@ namespace Tests
                         ((CheckBox)QuestionEntryTests.Row(list, i).FindName("chk")).IsChecked = true;
                     string picked = ((TextBlock)bank.FindName("txtCheckInfo")).Text;
                     ViewsTests.Click(ViewsTests.ButtonOf(bank.Content, "生成试卷"));
-                    var preview = Open<ChildWindowHand>();
+                    var preview = ViewsTests.Open<ChildWindowHand>();
                     if (preview == null) return picked + "|no preview|" + output;
                     ViewsTests.Click(ViewsTests.ButtonOf(preview.Content, "保存"));
                     // Saved, the preview closes and the ticks are cleared.
                     var info = (TextBlock)bank.FindName("txtCheckInfo");
                     ViewsTests.Wait(() => info.Text == "");
-                    return picked + "|" + (Open<ChildWindowHand>() == null) + "|" + info.Text;
+                    return picked + "|" + (ViewsTests.Open<ChildWindowHand>() == null) + "|" + info.Text;
                 }, server.Address);
                 Assert.Equal("数学:[选择(1) 简答(1)]|True|", r);
                 Assert.Equal(ManagePageTests.Subject, Part(Sent(server, "getSearchOK2"), "SubjectGuid").Value);

@@ -84,17 +84,14 @@ namespace Tests
                     var page = LogIn((string)args[0], output);
                     // storyManage's Completed opened the picture question entry for the user's one subject.
                     string entry = ((UIElement)page.FindName("ImgQuestion")).Visibility.ToString();
-                    typeof(ManagePage).GetMethod("btnTKGL_MouseLeftButtonDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, null });
-                    var menu = (ItemsControl)page.FindName("menuList");
-                    Func<int, ImageButton> button = i => (ImageButton)((Panel)VisualTreeHelper.GetChild(menu.ItemContainerGenerator.ContainerFromIndex(i), 0)).Children[0];
-                    string names = string.Join(",", Enumerable.Range(0, menu.Items.Count).Select(i => ((SLErrorManage.ErrorService.Popedom)button(i).DataContext).PopedomName));
-                    var click = typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-                    click.Invoke(button(0), null);
+                    var buttons = ManageWindowsTests.MenuButtons(page);
+                    string names = string.Join(",", buttons.Select(b => ((SLErrorManage.ErrorService.Popedom)b.DataContext).PopedomName));
+                    ViewsTests.Click(buttons[0]);
                     string opened = string.Join(",", VisualTreeHelper.GetOpenPopups().Select(p => p.Child.GetType().Name));
                     string xtsz;
-                    try { click.Invoke(button(1), null); xtsz = "ok"; }
+                    try { ViewsTests.Click(buttons[1]); xtsz = "ok"; }
                     catch (TargetInvocationException e) { xtsz = e.InnerException.GetType().Name; }
-                    var window = VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<ChildWindowXTSZ>().Single();
+                    var window = ViewsTests.Open<ChildWindowXTSZ>();
                     return entry + "|" + names + "|" + opened + "|" + ((HyperlinkButton)window.FindName("btndown")).NavigateUri + "|" + xtsz;
                 }, server.Address);
                 // 系统设置's window runs its Loaded (the download link from InitInfo), which without COM voices ends in a NullReferenceException.

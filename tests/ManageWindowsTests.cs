@@ -51,14 +51,17 @@ namespace Tests
             return ManagePageTests.Reply(action, Login).Replace("<RemnantDays>", "<AvailabilityDate>2030-01-01T00:00:00</AvailabilityDate><RemnantDays>");
         }
 
-        // Opens the menu and clicks the item of that name.
-        internal static void Menu(ManagePage page, string name)
+        // Opens the menu: the button of each item, in order.
+        internal static ButtonBase[] MenuButtons(ManagePage page)
         {
             typeof(ManagePage).GetMethod("btnTKGL_MouseLeftButtonDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { null, null });
             var menu = (ItemsControl)page.FindName("menuList");
-            ViewsTests.Click(Enumerable.Range(0, menu.Items.Count).Select(i => (ButtonBase)((Panel)VisualTreeHelper.GetChild(menu.ItemContainerGenerator.ContainerFromIndex(i), 0)).Children[0])
-                .Single(b => ((Popedom)b.DataContext).PopedomName == name));
+            return Enumerable.Range(0, menu.Items.Count).Select(i => (ButtonBase)((Panel)VisualTreeHelper.GetChild(menu.ItemContainerGenerator.ContainerFromIndex(i), 0)).Children[0]).ToArray();
         }
+
+        // Opens the menu and clicks the item of that name.
+        internal static void Menu(ManagePage page, string name)
+            => ViewsTests.Click(MenuButtons(page).Single(b => ((Popedom)b.DataContext).PopedomName == name));
 
         // 修改密码 twice: the second change gives the first one's new password as the old one.
         [Fact]
@@ -74,7 +77,7 @@ namespace Tests
                     foreach (var change in new[] { "secret,new1", "new1,new2" })
                     {
                         Menu(page, "修改密码");
-                        var window = VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<ChildWindowUpdatePass>().Single();
+                        var window = ViewsTests.Open<ChildWindowUpdatePass>();
                         ((PasswordBox)window.FindName("pass1")).Password = change.Split(',')[0];
                         ((PasswordBox)window.FindName("pass2")).Password = ((PasswordBox)window.FindName("pass3")).Password = change.Split(',')[1];
                         ViewsTests.Click((ButtonBase)window.FindName("buttonXG"));

@@ -181,7 +181,7 @@ namespace Tests
                     ManageWindowsTests.Menu(page, "试卷列表");
                     var grid = (DataGrid)((PaperView)page.FindName("paperview")).FindName("dataGrid4");
                     ViewsTests.Click((Button)Filled(grid, 2, 8, 1));
-                    var window = VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<ChildWindowDate>().Single();
+                    var window = ViewsTests.Open<ChildWindowDate>();
                     ((DatePicker)window.FindName("datePicker3")).Text = "2024-03-01";
                     ((TimeUpDown)window.FindName("timeUpDown1")).Value = new DateTime(2024, 1, 1, 8, 0, 0);
                     ((DatePicker)window.FindName("datePicker4")).Text = "2024-03-02";
@@ -214,8 +214,8 @@ namespace Tests
                     ManageWindowsTests.Menu(page, "试卷列表");
                     var grid = (DataGrid)((PaperView)page.FindName("paperview")).FindName("dataGrid4");
                     ViewsTests.Click((Button)Filled(grid, 2, 7, 0));
-                    ViewsTests.Wait(() => VisualTreeHelper.GetOpenPopups().Any(p => p.Child is ChildWindowPrint));
-                    var window = VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<ChildWindowPrint>().Single();
+                    ViewsTests.Wait(() => ViewsTests.Open<ChildWindowPrint>() != null);
+                    var window = ViewsTests.Open<ChildWindowPrint>();
                     var shown = ((RichTextBox)window.FindName("richText")).Blocks.OfType<Paragraph>().SelectMany(p => p.Inlines).OfType<InlineUIContainer>()
                         .Select(i => i.Child is Panel panel ? string.Concat(panel.Children.Select(c => (c as TextBlock)?.Text ?? ((RichTextBox)c).Xaml)) : ((TextBlock)i.Child).Text)
                         .Where(t => t != "");

@@ -198,7 +198,7 @@ namespace Tests
                 ViewsTests.Click((ButtonBase)entry.FindName("IbtnDRSJ"));
                 var form = Cut(entry);
                 ViewsTests.Click((ButtonBase)form.FindName("btnStroke"));
-                var window = VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<ChildWindowStroke>().Single();
+                var window = ViewsTests.Open<ChildWindowStroke>();
                 Drag(window.inkPresenter, 10, 10, 40, 30);
                 ((ComboBox)window.FindName("comboColor")).SelectedIndex = 1;
                 Drag(window.inkPresenter, 50, 50, 60, 70);
@@ -235,7 +235,7 @@ namespace Tests
                 var papers = list.ItemsSource.Cast<HtMachining>().ToArray();
                 Func<int, string, Button> button = (i, text) => ViewsTests.ButtonOf(list.Columns[7].GetCellContent(papers[i]), text);
                 ViewsTests.Click(button(1, "查看"));
-                var see = VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<ChildWindowSeeImage>().Single();
+                var see = ViewsTests.Open<ChildWindowSeeImage>();
                 var picture = (Image)see.FindName("showimg");
                 ViewsTests.Wait(() => !double.IsNaN(picture.Width));
                 string seen = picture.Width + "x" + picture.Height;

@@ -183,14 +183,14 @@ namespace Tests
                     receiver.Listen();
                     var list = OpenBank(page);
                     ViewsTests.Click((Button)QuestionEntryTests.Row(list, 1).FindName("setGT"));
-                    var gt = VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<ChildChooseGT>().Single();
+                    var gt = ViewsTests.Open<ChildChooseGT>();
                     int start = output.ToString().Length;
                     ViewsTests.Click(ViewsTests.ButtonOf(gt.Content, "确定"));
                     string untitled = output.ToString().Substring(start).Trim() + ":" + ((Popup)gt.Parent).IsOpen;
                     ((TextBox)gt.FindName("txtBT")).Text = "请讲一讲";
                     ViewsTests.Click((RadioButton)gt.FindName("radio1"));
                     ViewsTests.Click(ViewsTests.ButtonOf(gt.Content, "确定"));
-                    var ct = VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<ChildChooseTeacher>().Single();
+                    var ct = ViewsTests.Open<ChildChooseTeacher>();
                     var teachers = (ItemsControl)ct.FindName("list");
                     ViewsTests.Wait(() => teachers.ItemContainerGenerator.ContainerFromIndex(1) != null);
                     ViewsTests.Click((RadioButton)((Panel)QuestionEntryTests.Row(teachers, 1)).Children[0]);

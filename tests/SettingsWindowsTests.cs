@@ -52,8 +52,6 @@ namespace Tests
             }
         }
 
-        static T Open<T>() => VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<T>().SingleOrDefault();
-
         static string Sent(SoapServer server, string op) => server.Requests[server.Actions.LastIndexOf("http://tempuri.org/" + op)];
 
         // 改进意见 lists the group's feedback newest first, then 提交 sends the typed text for the group and closes the window.
@@ -68,14 +66,14 @@ namespace Tests
                     var output = new StringWriter();
                     var page = ManagePageTests.LogIn((string)args[0], output);
                     ManageWindowsTests.Menu(page, "改进意见");
-                    var window = Open<ChildWindowYJ>();
+                    var window = ViewsTests.Open<ChildWindowYJ>();
                     var grid = (DataGrid)window.FindName("dataGridMind");
                     ViewsTests.Wait(() => grid.ItemsSource != null);
                     string shown = string.Join(",", grid.ItemsSource.Cast<SLErrorManage.ManageService.UserMind>().Select(m => m.MindInfo));
                     ((TextBox)window.FindName("textBoxYJ")).Text = "希望增加听写";
                     ViewsTests.Click(ViewsTests.ButtonOf(window.Content, "提交"));
                     ViewsTests.Wait(() => output.ToString().Contains("意见提交成功!"));
-                    return shown + "|" + output.ToString().Trim().Split('\n').Last().Trim() + "|" + (Open<ChildWindowYJ>() == null);
+                    return shown + "|" + output.ToString().Trim().Split('\n').Last().Trim() + "|" + (ViewsTests.Open<ChildWindowYJ>() == null);
                 }, server.Address);
                 Assert.Equal("新意见,旧意见|意见提交成功!|True", r);
                 Assert.Contains("<GroupNumber>100000000</GroupNumber>", Sent(server, "getGroupMind"));
@@ -101,7 +99,7 @@ namespace Tests
                     Func<string> heights = () => string.Join(",", rows.Select(row => row.Height.Value + (row.Height.IsStar ? "*" : "")));
                     string shown = heights();
                     ViewsTests.Click((ButtonBase)message.FindName("hyper0"));
-                    return notice.Visibility + "|" + shown + "|" + heights() + "|" + (Open<ChildWindowYJ>() != null);
+                    return notice.Visibility + "|" + shown + "|" + heights() + "|" + (ViewsTests.Open<ChildWindowYJ>() != null);
                 }, server.Address);
                 Assert.Equal("Visible|50*,50*|0,50*|True", r);
                 Assert.Contains("<UserNumber>7</UserNumber>", Sent(server, "getInfoCount"));
@@ -121,7 +119,7 @@ namespace Tests
                     var output = new StringWriter();
                     var page = ManagePageTests.LogIn((string)args[0], output);
                     ManageWindowsTests.Menu(page, "薄弱知识点管理");
-                    var window = Open<ChildWindowInfomation>();
+                    var window = ViewsTests.Open<ChildWindowInfomation>();
                     var grid = (DataGrid)window.FindName("dataGridInfo");
                     var rows = (System.Collections.ObjectModel.ObservableCollection<InformationKey>)grid.ItemsSource;
                     Func<int, Panel> cell = i => (Panel)grid.Columns[1].GetCellContent(rows[i]);
@@ -181,7 +179,7 @@ namespace Tests
                         catch (TargetInvocationException e) { return e.InnerException.GetType().Name; }
                     };
                     string loaded = open();
-                    var window = Open<ChildWindowXTSZ>();
+                    var window = ViewsTests.Open<ChildWindowXTSZ>();
                     var voices = (ComboBox)window.FindName("cobVoice");
                     ViewsTests.Click(ViewsTests.ButtonOf(window.Content, "确定"));
                     string refused = output.ToString().Trim().Split('\n').Last().Trim() + "," + IsolatedStorageSettings.SiteSettings.Contains("TTSRATE");
@@ -191,9 +189,9 @@ namespace Tests
                     ((Slider)window.FindName("RateSlider")).Value = 3;
                     ViewsTests.Click(ViewsTests.ButtonOf(window.Content, "确定"));
                     var settings = IsolatedStorageSettings.SiteSettings;
-                    string stored = settings["TTS"] + "," + settings["TTSRATE"] + "," + window.DialogResult + "," + (Open<ChildWindowXTSZ>() == null);
+                    string stored = settings["TTS"] + "," + settings["TTSRATE"] + "," + window.DialogResult + "," + (ViewsTests.Open<ChildWindowXTSZ>() == null);
                     open();
-                    var again = Open<ChildWindowXTSZ>();
+                    var again = ViewsTests.Open<ChildWindowXTSZ>();
                     return loaded + "|" + refused + "|" + stored + "|" + ((Slider)again.FindName("RateSlider")).Value + "," + ((TextBlock)again.FindName("txtRate")).Text;
                 }, server.Address);
                 Assert.Equal("NullReferenceException|请选择语音引擎!,False|Microsoft Lili - Chinese (China),3,True,True|3,3", r);
@@ -224,13 +222,13 @@ namespace Tests
                         {
                             File.WriteAllText(Path.Combine(folder, "error.ini"), "[error]\r\nend=\r\nIsUse=0\r\nminutes=0\r\nstart=\r\n");
                             ManageWindowsTests.Menu(page, "父母锁");
-                            var off = Open<ChildWindowFMS>();
+                            var off = ViewsTests.Open<ChildWindowFMS>();
                             string notice = ((TextBlock)off.FindName("textBlock2")).Text + "," + ((Button)off.FindName("buttonXG")).IsEnabled;
                             ViewsTests.Click(ViewsTests.ButtonOf(off.Content, "取消"));
                             File.WriteAllText(Path.Combine(folder, "error.ini"), "[error]\r\nend=\r\nIsUse=1\r\nminutes=0\r\nstart=\r\ntotalminutes=0\r\n");
                             ManageWindowsTests.Menu(page, "父母锁");
-                            ViewsTests.Wait(() => Open<ChildWindowFMS>() != null);
-                            var on = Open<ChildWindowFMS>();
+                            ViewsTests.Wait(() => ViewsTests.Open<ChildWindowFMS>() != null);
+                            var on = ViewsTests.Open<ChildWindowFMS>();
                             string reward = ((TextBlock)on.FindName("textBlock2")).Text;
                             ViewsTests.Click((Button)on.FindName("buttonXG"));
                             ViewsTests.Wait(() => output.ToString().Contains("开通"));

@@ -34,6 +34,9 @@ namespace Tests
         internal static void Click(System.Windows.Controls.Primitives.ButtonBase button)
             => button.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, null);
 
+        // The open window of that type (a ChildWindow shown in a popup), or null.
+        internal static T Open<T>() => System.Windows.Media.VisualTreeHelper.GetOpenPopups().Select(p => p.Child).OfType<T>().SingleOrDefault();
+
         // Runs the stand-in dispatcher until done() holds or ten seconds or so have passed.
         internal static void Wait(Func<bool> done)
         {

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 
-// Mono now and then crashes in class loading while test classes run their sandboxes side by side: one test at a time.
+// Mono's remoting races, and now and then crashes in class loading, while test classes run their sandboxes side by side: one test at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests.Helpers
@@ -14,8 +14,6 @@ namespace Tests.Helpers
     public sealed class AppSandbox : IDisposable
     {
         private readonly AppDomain domain;
-        // Mono's remoting races when test classes running in parallel create or enter domains: one sandbox at a time.
-        private static readonly object Gate = new object();
 
         public AppSandbox(string appFolder)
         {
@@ -24,7 +22,7 @@ namespace Tests.Helpers
                 ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
                 ConfigurationFile = Path.Combine(RepoRoot, appFolder, "ServiceReferences.ClientConfig"),
             };
-            lock (Gate) domain = AppDomain.CreateDomain(appFolder, null, setup);
+            domain = AppDomain.CreateDomain(appFolder, null, setup);
         }
 
         public static string RepoRoot
@@ -39,11 +37,8 @@ namespace Tests.Helpers
 
         public object Run(Func<object[], object> body, params object[] args)
         {
-            lock (Gate)
-            {
-                var runner = (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
-                return runner.Invoke(body, args);
-            }
+            var runner = (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
+            return runner.Invoke(body, args);
         }
 
         // Not unloaded: under Mono, WCF in a new domain crashes the process once a domain that ran WCF was unloaded.

@@ -199,7 +199,7 @@ namespace Tests
         }
 
         // 打印 on a group paper fetches it for printing and opens the print window over it (each rule's heading, then its questions'
-        // numbers and texts), which prints it.
+        // numbers and texts), which prints it, in colour and in black and white.
         [Fact]
         public void PrintOpensTheGroupPaperInThePrintWindow()
         {
@@ -220,9 +220,11 @@ namespace Tests
                         .Select(i => i.Child is Panel panel ? string.Concat(panel.Children.Select(c => (c as TextBlock)?.Text ?? ((RichTextBox)c).Xaml)) : ((TextBlock)i.Child).Text)
                         .Where(t => t != "");
                     ViewsTests.Click((Button)window.FindName("btnDY"));
+                    ((CheckBox)window.FindName("chkHB")).IsChecked = true;
+                    ViewsTests.Click((Button)window.FindName("btnDY"));
                     return string.Join("/", shown) + "|" + Said(output);
                 }, server.Address);
-                Assert.Equal("1.简答/1,题1/2,题2|打印完成!", r);
+                Assert.Equal("1.简答/1,题1/2,题2|打印完成!/打印完成!", r);
                 string asked = Request(server, "AnswerPaper");
                 Assert.Contains("<PaperGuid>" + Papers[2][0] + "</PaperGuid>", asked);
                 Assert.Contains("<flag>2</flag>", asked);

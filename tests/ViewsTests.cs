@@ -158,20 +158,24 @@ namespace Tests
             }
         }
 
-        // 电子家长: a rule loaded as 关闭 (isuse '0'); choosing 限制 leaves only it checked (reward by default), and 保存 sends isuse '1', flag '2'.
+        // 电子家长 from the menu: a rule loaded as 关闭 (isuse '0'); choosing 限制 leaves only it checked (reward by default), and 保存 sends isuse '1', flag '2'.
         [Fact]
         public void DzjzSavesTheModeChosenAfterTheLoadedOne()
         {
+            const string login = "<User><UserNumber>7</UserNumber><UserName>张三</UserName><UserPassWord>secret</UserPassWord><UserType>0</UserType></User><UserSubjects /><QuestionTypes />" +
+                "<InformationKeys /><UserClasses /><ClassUsers /><Popedoms><Popedom><PopedomName>电子家长</PopedomName><IsChecked>true</IsChecked></Popedom></Popedoms><HtMachinings />";
             using (var server = new SoapServer((action, body) => action.EndsWith("getFMS")
                 ? "<getFMSResponse xmlns=\"http://tempuri.org/\"><getFMSResult><FMSGroup>1</FMSGroup><isuse>48</isuse><flag>52</flag><minutes>0</minutes><starttime xsi:nil=\"true\" /><endtime xsi:nil=\"true\" />" +
                   "<gz1>5</gz1><gz2>10</gz2><gz3>15</gz3><gz4>20</gz4><hasminutes xsi:nil=\"true\" /><exe /><fmsid>5d0f1a9e-0000-4000-8000-000000000001</fmsid></getFMSResult></getFMSResponse>"
-                : "<UpdateFMSResponse xmlns=\"http://tempuri.org/\"><UpdateFMSResult>true</UpdateFMSResult></UpdateFMSResponse>"))
+                : action.EndsWith("UpdateFMS") ? "<UpdateFMSResponse xmlns=\"http://tempuri.org/\"><UpdateFMSResult>true</UpdateFMSResult></UpdateFMSResponse>"
+                : ManagePageTests.Reply(action, login)))
             using (var sandbox = new AppSandbox("004_SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
-                    Start((string)args[0]);
-                    var window = new ChildWindowDZJZ();
+                    var page = ManagePageTests.LogIn((string)args[0], new StringWriter());
+                    ManageWindowsTests.Menu(page, "电子家长");
+                    var window = Open<ChildWindowDZJZ>();
                     var chk1 = (RadioButton)window.FindName("chk1");
                     Wait(() => chk1.IsChecked == true);
                     string loaded = chk1.IsChecked + "";
@@ -179,9 +183,9 @@ namespace Tests
                     Click((HyperlinkButton)window.FindName("hbtnBC"));
                     return loaded + "|" + chk1.IsChecked;
                 }, server.Address);
-                for (int i = 0; i < 200 && server.Requests.Count < 2; i++) System.Threading.Thread.Sleep(100);
+                for (int i = 0; i < 200 && !server.Actions.Contains("http://tempuri.org/UpdateFMS"); i++) System.Threading.Thread.Sleep(100);
                 Assert.Equal("True|False", r);
-                Assert.Contains("<isuse>49</isuse><flag>50</flag>", server.Requests[1]);
+                Assert.Contains("<isuse>49</isuse><flag>50</flag>", server.Requests[server.Actions.IndexOf("http://tempuri.org/UpdateFMS")]);
             }
         }
     }

@@ -87,6 +87,7 @@ namespace System.Windows.Media
             {
                 case Panel p: return p.Children;
                 case Border b: return One(b.Child);
+                case Popup p: return One(p.Child);
                 case UserControl u: return One(u.Content);
                 case ItemsControl i: return i.containers;
                 case DataGrid g: return g.Columns.SelectMany(c => c.cells);
@@ -170,8 +171,9 @@ namespace System.Windows.Media.Imaging
             Array.Copy(source.pixels, pixels, pixels.Length);
         }
 
+        /// <summary>The stand-in can't render: the element's size (Width/Height when set) in transparent pixels, at least 1 x 1.</summary>
         public WriteableBitmap(UIElement element, Transform transform)
-            : this((int)((element as FrameworkElement)?.ActualWidth ?? 0), (int)((element as FrameworkElement)?.ActualHeight ?? 0)) { }
+            : this(Math.Max(1, (int)((element as FrameworkElement)?.ActualWidth ?? 0)), Math.Max(1, (int)((element as FrameworkElement)?.ActualHeight ?? 0))) { }
 
         public int[] Pixels => pixels;
 

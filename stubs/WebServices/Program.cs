@@ -80,6 +80,8 @@ namespace WebServices
                 foreach (MessagePartDescription part in new[] { reply.ReturnValue }.Concat(reply.Parts).Where(p => p != null && p.Type != typeof(void)))
                 {
                     object value = Empty(part.Type, refusal);
+                    // MELNOTIX's start reads the first of the reply's Books before CurrentState: its refusal carries one book with nothing set.
+                    if (action == "http://tempuri.org/getClientInitInfo") part.Type.GetProperty("Books").SetValue(value, new[] { new SLErrorManage.ErrorService.Book() });
                     if (!xml && op.Messages[1].MessageType != null) // a message contract's body: its members are the results
                         foreach (FieldInfo field in part.Type.GetFields()) field.SetValue(value, Empty(field.FieldType, refusal));
                     if (xml) new XmlSerializer(part.Type, new XmlRootAttribute(part.Name) { Namespace = part.Namespace }).Serialize(w, value);

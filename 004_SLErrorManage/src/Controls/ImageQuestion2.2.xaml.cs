@@ -72,7 +72,7 @@ namespace SLErrorManage.Controls
             // Single throws unless exactly one loaded type matches, and nothing in this method
             // catches it, so an unmatched type stops the load before any question content is
             // shown.
-            CurrQuestionType = questiontypes.Single((s) => s.TypeGuid == q.ReallyTypeGuid);
+            CurrQuestionType = questiontypes.Single((s) => s.TypeGuid == q.TypeGuid);
             CurrQuestionType.IsChecked = true;
             string strpattern = "{" + q.ReallyTypeGuid.ToString().ToUpper() + "}";
             // Two delimiters drive all parsing below. strpattern splits a field into sub-questions

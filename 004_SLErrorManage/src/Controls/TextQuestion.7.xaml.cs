@@ -15,6 +15,7 @@ using ImageTools.IO.Png;
 using ImageTools.IO.Jpeg;
 using ImageTools.IO;
 using System.Xml.Serialization;
+using System.Collections.ObjectModel;
 
 namespace SLErrorManage.Controls
 {
@@ -127,6 +128,18 @@ namespace SLErrorManage.Controls
         {
             left5.Source = new BitmapImage(new Uri("../Images/wbstleft5.png", UriKind.Relative));
         }
+
+        /// <summary>
+        /// The button's content must convert to an integer, which becomes Difficulty.
+        /// </summary>
+        private void RadioButtonD_Checked(object sender, RoutedEventArgs e)
+        {
+            var rbtn = (RadioButton)e.OriginalSource;
+            if (rbtn != null && rbtn.Content != null)
+            {
+                question.Difficulty = Convert.ToInt32(rbtn.Content);
+            }
+        }
         private void RadioButton_Loaded(object sender, RoutedEventArgs e)
         {
             RadioButton rbtn = sender as RadioButton;
@@ -141,10 +154,73 @@ namespace SLErrorManage.Controls
                 rbtn.GroupName = "txtquestiontype";
             }
         }
+        /// <summary>
+        /// Selecting a type rebuilds the answer editors with its defaults. In update mode the first
+        /// Checked after loading is skipped once through loadAnswer, so the answers loadQuestion
+        /// shows for the edited question are kept. Later changes rebuild.
+        /// </summary>
         private void RadioButton_Checked(object sender, RoutedEventArgs e)
         {
+            left2.Source = new BitmapImage(new Uri("../Images/wbstleft2.png", UriKind.Relative));
             CurrQuestionType = (QuestionType)((RadioButton)sender).DataContext;
             comboBoxType.Text = CurrQuestionType.QuestionTypeName;
+            if (IsUpdate && loadAnswer)
+            {
+                loadAnswer = false;
+                return;
+            }
+
+            string baseType = CurrQuestionType.BaseType;
+            bool choice = baseType == "单选类型" || baseType == "多选类型", blank = baseType == "填空类型", multi = baseType.StartsWith("多合一");
+            // A multi-part type starts with one sub-question; the others fill answers.
+            tabanswer tab = new tabanswer() { id = Guid.NewGuid(), XH = 1, answers = new ObservableCollection<Answer>() };
+            ObservableCollection<Answer> rows = multi ? tab.answers : answers;
+            string groupName = "group" + Guid.NewGuid().ToString();
+            answers.Clear();
+            tabAnswers.Clear();
+            switch (baseType)
+            {
+                case "单选类型":
+                case "多选类型":
+                case "多合一单选类型":
+                case "多合一多选类型":
+                    // DefaultOption is a comma list of option labels. The last option gets the
+                    // add label and the others the delete label.
+                    string[] options = CurrQuestionType.DefaultOption.Split(',');
+                    for (int j = 0; j < options.Length; j++)
+                    {
+                        Answer ans = new Answer() { item = options[j], answer = "", ReadOnly = false, Content = j == options.Length - 1 ? "添加选项" : "删除", GroupName = groupName, itemType = baseType, id = tab.id };
+                        if (baseType.EndsWith("多选类型"))
+                        {
+                            // Every multiple-choice option gets a group of its own.
+                            ans.ShowRadio = Visibility.Collapsed;
+                            ans.ShowCheck = Visibility.Visible;
+                            ans.GroupName = "group" + Guid.NewGuid().ToString();
+                        }
+                        rows.Add(ans);
+                    }
+                    break;
+                case "填空类型":
+                case "多合一填空类型":
+                    rows.Add(new Answer() { item = "填空1", answer = "", ShowButton = Visibility.Visible, ShowCheck = Visibility.Collapsed, ShowRadio = Visibility.Collapsed, ReadOnly = false, Content = "增加填空", GroupName = groupName, itemType = baseType, id = tab.id });
+                    break;
+                case "多合一问答类型":
+                case "多合一听写类型":
+                    rows.Add(new Answer() { item = "答:", answer = "", ShowButton = Visibility.Visible, ShowCheck = Visibility.Collapsed, ShowRadio = Visibility.Collapsed, ReadOnly = true, Content = "清空", TextBoxHeight = 80, GroupName = groupName, itemType = baseType, id = tab.id });
+                    break;
+            }
+            if (multi)
+            {
+                tabAnswers.Add(tab);
+            }
+            // 问答 and 听写 keep their answer as plain text in richTextAnswer.
+            dgAnswer.ItemsSource = choice ? answers : null;
+            tkAnswer.ItemsSource = blank ? answers : null;
+            dgAnswer.Visibility = choice ? Visibility.Visible : Visibility.Collapsed;
+            tkAnswer.Visibility = blank ? Visibility.Visible : Visibility.Collapsed;
+            btnInsert.Visibility = blank ? Visibility.Visible : Visibility.Collapsed;
+            tabList.Visibility = multi ? Visibility.Visible : Visibility.Collapsed;
+            richTextAnswer.Visibility = choice || blank || multi ? Visibility.Collapsed : Visibility.Visible;
         }
         private void chkS_Loaded(object sender, RoutedEventArgs e)
         {

@@ -195,6 +195,45 @@ namespace Tests
             finally { if (Directory.Exists(pictures)) Directory.Delete(pictures, true); }
         }
 
+        // 一键OK with 自动识别 finds the picture's two black 45×16 markers and uploads the cut between them (from 10 left of the first marker's
+        // left edge, 10 below it, to 10 right of the second, 10 above it); the next picture, which has none, opens in the crop editor instead.
+        [Fact]
+        public void OneClickWithAutoRecognitionUploadsTheCutBetweenTheMarkers()
+        {
+            string pictures = Path.Combine(Path.GetTempPath(), "mel" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                using (var server = new SoapServer(Answer))
+                using (var sandbox = new AppSandbox("002_MELNOTIX"))
+                {
+                    var r = (string)sandbox.Run(args =>
+                    {
+                        var output = new StringWriter();
+                        var page = Open(args, output);
+                        var file = (TextBlock)page.FindName("txtfile");
+                        using (var png = new Image<Rgba32>(400, 300, new Rgba32(255, 255, 255)))
+                        {
+                            foreach (int[] at in new[] { new[] { 50, 40 }, new[] { 300, 240 } })
+                                for (int y = at[1]; y < at[1] + 16; y++)
+                                    for (int x = at[0]; x < at[0] + 45; x++) png[x, y] = new Rgba32(0, 0, 0);
+                            png.SaveAsPng(Path.Combine((string)args[1], "welravio", "数学", file.Text));
+                        }
+                        string first = file.Text;
+                        ViewsTests.Click((Button)page.FindName("buttonFile"));
+                        ViewsTests.Wait(() => file.Text != first);
+                        ViewsTests.Click((Button)page.FindName("buttonFile"));
+                        var editor = (UIElement)page.FindName("grid2");
+                        ViewsTests.Wait(() => editor.Visibility == Visibility.Visible);
+                        return output.ToString().Trim() + "|" + editor.Visibility;
+                    }, server.Address, pictures, "FirstSet=1;KM=" + Maths + ";QuestionType=" + Problem + ";TypeCL=2");
+                    Assert.Equal("试题保存成功|Visible", r);
+                    var cut = SixLabors.ImageSharp.Image.Identify(Convert.FromBase64String(Field(Sent(server, "StoreFileAdvanced").Single(), "data")));
+                    Assert.Equal("317x163", cut.Width + "x" + cut.Height);
+                }
+            }
+            finally { if (Directory.Exists(pictures)) Directory.Delete(pictures, true); }
+        }
+
         // With 录入答案, 一键OK opens the picture in the question form: 保存 sends the question picture with the typed answer; after it the next
         // picture comes up, and with 图文答案 the answer area is sent first (uploadAnswer) and the question names it as its answer document.
         [Fact]

@@ -1,13 +1,9 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows;
 using System.Windows.Threading;
-using SixLabors.ImageSharp;
-using SixLabors.ImageSharp.PixelFormats;
 using Tests.Helpers;
 using Xunit;
 
@@ -76,43 +72,6 @@ namespace Tests
             {
                 var r = (string)sandbox.Run(Start, server.Address);
                 Assert.Equal("|False|Visible|Collapsed", r);
-            }
-        }
-
-        // Writes a 400×300 white PNG, with two black 45×16 markers when args[0] is true, picks it as MainPage's file and runs
-        // _backgroundWorker2_DoWork (file read through BitmapImage.SetSource, WriteableBitmap, ToImage, doRec); gives its result and the crop's size.
-        private static object Recognize(object[] args)
-        {
-            new Application();
-            var page = new MELNOTIX.MainPage();
-            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
-            using (var png = new Image<Rgba32>(400, 300, new Rgba32(255, 255, 255)))
-            {
-                if ((bool)args[0])
-                    foreach (int[] at in new[] { new[] { 50, 40 }, new[] { 300, 240 } })
-                        for (int y = at[1]; y < at[1] + 16; y++)
-                            for (int x = at[0]; x < at[0] + 45; x++) png[x, y] = new Rgba32(0, 0, 0);
-                png.SaveAsPng(file);
-            }
-            var flags = BindingFlags.Instance | BindingFlags.NonPublic;
-            ((List<FileInfo>)typeof(MELNOTIX.MainPage).GetField("files", flags).GetValue(page)).Add(new FileInfo(file));
-            typeof(MELNOTIX.MainPage).GetField("XH", flags).SetValue(page, 0);
-            var work = new DoWorkEventArgs(null);
-            typeof(MELNOTIX.MainPage).GetMethod("_backgroundWorker2_DoWork", flags).Invoke(page, new object[] { null, work });
-            Dispatcher.Current.Run(TimeSpan.FromMilliseconds(100), TimeSpan.FromSeconds(5));
-            File.Delete(file);
-            var temp = (ImageTools.Image)typeof(MELNOTIX.MainPage).GetField("temp", flags).GetValue(page);
-            return work.Result + "|" + temp.Width + "x" + temp.Height;
-        }
-
-        [Fact]
-        public void DoRecCropsBetweenTheTwoBlackMarkers()
-        {
-            using (var sandbox = new AppSandbox("002_MELNOTIX"))
-            {
-                // From 10 left of the first marker's left edge, 10 below it, to 10 right of the second marker, 10 above it.
-                Assert.Equal("True|317x163", sandbox.Run(Recognize, true));
-                Assert.Equal("False|300x400", sandbox.Run(Recognize, false));
             }
         }
     }

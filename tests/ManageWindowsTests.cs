@@ -48,7 +48,7 @@ namespace Tests
                     "<StrokeImg>StrokeImage/2024-01-01/s.png</StrokeImg><QuestionAnswerDoc>2024-01-01/a.jpeg</QuestionAnswerDoc></QuestionInfo>");
             string op = action.Substring(action.LastIndexOf('/') + 1);
             if (op.StartsWith("getGroup") || op == "getProgram" || op == "getHtMachining") return Result(action, "");
-            return ManagePageTests.Reply(action, Login).Replace("<RemnantDays>", "<AvailabilityDate>2030-01-01T00:00:00</AvailabilityDate><RemnantDays>");
+            return ManagePageTests.Reply(action, Login).Replace("<RemnantDays>0", "<AvailabilityDate>2030-01-01T00:00:00</AvailabilityDate><RemnantDays>12");
         }
 
         // Opens the menu: the button of each item, in order.
@@ -90,7 +90,7 @@ namespace Tests
             }
         }
 
-        // 许可 shows the edition, the version and the subjects getSubjectXK licenses, and closes by its close button.
+        // 许可 shows the edition, the days left, the version and the subjects getSubjectXK licenses, and closes by its close button.
         [Fact]
         public void PermissionDialogClosesByItsCloseButton()
         {
@@ -104,13 +104,13 @@ namespace Tests
                     var grid = (Grid)page.FindName("dialogGrid");
                     ViewsTests.Wait(() => grid.Children.Count > 0);
                     var permission = (Permission)grid.Children.Single();
-                    string shown = ((TextBlock)permission.FindName("txtXK")).Text + "|" + ((TextBlock)permission.FindName("info3")).Text + "|" + ((TextBox)permission.FindName("info4")).Text;
+                    string shown = ((TextBlock)permission.FindName("txtXK")).Text + "|" + ((TextBlock)permission.FindName("info2")).Text + "|" + ((TextBlock)permission.FindName("info3")).Text + "|" + ((TextBox)permission.FindName("info4")).Text;
                     var close = ViewsTests.ButtonOf(permission.Content, "关闭");
                     if (close == null) return shown + "|no close button";
                     ViewsTests.Click(close);
                     return shown + "|" + grid.Children.Count + "|" + grid.Visibility;
                 }, server.Address);
-                Assert.Equal("[标准版]|(1.0.20111216.0)|数学,语文|0|Collapsed", r);
+                Assert.Equal("[标准版]|剩余 12 天|(1.0.20111216.0)|数学,语文|0|Collapsed", r);
             }
         }
 

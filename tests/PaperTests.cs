@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using System.Windows.Documents;
 using System.Windows.Media;
 using SLErrorManage;
@@ -20,6 +21,7 @@ namespace Tests
     public class PaperTests
     {
         const string Type = "a0000000-0000-0000-0000-000000000002", Q1 = "c0000000-0000-0000-0000-000000000001", Q2 = "c0000000-0000-0000-0000-000000000002";
+        const string Single = "a0000000-0000-0000-0000-000000000003", Multi = "a0000000-0000-0000-0000-000000000004", Q3 = "c0000000-0000-0000-0000-000000000003", Q4 = "c0000000-0000-0000-0000-000000000004";
 
         // The server's papers: guid, name, PaperType, day of PaperTime, getUserPaper's Flag ("0" unanswered, "1" answered).
         static readonly string[][] Papers =
@@ -34,8 +36,11 @@ namespace Tests
             "<PaperGuid>" + p[0] + "</PaperGuid><PaperName>" + p[1] + "</PaperName><PaperType>" + p[2] + "</PaperType><PaperMinute>30</PaperMinute><PaperTime>2024-01-0" + p[3] +
             "T08:00:00</PaperTime><IsFinish>" + (p[4] == "1" ? "2" : "0") + "</IsFinish>";
 
-        static string Question(string guid, string answer, int xh) =>
-            "<QuestionInfo><QuestionGuid>" + guid + "</QuestionGuid><TypeGuid>" + Type + "</TypeGuid><QuestionText>题" + xh + "</QuestionText><QuestionFlag>0</QuestionFlag><QuestionAnswer>" + answer + "</QuestionAnswer><XH>" + xh + "</XH><FZ>5</FZ></QuestionInfo>";
+        // A choice question's options (and a multiple answer's parts) are parted by its guid, upper case in braces.
+        static string Part(string guid) => "{" + guid.ToUpper() + "}";
+
+        static string Question(string guid, string answer, int xh, string type = Type, string text = null) =>
+            "<QuestionInfo><QuestionGuid>" + guid + "</QuestionGuid><TypeGuid>" + type + "</TypeGuid><QuestionText>" + (text ?? "题" + xh) + "</QuestionText><QuestionFlag>0</QuestionFlag><QuestionAnswer>" + answer + "</QuestionAnswer><XH>" + xh + "</XH><FZ>5</FZ></QuestionInfo>";
 
         static string Stored(string guid, string answer, int mark) =>
             "<UserAnswer><AnswerGuid>" + Guid.NewGuid() + "</AnswerGuid><UserNumber>8</UserNumber><QuestionGuid>" + guid + "</QuestionGuid><AnswerInfo>" + answer + "</AnswerInfo><QuestionMark>" + mark + "</QuestionMark></UserAnswer>";
@@ -43,7 +48,8 @@ namespace Tests
         static string Login(string userType) =>
             "<User><UserNumber>7</UserNumber><UserName>张三</UserName><UserPassWord>secret</UserPassWord><UserType>" + userType + "</UserType></User>" +
             "<UserSubjects><UserSubject><SubjectGuid>" + ManagePageTests.Subject + "</SubjectGuid></UserSubject></UserSubjects><QuestionTypes><QuestionType><TypeGuid>" + Type +
-            "</TypeGuid><TypeName>简答</TypeName><BaseType>问答类型</BaseType></QuestionType></QuestionTypes><InformationKeys /><UserClasses /><ClassUsers />" +
+            "</TypeGuid><TypeName>简答</TypeName><BaseType>问答类型</BaseType></QuestionType><QuestionType><TypeGuid>" + Single + "</TypeGuid><TypeName>单选</TypeName><BaseType>单选类型</BaseType>" +
+            "</QuestionType><QuestionType><TypeGuid>" + Multi + "</TypeGuid><TypeName>多选</TypeName><BaseType>多选类型</BaseType></QuestionType></QuestionTypes><InformationKeys /><UserClasses /><ClassUsers />" +
             "<Popedoms><Popedom><PopedomName>试卷列表</PopedomName><IsChecked>true</IsChecked></Popedom><Popedom><PopedomName>判卷管理</PopedomName><IsChecked>true</IsChecked></Popedom></Popedoms><HtMachinings />";
 
         // The start and login (the group's users: 张三 and the children 王五 and 李四), the papers, and each paper as two 简答 questions,
@@ -65,7 +71,9 @@ namespace Tests
                     result = "<paper>" + Paper(Papers.Single(p => p[0] == guid)) + "</paper><userpaper><UserNumber>" + user + "</UserNumber><PaperGuid>" + guid +
                         "</PaperGuid><StartTime>2024-02-01T09:00:00</StartTime><IsFinish>" + (marking ? "2" : "1") + "</IsFinish></userpaper><AnswerUser><UserNumber>" + user +
                         "</UserNumber></AnswerUser><result><RuleResult><rule><TypeName>简答</TypeName><XH>1</XH></rule><questioninfo>" + Question(Q1, "答案一", 1) + Question(Q2, "答案二", 2) +
-                        "</questioninfo></RuleResult></result>" + (marking ? "<answers>" + Stored(Q1, "答案一", 5) + Stored(Q2, "别的", 3) + "</answers>" : "") +
+                        "</questioninfo></RuleResult>" + (guid != Papers[1][0] ? "" : "<RuleResult><rule><TypeName>选择</TypeName><XH>2</XH></rule><questioninfo>" +
+                        Question(Q3, "B", 3, Single, "题3" + Part(Q3) + "A,甲" + Part(Q3) + "B,乙") + Question(Q4, "A" + Part(Q4) + "C", 4, Multi, "题4" + Part(Q4) + "A,甲" + Part(Q4) + "B,乙" + Part(Q4) + "C,丙") +
+                        "</questioninfo></RuleResult>") + "</result>" + (marking ? "<answers>" + Stored(Q1, "答案一", 5) + Stored(Q2, "别的", 3) + "</answers>" : "") +
                         "<questioncounts>2</questioncounts><minute>30</minute><second>0</second>";
                     break;
                 case "addUserAnswer":
@@ -103,7 +111,7 @@ namespace Tests
         static string Request(SoapServer server, string op) => server.Requests[server.Actions.LastIndexOf("http://tempuri.org/" + op)];
 
         // 试卷列表 lists the child's unanswered and answered papers, newest first; 答卷 opens the paper and moves it to the answered ones; the
-        // answers typed go out with 交卷, the right one with its full mark.
+        // answers typed and the options picked (B of the 单选, A and B of the 多选) go out with 交卷, the right ones with their full mark.
         [Fact]
         public void TakingAPaperSendsTheAnswersGiven()
         {
@@ -126,6 +134,8 @@ namespace Tests
                     var boxes = Tree(answer).OfType<TextBox>().Where(t => t.DataContext is Answer).ToList();
                     boxes[0].Text = "答案一";
                     boxes[1].Text = "不知道";
+                    var options = Tree(answer).OfType<ToggleButton>().Where(b => b.DataContext is Answer && b.Visibility == Visibility.Visible).ToList();
+                    foreach (int i in new[] { 0, 1, 2, 3 }) ViewsTests.Click(options[i]);
                     ViewsTests.Click((Button)answer.FindName("buttonJJ"));
                     ViewsTests.Wait(() => output.ToString().Contains("交卷"));
                     return listed + "|" + Names(unanswered) + "|" + Names(answered) + "|" + Said(output);
@@ -136,6 +146,8 @@ namespace Tests
                 Assert.Contains("<PaperGuid>" + Papers[1][0] + "</PaperGuid>", sent);
                 Assert.Contains("<QuestionGuid>" + Q1 + "</QuestionGuid><AnswerInfo>答案一</AnswerInfo><QuestionMark>5</QuestionMark>", sent);
                 Assert.Contains("<QuestionGuid>" + Q2 + "</QuestionGuid><AnswerInfo>不知道</AnswerInfo>", sent);
+                Assert.Contains("<QuestionGuid>" + Q3 + "</QuestionGuid><AnswerInfo>B</AnswerInfo><QuestionMark>5</QuestionMark>", sent);
+                Assert.Contains("<QuestionGuid>" + Q4 + "</QuestionGuid><AnswerInfo>A" + Part(Q4) + "B</AnswerInfo><QuestionMark xsi:nil=\"true\" />", sent);
                 Assert.Contains("<flag>1</flag>", sent);
             }
         }
@@ -231,8 +243,8 @@ namespace Tests
             }
         }
 
-        // 判卷管理 lists the papers of the first child by name; 批改 opens the child's answers with their marks, and 评分 saves the marks and
-        // puts their sum on the paper.
+        // 判卷管理 lists the papers of the first child by name; 批改 opens the child's answers with their marks; a mark typed above the
+        // question's value is refused, and 评分 saves the marks typed and puts their sum on the paper.
         [Fact]
         public void MarkingAChildsPaperSavesItsMarks()
         {
@@ -252,20 +264,26 @@ namespace Tests
                     var answer = (AnswerQuestion)page.FindName("answer");
                     var mark = (Button)answer.FindName("buttonPF");
                     ViewsTests.Wait(() => ((ShowQuestion)answer.FindName("show")).dicAnswer.Count == 2);
-                    string shown = string.Join(",", Tree(answer).OfType<TextBox>().Where(t => t.DataContext is Answer).Select(t => t.Text)) + "," + mark.Visibility;
+                    var marks = Tree(answer).OfType<TextBox>().Where(t => t.Name == "textBoxDF").ToList();
+                    string shown = string.Join(",", Tree(answer).OfType<TextBox>().Where(t => t.DataContext is Answer).Select(t => t.Text)) + "," + string.Join(",", marks.Select(t => t.Text)) + "," + mark.Visibility;
+                    output.GetStringBuilder().Clear();
+                    marks[1].Text = "6";
+                    ViewsTests.Click(mark);
+                    string refused = Said(output);
+                    marks[1].Text = "4";
                     ViewsTests.Click(mark);
                     ViewsTests.Wait(() => view.Visibility == Visibility.Visible);
                     var paper = (Paper)grid.ItemsSource.Cast<object>().ElementAt(1);
-                    return listed + "|" + shown + "|" + ((TextBlock)answer.FindName("txtSJ")).Text + "|" + paper.PaperName + "," + paper.PaperMark + "," + paper.IsFinish;
+                    return listed + "|" + shown + "|" + refused + "|" + ((TextBlock)answer.FindName("txtSJ")).Text + "|" + paper.PaperName + "," + paper.PaperMark + "," + paper.IsFinish;
                 }, server.Address);
-                Assert.Equal("李四:期末,期中,第二单元,第一单元|答案一,别的,Visible|此试卷的得分是8分|期中,8,3", r);
+                Assert.Equal("李四:期末,期中,第二单元,第一单元|答案一,别的,5,3,Visible|第2题分值不正确!|此试卷的得分是9分|期中,9,3", r);
                 Assert.Contains("<UserNumber>8</UserNumber>", Request(server, "getUserPaper"));
                 string asked = Request(server, "AnswerPaper");
                 Assert.Contains("<UserNumber>8</UserNumber>", asked);
                 Assert.Contains("<flag>1</flag>", asked);
                 string sent = Request(server, "addUserAnswer");
                 Assert.Contains("<QuestionGuid>" + Q1 + "</QuestionGuid><AnswerInfo>答案一</AnswerInfo><QuestionMark>5</QuestionMark>", sent);
-                Assert.Contains("<QuestionGuid>" + Q2 + "</QuestionGuid><AnswerInfo>别的</AnswerInfo><QuestionMark>3</QuestionMark>", sent);
+                Assert.Contains("<QuestionGuid>" + Q2 + "</QuestionGuid><AnswerInfo>别的</AnswerInfo><QuestionMark>4</QuestionMark>", sent);
                 Assert.Contains("<flag>2</flag>", sent);
             }
         }

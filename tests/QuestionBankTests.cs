@@ -64,7 +64,7 @@ namespace Tests
                 case "delQuestion": return ManageWindowsTests.Result(op, body.Contains(Own1) ? "2" : "1");
                 case "addQuestion": return ManageWindowsTests.Result(op, "true");
                 case "getTeacher":
-                    return ManageWindowsTests.Result(op, "<TeacherUser><id>1</id><name>王老师</name><km>数学</km><yhh>301</yhh></TeacherUser><TeacherUser><id>2</id><name>赵老师</name><km>数学</km><yhh>302</yhh></TeacherUser>");
+                    return ManageWindowsTests.Result(op, "<TeacherUser><id>1</id><name>王老师</name><km>数学</km><jb>高级</jb><yhh>301</yhh></TeacherUser><TeacherUser><id>2</id><name>赵老师</name><km>语文</km><jb>中级</jb><yhh>302</yhh></TeacherUser>");
                 case "addGT": return ManageWindowsTests.Result(op, "4711");
                 case "getReport":
                     return ManageWindowsTests.Result(op, "<ReportInfo><GradeGuid>" + Grade + "</GradeGuid><SubjectGuid>" + ManagePageTests.Subject + "</SubjectGuid><ClassGuid>" + Class2 + "</ClassGuid><MC>2单元</MC><CWL>0.5</CWL><FYL>0.2</FYL></ReportInfo>" +
@@ -165,7 +165,8 @@ namespace Tests
             }
         }
 
-        // 挂题 on a question: without a title the window says so and stays; with one and 选择教师, the teacher picked in the teacher window gets
+        // 挂题 on a question: without a title the window says so and stays; with one and 选择教师, the teacher window lists each teacher's code,
+        // name, level and subject, and the teacher picked there gets
         // the question through addGT, and the new hang's id goes to the background app.
         [Fact]
         public void QuestionPostedToTheChosenTeacherGoesOutByAddGT()
@@ -193,12 +194,13 @@ namespace Tests
                     var ct = ViewsTests.Open<ChildChooseTeacher>();
                     var teachers = (ItemsControl)ct.FindName("list");
                     ViewsTests.Wait(() => teachers.ItemContainerGenerator.ContainerFromIndex(1) != null);
+                    string listed = string.Join("/", Enumerable.Range(0, 2).Select(i => string.Join(" ", ((Panel)QuestionEntryTests.Row(teachers, i)).Children.OfType<TextBlock>().Select(t => t.Text))));
                     ViewsTests.Click((RadioButton)((Panel)QuestionEntryTests.Row(teachers, 1)).Children[0]);
                     ViewsTests.Click((Button)ct.FindName("buttonOK"));
                     ViewsTests.Wait(() => output.ToString().Contains("挂题成功") && background.Count > 0);
-                    return untitled + "|" + output.ToString().Trim().Split('\n').Last().Trim() + "|" + string.Join(",", background);
+                    return untitled + "|" + listed + "|" + output.ToString().Trim().Split('\n').Last().Trim() + "|" + string.Join(",", background);
                 }, server.Address);
-                Assert.Equal("请输入标题!:True|挂题成功请耐心等待解答!|4711", r);
+                Assert.Equal("请输入标题!:True|301 王老师 高级 数学/302 赵老师 中级 语文|挂题成功请耐心等待解答!|4711", r);
                 string gtRequest = server.Requests[server.Actions.IndexOf("http://tempuri.org/addGT")];
                 Assert.Contains("<Tid>" + Own2 + "</Tid>", gtRequest);
                 Assert.Contains("<userid>7</userid>", gtRequest);

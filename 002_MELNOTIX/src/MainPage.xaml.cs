@@ -995,12 +995,16 @@ namespace MELNOTIX
         private void _backgroundWorker3_DoWork(object sender, DoWorkEventArgs e)
         {
             Thread.Sleep(500);
+            // The picture is read on the UI thread; the worker waits for it, so that RunWorkerCompleted reads doRec's result.
+            ManualResetEvent done = new ManualResetEvent(false);
             Dispatcher.BeginInvoke(() =>
             {
                 tmpbmp = new WriteableBitmap((BitmapSource)e.Argument);
                 temp = tmpbmp.ToImage();
                 e.Result = doRec();
+                done.Set();
             });
+            done.WaitOne();
         }
 
         private void _backgroundWorker2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -1120,6 +1124,8 @@ namespace MELNOTIX
         private void _backgroundWorker2_DoWork(object sender, DoWorkEventArgs e)
         {
             Thread.Sleep(500);
+            // The picture is read on the UI thread; the worker waits for it, so that RunWorkerCompleted reads doRec's result.
+            ManualResetEvent done = new ManualResetEvent(false);
             Dispatcher.BeginInvoke(() =>
             {
                 BitmapImage wb = new BitmapImage();
@@ -1129,7 +1135,9 @@ namespace MELNOTIX
                 tmpbmp = new WriteableBitmap(wb);
                 temp = tmpbmp.ToImage();
                 e.Result = doRec();
+                done.Set();
             });
+            done.WaitOne();
         }
 
 
@@ -3396,12 +3404,16 @@ namespace MELNOTIX
         private void _backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             Thread.Sleep(500);
+            // The picture is read on the UI thread; the worker waits for it, so that RunWorkerCompleted reads doRec's result.
+            ManualResetEvent done = new ManualResetEvent(false);
             Dispatcher.BeginInvoke(() =>
                 {
                     tmpbmp = new WriteableBitmap((BitmapImage)e.Argument);
                     temp = tmpbmp.ToImage();
                     e.Result = doRec();
+                    done.Set();
                 });
+            done.WaitOne();
         }
     }
 }

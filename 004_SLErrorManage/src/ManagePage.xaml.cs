@@ -2475,6 +2475,7 @@ namespace SLErrorManage
                 {
                     MemoryStream s = new MemoryStream();
                     e.Result.CopyTo(s);
+                    e.Result.Close();
                     if (bakUri[CurrIndex].isQuestionImg)
                     {
                         string[] ff = bakUri[CurrIndex].filePath.Split('/');

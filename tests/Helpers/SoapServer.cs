@@ -47,6 +47,7 @@ namespace Tests.Helpers
                 try { ctx = listener.GetContext(); } catch { return; }
                 if (Files.TryGetValue(ctx.Request.Url.AbsolutePath, out byte[] file))
                 {
+                    ctx.Response.ContentLength64 = file.Length;
                     ctx.Response.OutputStream.Write(file, 0, file.Length);
                     ctx.Response.Close();
                     continue;

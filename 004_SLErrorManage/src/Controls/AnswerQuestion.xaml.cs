@@ -290,6 +290,7 @@ namespace SLErrorManage.Controls
 
                 mp3stream = new System.IO.MemoryStream();
                 e.Result.CopyTo(mp3stream);
+                e.Result.Close();
                 mp3stream.Position = 0;
                 MusicMedia.SetSource(mp3stream);
 

@@ -277,6 +277,7 @@ namespace SLErrorManage.Controls
                         // Held in memory. A non-null mp3stream is what lets the play button play.
                         mp3stream = new MemoryStream();
                         e.Result.CopyTo(mp3stream);
+                        e.Result.Close();
                         mp3stream.Position = 0;
                         MusicMedia.SetSource(mp3stream);
                         MusicMedia.Play();

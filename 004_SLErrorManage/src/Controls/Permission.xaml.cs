@@ -38,6 +38,7 @@ namespace SLErrorManage.Controls
 
         public void setInfo(string info1, string info2, string info3, string info4) {
             txtXK.Text = info1;
+            this.info2.Text = info3;
             // Appends: calls with "a" then "b" leave "(a)(b)" at the end.
             this.info3.Text = this.info3.Text + "(" + info2 + ")";
             this.info4.Text = info4;

@@ -35,6 +35,7 @@ namespace SLErrorManage.Controls
                 // referenced while MusicMedia plays it.
                 mp3stream = new MemoryStream();
                 e.Result.CopyTo(mp3stream);
+                e.Result.Close();
                 mp3stream.Position = 0;
                 MusicMedia.SetSource(mp3stream);
                 MusicMedia.Play();

@@ -31,12 +31,11 @@ namespace ImageTools
         }
 
         /// <summary>Renders the element into a bitmap of its size. The stand-in's WriteableBitmap can't render,
-        /// so the image is the element's ActualWidth x ActualHeight in transparent pixels, at least 1 x 1
-        /// (an element the stand-in can't measure has no size).</summary>
+        /// so the image is the element's size in transparent pixels, at least 1 x 1 (as WriteableBitmap gives it).</summary>
         public static Image ToImage(this UIElement element)
         {
             var bitmap = new WriteableBitmap(element, null);
-            return new Image(Math.Max(1, bitmap.PixelWidth), Math.Max(1, bitmap.PixelHeight));
+            return new Image(bitmap.PixelWidth, bitmap.PixelHeight);
         }
 
         public static WriteableBitmap ToBitmap(this Image image)

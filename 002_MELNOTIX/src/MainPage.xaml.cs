@@ -992,19 +992,30 @@ namespace MELNOTIX
             SLErrorManage.Controls.Window.HideLoading();
         }
 
+        /// <summary>
+        /// Runs the work on the UI thread and waits for it, so that a worker's RunWorkerCompleted
+        /// reads the result the work set.
+        /// </summary>
+        private void invokeAndWait(Action work)
+        {
+            ManualResetEvent done = new ManualResetEvent(false);
+            Dispatcher.BeginInvoke(() =>
+            {
+                work();
+                done.Set();
+            });
+            done.WaitOne();
+        }
+
         private void _backgroundWorker3_DoWork(object sender, DoWorkEventArgs e)
         {
             Thread.Sleep(500);
-            // The picture is read on the UI thread; the worker waits for it, so that RunWorkerCompleted reads doRec's result.
-            ManualResetEvent done = new ManualResetEvent(false);
-            Dispatcher.BeginInvoke(() =>
+            invokeAndWait(() =>
             {
                 tmpbmp = new WriteableBitmap((BitmapSource)e.Argument);
                 temp = tmpbmp.ToImage();
                 e.Result = doRec();
-                done.Set();
             });
-            done.WaitOne();
         }
 
         private void _backgroundWorker2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -1124,9 +1135,7 @@ namespace MELNOTIX
         private void _backgroundWorker2_DoWork(object sender, DoWorkEventArgs e)
         {
             Thread.Sleep(500);
-            // The picture is read on the UI thread; the worker waits for it, so that RunWorkerCompleted reads doRec's result.
-            ManualResetEvent done = new ManualResetEvent(false);
-            Dispatcher.BeginInvoke(() =>
+            invokeAndWait(() =>
             {
                 BitmapImage wb = new BitmapImage();
                 var fo = files[XH].OpenRead();
@@ -1135,9 +1144,7 @@ namespace MELNOTIX
                 tmpbmp = new WriteableBitmap(wb);
                 temp = tmpbmp.ToImage();
                 e.Result = doRec();
-                done.Set();
             });
-            done.WaitOne();
         }
 
 
@@ -3404,16 +3411,12 @@ namespace MELNOTIX
         private void _backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             Thread.Sleep(500);
-            // The picture is read on the UI thread; the worker waits for it, so that RunWorkerCompleted reads doRec's result.
-            ManualResetEvent done = new ManualResetEvent(false);
-            Dispatcher.BeginInvoke(() =>
+            invokeAndWait(() =>
                 {
                     tmpbmp = new WriteableBitmap((BitmapImage)e.Argument);
                     temp = tmpbmp.ToImage();
                     e.Result = doRec();
-                    done.Set();
                 });
-            done.WaitOne();
         }
     }
 }

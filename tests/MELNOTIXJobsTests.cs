@@ -106,52 +106,59 @@ namespace Tests
             return e.Value;
         }
 
-        static IEnumerable<string> Sent(SoapServer server, string op) =>
+        internal static IEnumerable<string> Sent(SoapServer server, string op) =>
             server.Actions.Select((a, i) => a == "http://tempuri.org/" + op ? server.Requests[i] : null).Where(r => r != null).ToList();
 
-        // The first-run setup stores the chosen grade, subject, type and 直接保存, and the main window then lists the subject's pictures;
-        // a picture's number shows it, and 删除 deletes it from the folder.
-        [Fact]
-        public void SetupStoresTheChoicesAndTheSubjectsPicturesAreListedAndDeleted()
+        // Runs body in a sandbox against the tests' server, with args the server's address, a new My Pictures folder and the settings a
+        // former run stored; check gets the server, what body gave and the folder.
+        static void Run(string settings, Func<object[], object> body, Action<SoapServer, string, string> check)
         {
             string pictures = Path.Combine(Path.GetTempPath(), "mel" + Guid.NewGuid().ToString("N"));
             try
             {
                 using (var server = new SoapServer(Answer))
                 using (var sandbox = new AppSandbox("002_MELNOTIX"))
-                {
-                    var r = (string)sandbox.Run(args =>
-                    {
-                        var output = new StringWriter();
-                        var page = Open(args, output);
-                        ((ComboBox)page.FindName("cobNJ")).SelectedIndex = 1;
-                        ((RadioButton)QuestionEntryTests.Row((ItemsControl)page.FindName("questionsubject"), 1)).IsChecked = true;
-                        ((ComboBox)page.FindName("cobTX")).SelectedIndex = 1;
-                        ((RadioButton)page.FindName("r1")).IsChecked = true;
-                        ViewsTests.Click((Button)page.FindName("btnWC"));
-                        var settings = IsolatedStorageSettings.SiteSettings;
-                        ViewsTests.Wait(() => settings.Contains("FirstSet"));
-                        string stored = string.Join(",", new[] { "GradeGuid", "KM", "QuestionType", "TypeCL", "FirstSet" }.Select(k => settings[k]));
-                        Func<string, string> text = name => ((TextBlock)page.FindName(name)).Text;
-                        string shown = text("txtGrade") + "," + text("textBlock1") + "," + text("textBlock3") + "," + text("textBlock5");
-
-                        var nums = (ItemsControl)page.FindName("nums");
-                        string first = text("txtfile"), listed = string.Join(",", nums.Items.Cast<object>());
-                        ViewsTests.Click((ButtonBase)QuestionEntryTests.Row(nums, 1));
-                        string second = text("txtfile");
-                        ViewsTests.Click((Button)page.FindName("buttonSC"));
-                        string folder = Path.Combine((string)args[1], "welravio", "数学");
-                        return stored + "|" + shown + "|" + listed + "|" + string.Join(",", new[] { first, second }.OrderBy(n => n, StringComparer.Ordinal)) + "|" +
-                            (!File.Exists(Path.Combine(folder, second)) && File.Exists(Path.Combine(folder, first))) + "," + nums.Items.Count + "," + (text("txtfile") == first) +
-                            "|" + output.ToString().Trim();
-                    }, server.Address, pictures, "");
-                    Assert.Equal(Grade2 + "," + Maths + "," + Problem + ",0,1|二年级,数学,解答,直接保存|1,2|数学.jpg,题1.png|True,1,True|您确定要删除此图片吗?", r);
-                    string request = Sent(server, "setGradeInit").Single();
-                    Assert.Equal(Grade2, Field(request, "GradeGuid"));
-                    Assert.Equal(Class, Field(request, "Group/ClassGuid"));
-                }
+                    check(server, (string)sandbox.Run(body, server.Address, pictures, settings), pictures);
             }
             finally { if (Directory.Exists(pictures)) Directory.Delete(pictures, true); }
+        }
+
+        // The first-run setup stores the chosen grade, subject, type and 直接保存, and the main window then lists the subject's pictures;
+        // a picture's number shows it, and 删除 deletes it from the folder.
+        [Fact]
+        public void SetupStoresTheChoicesAndTheSubjectsPicturesAreListedAndDeleted()
+        {
+            Run("", args =>
+            {
+                var output = new StringWriter();
+                var page = Open(args, output);
+                ((ComboBox)page.FindName("cobNJ")).SelectedIndex = 1;
+                ((RadioButton)QuestionEntryTests.Row((ItemsControl)page.FindName("questionsubject"), 1)).IsChecked = true;
+                ((ComboBox)page.FindName("cobTX")).SelectedIndex = 1;
+                ((RadioButton)page.FindName("r1")).IsChecked = true;
+                ViewsTests.Click((Button)page.FindName("btnWC"));
+                var settings = IsolatedStorageSettings.SiteSettings;
+                ViewsTests.Wait(() => settings.Contains("FirstSet"));
+                string stored = string.Join(",", new[] { "GradeGuid", "KM", "QuestionType", "TypeCL", "FirstSet" }.Select(k => settings[k]));
+                Func<string, string> text = name => ((TextBlock)page.FindName(name)).Text;
+                string shown = text("txtGrade") + "," + text("textBlock1") + "," + text("textBlock3") + "," + text("textBlock5");
+
+                var nums = (ItemsControl)page.FindName("nums");
+                string first = text("txtfile"), listed = string.Join(",", nums.Items.Cast<object>());
+                ViewsTests.Click((ButtonBase)QuestionEntryTests.Row(nums, 1));
+                string second = text("txtfile");
+                ViewsTests.Click((Button)page.FindName("buttonSC"));
+                string folder = Path.Combine((string)args[1], "welravio", "数学");
+                return stored + "|" + shown + "|" + listed + "|" + string.Join(",", new[] { first, second }.OrderBy(n => n, StringComparer.Ordinal)) + "|" +
+                    (!File.Exists(Path.Combine(folder, second)) && File.Exists(Path.Combine(folder, first))) + "," + nums.Items.Count + "," + (text("txtfile") == first) +
+                    "|" + output.ToString().Trim();
+            }, (server, r, pictures) =>
+            {
+                Assert.Equal(Grade2 + "," + Maths + "," + Problem + ",0,1|二年级,数学,解答,直接保存|1,2|数学.jpg,题1.png|True,1,True|您确定要删除此图片吗?", r);
+                string request = Sent(server, "setGradeInit").Single();
+                Assert.Equal(Grade2, Field(request, "GradeGuid"));
+                Assert.Equal(Class, Field(request, "Group/ClassGuid"));
+            });
         }
 
         // 一键OK with 直接保存 sends each picture of the folder as it is, one StoreFileAdvanced per picture (the next picture comes up after
@@ -159,40 +166,33 @@ namespace Tests
         [Fact]
         public void OneClickWithDirectSaveUploadsEachPictureWithTheStoredSubjectAndType()
         {
-            string pictures = Path.Combine(Path.GetTempPath(), "mel" + Guid.NewGuid().ToString("N"));
-            try
+            Run("FirstSet=1;KM=" + Maths + ";QuestionType=" + Problem + ";TypeCL=1", args =>
             {
-                using (var server = new SoapServer(Answer))
-                using (var sandbox = new AppSandbox("002_MELNOTIX"))
+                var output = new StringWriter();
+                var page = Open(args, output);
+                Choose(page, "textBlock5", "hbtnqx1");
+                var file = (TextBlock)page.FindName("txtfile");
+                string first = file.Text;
+                ViewsTests.Click((Button)page.FindName("buttonFile"));
+                ViewsTests.Wait(() => file.Text != first);
+                ViewsTests.Click((Button)page.FindName("buttonFile"));
+                ViewsTests.Wait(() => output.ToString().Split('\n').Count(l => l.Trim() == "试题保存成功") == 2);
+                return output.ToString().Trim() + "|" + IsolatedStorageSettings.SiteSettings["TypeCL"];
+            }, (server, r, pictures) =>
+            {
+                Assert.Equal("试题保存成功\n试题保存成功|0", r.Replace("\r", ""));
+                var uploads = Sent(server, "StoreFileAdvanced").ToList();
+                Assert.Equal(2, uploads.Count);
+                string folder = Path.Combine(pictures, "welravio", "数学");
+                Assert.Equal(new[] { "数学.jpg", "题1.png" }.Select(f => Convert.ToBase64String(File.ReadAllBytes(Path.Combine(folder, f)))).OrderBy(d => d),
+                    uploads.Select(u => Field(u, "data")).OrderBy(d => d));
+                foreach (string upload in uploads)
                 {
-                    var r = (string)sandbox.Run(args =>
-                    {
-                        var output = new StringWriter();
-                        var page = Open(args, output);
-                        Choose(page, "textBlock5", "hbtnqx1");
-                        var file = (TextBlock)page.FindName("txtfile");
-                        string first = file.Text;
-                        ViewsTests.Click((Button)page.FindName("buttonFile"));
-                        ViewsTests.Wait(() => file.Text != first);
-                        ViewsTests.Click((Button)page.FindName("buttonFile"));
-                        ViewsTests.Wait(() => output.ToString().Split('\n').Count(l => l.Trim() == "试题保存成功") == 2);
-                        return output.ToString().Trim() + "|" + IsolatedStorageSettings.SiteSettings["TypeCL"];
-                    }, server.Address, pictures, "FirstSet=1;KM=" + Maths + ";QuestionType=" + Problem + ";TypeCL=1");
-                    Assert.Equal("试题保存成功\n试题保存成功|0", r.Replace("\r", ""));
-                    var uploads = Sent(server, "StoreFileAdvanced").ToList();
-                    Assert.Equal(2, uploads.Count);
-                    string folder = Path.Combine(pictures, "welravio", "数学");
-                    Assert.Equal(new[] { "数学.jpg", "题1.png" }.Select(f => Convert.ToBase64String(File.ReadAllBytes(Path.Combine(folder, f)))).OrderBy(d => d),
-                        uploads.Select(u => Field(u, "data")).OrderBy(d => d));
-                    foreach (string upload in uploads)
-                    {
-                        Assert.Equal(Maths + "," + Problem + ",2," + Grade1 + ",true,true", string.Join(",", new[] { "question/SubjectGuid", "question/TypeGuid", "question/QuestionFlag",
-                            "question/GradeGuid", "firstChunk", "lastChunk" }.Select(f => Field(upload, f))));
-                        Assert.StartsWith(Field(upload, "question/QuestionGuid") + ",", Field(upload, "parameters"));
-                    }
+                    Assert.Equal(Maths + "," + Problem + ",2," + Grade1 + ",true,true", string.Join(",", new[] { "question/SubjectGuid", "question/TypeGuid", "question/QuestionFlag",
+                        "question/GradeGuid", "firstChunk", "lastChunk" }.Select(f => Field(upload, f))));
+                    Assert.StartsWith(Field(upload, "question/QuestionGuid") + ",", Field(upload, "parameters"));
                 }
-            }
-            finally { if (Directory.Exists(pictures)) Directory.Delete(pictures, true); }
+            });
         }
 
         // 一键OK with 自动识别 finds the picture's two black 45×16 markers and uploads the cut between them (from 10 left of the first marker's
@@ -200,38 +200,31 @@ namespace Tests
         [Fact]
         public void OneClickWithAutoRecognitionUploadsTheCutBetweenTheMarkers()
         {
-            string pictures = Path.Combine(Path.GetTempPath(), "mel" + Guid.NewGuid().ToString("N"));
-            try
+            Run("FirstSet=1;KM=" + Maths + ";QuestionType=" + Problem + ";TypeCL=2", args =>
             {
-                using (var server = new SoapServer(Answer))
-                using (var sandbox = new AppSandbox("002_MELNOTIX"))
+                var output = new StringWriter();
+                var page = Open(args, output);
+                var file = (TextBlock)page.FindName("txtfile");
+                using (var png = new Image<Rgba32>(400, 300, new Rgba32(255, 255, 255)))
                 {
-                    var r = (string)sandbox.Run(args =>
-                    {
-                        var output = new StringWriter();
-                        var page = Open(args, output);
-                        var file = (TextBlock)page.FindName("txtfile");
-                        using (var png = new Image<Rgba32>(400, 300, new Rgba32(255, 255, 255)))
-                        {
-                            foreach (int[] at in new[] { new[] { 50, 40 }, new[] { 300, 240 } })
-                                for (int y = at[1]; y < at[1] + 16; y++)
-                                    for (int x = at[0]; x < at[0] + 45; x++) png[x, y] = new Rgba32(0, 0, 0);
-                            png.SaveAsPng(Path.Combine((string)args[1], "welravio", "数学", file.Text));
-                        }
-                        string first = file.Text;
-                        ViewsTests.Click((Button)page.FindName("buttonFile"));
-                        ViewsTests.Wait(() => file.Text != first);
-                        ViewsTests.Click((Button)page.FindName("buttonFile"));
-                        var editor = (UIElement)page.FindName("grid2");
-                        ViewsTests.Wait(() => editor.Visibility == Visibility.Visible);
-                        return output.ToString().Trim() + "|" + editor.Visibility;
-                    }, server.Address, pictures, "FirstSet=1;KM=" + Maths + ";QuestionType=" + Problem + ";TypeCL=2");
-                    Assert.Equal("试题保存成功|Visible", r);
-                    var cut = SixLabors.ImageSharp.Image.Identify(Convert.FromBase64String(Field(Sent(server, "StoreFileAdvanced").Single(), "data")));
-                    Assert.Equal("317x163", cut.Width + "x" + cut.Height);
+                    foreach (int[] at in new[] { new[] { 50, 40 }, new[] { 300, 240 } })
+                        for (int y = at[1]; y < at[1] + 16; y++)
+                            for (int x = at[0]; x < at[0] + 45; x++) png[x, y] = new Rgba32(0, 0, 0);
+                    png.SaveAsPng(Path.Combine((string)args[1], "welravio", "数学", file.Text));
                 }
-            }
-            finally { if (Directory.Exists(pictures)) Directory.Delete(pictures, true); }
+                string first = file.Text;
+                ViewsTests.Click((Button)page.FindName("buttonFile"));
+                ViewsTests.Wait(() => file.Text != first);
+                ViewsTests.Click((Button)page.FindName("buttonFile"));
+                var editor = (UIElement)page.FindName("grid2");
+                ViewsTests.Wait(() => editor.Visibility == Visibility.Visible);
+                return output.ToString().Trim() + "|" + editor.Visibility;
+            }, (server, r, pictures) =>
+            {
+                Assert.Equal("试题保存成功|Visible", r);
+                var cut = SixLabors.ImageSharp.Image.Identify(Convert.FromBase64String(Field(Sent(server, "StoreFileAdvanced").Single(), "data")));
+                Assert.Equal("317x163", cut.Width + "x" + cut.Height);
+            });
         }
 
         // With 录入答案, 一键OK opens the picture in the question form: 保存 sends the question picture with the typed answer; after it the next
@@ -239,51 +232,44 @@ namespace Tests
         [Fact]
         public void AnswerFormSendsThePictureWithTheTypedOrPictureAnswer()
         {
-            string pictures = Path.Combine(Path.GetTempPath(), "mel" + Guid.NewGuid().ToString("N"));
-            try
+            Run("FirstSet=1;KM=" + Maths + ";QuestionType=" + Problem + ";BRZSD=分数", args =>
             {
-                using (var server = new SoapServer(Answer))
-                using (var sandbox = new AppSandbox("002_MELNOTIX"))
+                var output = new StringWriter();
+                var page = Open(args, output);
+                Choose(page, "textBlock4", "hbtnda2");
+                var form = (UserControl)((UserControl)page.FindName("imgquestion")).FindName("imgQuestion");
+                var shown = new List<string>();
+                foreach (bool pictureAnswer in new[] { false, true })
                 {
-                    var r = (string)sandbox.Run(args =>
-                    {
-                        var output = new StringWriter();
-                        var page = Open(args, output);
-                        Choose(page, "textBlock4", "hbtnda2");
-                        var form = (UserControl)((UserControl)page.FindName("imgquestion")).FindName("imgQuestion");
-                        var shown = new List<string>();
-                        foreach (bool pictureAnswer in new[] { false, true })
-                        {
-                            var question = (RichTextBox)form.FindName("richText");
-                            Func<List<Inline>> inlines = () => question.Blocks.OfType<Paragraph>().SelectMany(p => p.Inlines).ToList();
-                            int before = inlines().Count;
-                            ViewsTests.Click((Button)page.FindName("buttonFile"));
-                            ViewsTests.Wait(() => inlines().Count > before);
-                            var picture = (BitmapSource)((System.Windows.Controls.Image)((InlineUIContainer)inlines().Last()).Child).Source;
-                            shown.Add(form.Visibility + " " + picture.PixelWidth + "x" + picture.PixelHeight);
-                            if (pictureAnswer) ((RadioButton)form.FindName("rbtnga2")).IsChecked = true;
-                            else ((TextBox)form.FindName("richTextAnswer")).Text = "答案是5";
-                            string file = ((TextBlock)page.FindName("txtfile")).Text;
-                            ViewsTests.Click((Button)form.FindName("btnSave"));
-                            // Saved, the main window comes back with the next picture, if there is one.
-                            ViewsTests.Wait(() => ((UIElement)page.FindName("grid1")).Visibility == Visibility.Visible && (pictureAnswer || ((TextBlock)page.FindName("txtfile")).Text != file));
-                        }
-                        return string.Join(",", shown) + "|" + output.ToString().Trim();
-                    }, server.Address, pictures, "FirstSet=1;KM=" + Maths + ";QuestionType=" + Problem + ";BRZSD=分数");
-                    Assert.Equal("Visible 120x80,Visible 120x80|", r);
-                    Assert.Equal(new[] { "StoreFileAdvanced", "uploadAnswer", "StoreFileAdvanced" }, server.Actions.Where(a => a.Contains("/StoreFile") || a.Contains("/upload")).Select(a => a.Substring(19)));
-                    var uploads = Sent(server, "StoreFileAdvanced").ToList();
-                    Func<string, string> fields = u => string.Join(",", new[] { "question/SubjectGuid", "question/TypeGuid", "question/WeaknessInformation", "question/QuestionAnswer" }
-                        .Select(f => Field(u, f)));
-                    Assert.Equal(Maths + "," + Problem + ",分数,答案是5", fields(uploads[0]));
-                    Assert.Equal("", Field(uploads[0], "question/QuestionAnswerDoc"));
-                    Assert.Equal(Maths + "," + Problem + ",分数,", fields(uploads[1]));
-                    string guid = Field(uploads[1], "question/QuestionGuid"), answer = Field(Sent(server, "uploadAnswer").Single(), "parameters");
-                    Assert.StartsWith(guid + ",", answer);
-                    Assert.Equal(answer.Split(',')[1] + "/" + guid.ToUpper() + ".jpeg", Field(uploads[1], "question/QuestionAnswerDoc"));
+                    var question = (RichTextBox)form.FindName("richText");
+                    Func<List<Inline>> inlines = () => question.Blocks.OfType<Paragraph>().SelectMany(p => p.Inlines).ToList();
+                    int before = inlines().Count;
+                    ViewsTests.Click((Button)page.FindName("buttonFile"));
+                    ViewsTests.Wait(() => inlines().Count > before);
+                    var picture = (BitmapSource)((System.Windows.Controls.Image)((InlineUIContainer)inlines().Last()).Child).Source;
+                    shown.Add(form.Visibility + " " + picture.PixelWidth + "x" + picture.PixelHeight);
+                    if (pictureAnswer) ((RadioButton)form.FindName("rbtnga2")).IsChecked = true;
+                    else ((TextBox)form.FindName("richTextAnswer")).Text = "答案是5";
+                    string file = ((TextBlock)page.FindName("txtfile")).Text;
+                    ViewsTests.Click((Button)form.FindName("btnSave"));
+                    // Saved, the main window comes back with the next picture, if there is one.
+                    ViewsTests.Wait(() => ((UIElement)page.FindName("grid1")).Visibility == Visibility.Visible && (pictureAnswer || ((TextBlock)page.FindName("txtfile")).Text != file));
                 }
-            }
-            finally { if (Directory.Exists(pictures)) Directory.Delete(pictures, true); }
+                return string.Join(",", shown) + "|" + output.ToString().Trim();
+            }, (server, r, pictures) =>
+            {
+                Assert.Equal("Visible 120x80,Visible 120x80|", r);
+                Assert.Equal(new[] { "StoreFileAdvanced", "uploadAnswer", "StoreFileAdvanced" }, server.Actions.Where(a => a.Contains("/StoreFile") || a.Contains("/upload")).Select(a => a.Substring(19)));
+                var uploads = Sent(server, "StoreFileAdvanced").ToList();
+                Func<string, string> fields = u => string.Join(",", new[] { "question/SubjectGuid", "question/TypeGuid", "question/WeaknessInformation", "question/QuestionAnswer" }
+                    .Select(f => Field(u, f)));
+                Assert.Equal(Maths + "," + Problem + ",分数,答案是5", fields(uploads[0]));
+                Assert.Equal("", Field(uploads[0], "question/QuestionAnswerDoc"));
+                Assert.Equal(Maths + "," + Problem + ",分数,", fields(uploads[1]));
+                string guid = Field(uploads[1], "question/QuestionGuid"), answer = Field(Sent(server, "uploadAnswer").Single(), "parameters");
+                Assert.StartsWith(guid + ",", answer);
+                Assert.Equal(answer.Split(',')[1] + "/" + guid.ToUpper() + ".jpeg", Field(uploads[1], "question/QuestionAnswerDoc"));
+            });
         }
     }
 }

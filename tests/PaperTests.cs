@@ -37,7 +37,7 @@ namespace Tests
             "T08:00:00</PaperTime><IsFinish>" + (p[4] == "1" ? "2" : "0") + "</IsFinish>";
 
         // A choice question's options (and a multiple answer's parts) are parted by its guid, upper case in braces.
-        static string Part(string guid) => "{" + guid.ToUpper() + "}";
+        internal static string Part(string guid) => "{" + guid.ToUpper() + "}";
 
         static string Question(string guid, string answer, int xh, string type = Type, string text = null) =>
             "<QuestionInfo><QuestionGuid>" + guid + "</QuestionGuid><TypeGuid>" + type + "</TypeGuid><QuestionText>" + (text ?? "题" + xh) + "</QuestionText><QuestionFlag>0</QuestionFlag><QuestionAnswer>" + answer + "</QuestionAnswer><XH>" + xh + "</XH><FZ>5</FZ></QuestionInfo>";

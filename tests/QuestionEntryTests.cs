@@ -30,8 +30,8 @@ namespace Tests
             "<QuestionType><TypeGuid>" + guid + "</TypeGuid><TypeName>" + name + "</TypeName><BaseType>" + baseType + "</BaseType><DefaultOption>A,B</DefaultOption><XH>" + xh +
             "</XH><SubjectGuid>" + subject + "</SubjectGuid><BaseTypeGuid>" + Base(guid) + "</BaseTypeGuid><QuestionTypeName>" + name + "</QuestionTypeName></QuestionType>";
 
-        // The separator of a saved question's options or blanks: its guid, upper case in braces.
-        static string Split(int n) => "{" + (Saved + n).ToUpper() + "}";
+        // The separator of saved question n's options or blanks.
+        static string Split(int n) => PaperTests.Part(Saved + n);
 
         // A question n as 保存 stores it (its ReallyTypeGuid the type's base type): flag "0" is a text question, "2" a picture question.
         static string Question(int n, string flag, string type, string text, string answer) =>
@@ -143,8 +143,8 @@ namespace Tests
                     ViewsTests.Wait(() => output.ToString().Split('\n').Count(l => l.Contains("提交成功")) == 2);
                     return shown;
                 }, server.Address);
-                string[] saves = server.Actions.Select((a, i) => a.EndsWith("/StoreFileAdvanced") ? server.Requests[i] : null).Where(q => q != null).ToArray();
-                Func<string, string> split = q => "{" + Regex.Match(q, "<QuestionGuid>(.*?)</QuestionGuid>").Groups[1].Value.ToUpper() + "}";
+                string[] saves = MELNOTIXJobsTests.Sent(server, "StoreFileAdvanced").ToArray();
+                Func<string, string> split = q => PaperTests.Part(Regex.Match(q, "<QuestionGuid>(.*?)</QuestionGuid>").Groups[1].Value);
                 Assert.Equal("填空1,填空2", r);
                 Assert.Equal(2, saves.Length);
                 foreach (string field in new[] { "<TypeGuid>" + Choice + "</TypeGuid>", "<Difficulty>3</Difficulty>", "<ReallyTypeGuid>" + Base(Choice) + "</ReallyTypeGuid>",
@@ -215,7 +215,7 @@ namespace Tests
                     }
                     return shown;
                 }, server.Address);
-                string[] saves = server.Actions.Select((a, i) => a.EndsWith("/StoreFileAdvanced") ? server.Requests[i] : null).Where(q => q != null).ToArray();
+                string[] saves = MELNOTIXJobsTests.Sent(server, "StoreFileAdvanced").ToArray();
                 Assert.Equal("选择:A 一,B 二√|填空:填空1 x,填空2 y|", r);
                 Assert.Equal(2, saves.Length);
                 foreach (string field in new[] { ",0,1</parameters>", "<QuestionGuid>" + Saved + 3 + "</QuestionGuid>", "<TypeGuid>" + Choice + "</TypeGuid>",

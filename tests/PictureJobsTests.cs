@@ -50,7 +50,7 @@ namespace Tests
             return ManagePageTests.Reply(action, login).Replace("<Edition>1</Edition>", login == Login ? "<Edition>3</Edition>" : "<Edition>5</Edition>");
         }
 
-        static byte[] Png(int width, int height)
+        internal static byte[] Png(int width, int height)
         {
             using (var png = new SixLabors.ImageSharp.Image<SixLabors.ImageSharp.PixelFormats.Rgba32>(width, height, new SixLabors.ImageSharp.PixelFormats.Rgba32(255, 0, 0)))
             using (var bytes = new MemoryStream())

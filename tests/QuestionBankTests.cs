@@ -7,6 +7,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media;
+using System.Windows.Media.Imaging;
 using System.Windows.Messaging;
 using SLErrorManage.Controls;
 using SLErrorManage.ErrorService;
@@ -129,6 +130,33 @@ namespace Tests
                 string add = server.Requests[server.Actions.IndexOf("http://tempuri.org/addQuestion")];
                 Assert.Contains("<QuestionGuid>" + Mate2 + "</QuestionGuid>", add);
                 Assert.Contains("</q><GroupNumber>100000000</GroupNumber>", add);
+            }
+        }
+
+        // 查看错题 with three questions whose answers are pictures shows all three, and a 查询 after them still reaches the server.
+        [Fact]
+        public void BankShowsEveryAnswerPictureAndStillSearches()
+        {
+            using (var server = new SoapServer((action, body) => action.EndsWith("/getSearch") ? ManageWindowsTests.Result("getSearch", string.Concat(Enumerable.Range(1, 3)
+                .Select(i => Question(Guid.NewGuid().ToString(), Essay, "", 1, 100000000).Replace("</QuestionInfo>", "<QuestionAnswerDoc>a" + i + ".png</QuestionAnswerDoc></QuestionInfo>")))) : Answer(action, body)))
+            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            {
+                for (int i = 1; i <= 3; i++) server.Files["/QuestionImage/a" + i + ".png"] = PictureJobsTests.Png(40 + i, 30);
+                var r = (string)sandbox.Run(args =>
+                {
+                    var page = ManagePageTests.LogIn((string)args[0], new StringWriter());
+                    var list = OpenBank(page);
+                    Func<string> shown = () => string.Join(",", Enumerable.Range(0, list.Items.Count)
+                        .Select(i => (((Image)QuestionEntryTests.Row(list, i).FindName("imgQuestion2")).Source as BitmapSource)?.PixelWidth));
+                    ViewsTests.Wait(() => shown() == "41,42,43");
+                    string pictures = shown();
+                    var before = list.ItemsSource;
+                    ViewsTests.Click((Button)((QuestionView)page.FindName("view")).FindName("btnCX"));
+                    ViewsTests.Wait(() => list.ItemsSource != null && list.ItemsSource != before);
+                    return pictures;
+                }, server.Address);
+                Assert.Equal("41,42,43", r);
+                Assert.Equal(2, server.Actions.Count(a => a.EndsWith("/getSearch")));
             }
         }
 

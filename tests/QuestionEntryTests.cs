@@ -155,6 +155,49 @@ namespace Tests
             }
         }
 
+        // The row buttons of a new 选择 (单选) question: 添加选项 twice gives A–D; 删除 on B moves C and D up to B and C, and 添加选项 on the last
+        // row gives D again, so 保存 sends A–D with their texts. In 填空, 增加填空 then 删除 on the first blank leaves the second as 填空1.
+        [Fact]
+        public void TextEntryRowButtonsAddAndDeleteOptionsAndBlanks()
+        {
+            using (var server = new SoapServer(Answer))
+            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            {
+                var r = sandbox.Run(args =>
+                {
+                    var output = new StringWriter();
+                    var entry = OpenTextEntry((string)args[0], output);
+                    var types = (ItemsControl)entry.FindName("questiontype");
+                    ((RichTextBox)entry.FindName("richText")).Xaml = "<Section />";
+                    ViewsTests.Click((RadioButton)Row(types, 0));
+                    var options = (DataGrid)entry.FindName("dgAnswer");
+                    Func<DataGrid, int, Answer> row = (grid, i) => grid.ItemsSource.Cast<Answer>().ElementAt(i);
+                    Action<DataGrid, int, int> click = (grid, column, i) => ViewsTests.Click((Button)grid.Columns[column].GetCellContent(row(grid, i)));
+                    click(options, 3, 1);
+                    click(options, 3, 2);
+                    for (int i = 0; i < 4; i++) ((TextBox)options.Columns[1].GetCellContent(row(options, i))).Text = "一二三四".Substring(i, 1);
+                    click(options, 3, 1);
+                    click(options, 3, 2);
+                    ((TextBox)options.Columns[1].GetCellContent(row(options, 3))).Text = "五";
+                    ViewsTests.Click(((Panel)options.Columns[2].GetCellContent(row(options, 3))).Children.OfType<RadioButton>().Single());
+                    ViewsTests.Click((Button)entry.FindName("btnSave"));
+                    ViewsTests.Wait(() => output.ToString().Contains("提交成功"));
+                    ViewsTests.Click((RadioButton)Row(types, 2));
+                    var blanks = (DataGrid)entry.FindName("tkAnswer");
+                    ((TextBox)blanks.Columns[1].GetCellContent(row(blanks, 0))).Text = "x";
+                    click(blanks, 2, 0);
+                    ((TextBox)blanks.Columns[1].GetCellContent(row(blanks, 1))).Text = "y";
+                    click(blanks, 2, 0);
+                    return string.Join(",", blanks.ItemsSource.Cast<Answer>().Select(a => a.item + ":" + a.answer + ":" + a.Content));
+                }, server.Address);
+                string save = MELNOTIXJobsTests.Sent(server, "StoreFileAdvanced").Single();
+                string split = PaperTests.Part(Regex.Match(save, "<QuestionGuid>(.*?)</QuestionGuid>").Groups[1].Value);
+                Assert.Equal("填空1:y:增加填空", r);
+                Assert.Contains(split + "A,一" + split + "B,三" + split + "C,四" + split + "D,五</QuestionText>", save);
+                Assert.Contains("<QuestionAnswer>D</QuestionAnswer>", save);
+            }
+        }
+
         // 查看错题 lists the saved questions; 修改 on row i opens its dialog in the page's dialogGrid.
         static UserControl Edit(ManagePage page, int i)
         {

@@ -114,10 +114,16 @@ namespace System.Windows.Media.Imaging
         public int PixelWidth { get; protected set; }
         public int PixelHeight { get; protected set; }
 
-        /// <summary>Decodes the picture in the stream (PNG, JPEG, BMP, GIF …) by SixLabors.ImageSharp: its size and pixels.</summary>
+        /// <summary>Reads the stream to its end, as Silverlight does, then decodes the picture (PNG, JPEG, BMP, GIF …) by SixLabors.ImageSharp:
+        /// its size and pixels. A stream that can't be rewound (a download's response) is spent then and is closed, which frees its connection:
+        /// Mono keeps a small response's connection, even read to its end, until it is closed.</summary>
         public void SetSource(Stream streamSource)
         {
-            using (var image = SixLabors.ImageSharp.Image.Load<SixLabors.ImageSharp.PixelFormats.Bgra32>(streamSource))
+            var read = new MemoryStream();
+            streamSource.CopyTo(read);
+            if (!streamSource.CanSeek) streamSource.Close();
+            read.Position = 0;
+            using (var image = SixLabors.ImageSharp.Image.Load<SixLabors.ImageSharp.PixelFormats.Bgra32>(read))
             {
                 var decoded = new SixLabors.ImageSharp.PixelFormats.Bgra32[image.Width * image.Height];
                 image.CopyPixelDataTo(decoded);

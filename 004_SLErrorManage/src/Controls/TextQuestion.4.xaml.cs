@@ -511,6 +511,123 @@ namespace SLErrorManage.Controls
         #endregion
 
         /// <summary>
+        /// The button's label is also its action. "添加选项" adds an option and turns the pressed
+        /// button into "删除"; any other label deletes. Only the last option carries the add label,
+        /// so renaming these texts changes behaviour.
+        /// </summary>
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+            var btn = (Button)sender;
+            if (btn.Content.ToString() == "添加选项")
+            {
+                var data = (Answer)((FrameworkElement)sender).DataContext;
+                data.Content = "删除";
+                Answer ans = new Answer() { item = "", answer = "", ReadOnly = false, Content = "添加选项" };
+                switch (CurrQuestionType.BaseType)
+                {
+                    case "单选类型":
+                        ans.ShowRadio = Visibility.Visible;
+                        ans.ShowCheck = Visibility.Collapsed;
+                        break;
+                    case "多选类型":
+                        ans.ShowRadio = Visibility.Collapsed;
+                        ans.ShowCheck = Visibility.Visible;
+                        break;
+                }
+                // The new label is the letter after the last option's, for labels A to Y (65–89).
+                // Example: a last option D gives E. A Z, a lower-case or multi-character label, or
+                // a list of one option leaves the label empty. Convert.ToChar throws unless the
+                // string is exactly one character, and the catch keeps the blank label.
+                if (answers.Count > 1)
+                {
+                    try
+                    {
+                        var c = (byte)Convert.ToChar(answers[answers.Count - 1].item);
+                        if (c >= 65 && c <= 89)
+                        {
+                            ans.item = ((char)(c + 1)).ToString();
+                        }
+                    }
+                    catch
+                    {
+                    }
+                }
+                answers.Add(ans);
+                dgAnswer.UpdateLayout();
+                dgAnswer.ScrollIntoView(answers[answers.Count - 1], null);
+                dgAnswer.SelectedItem = ans;
+            }
+            else
+            {
+                // Removing a lettered option shifts every later letter in A–Y down one, so the
+                // letters stay contiguous: deleting B from A B C D leaves A B C. Labels that are
+                // not single letters stay as they are.
+                var data = (Answer)((FrameworkElement)sender).DataContext;
+                answers.Remove(data);
+                try
+                {
+                    var c = (byte)Convert.ToChar(data.item);
+                    if (c >= 65 && c <= 89)
+                    {
+                        foreach (var item in answers)
+                        {
+                            try
+                            {
+                                var a = (byte)Convert.ToChar(item.item);
+                                if (a > c)
+                                {
+                                    if (a >= 65 && a <= 89)
+                                    {
+                                        item.item = ((char)(a - 1)).ToString();
+                                    }
+                                }
+                            }
+                            catch
+                            {
+                            }
+                        }
+                    }
+                }
+                catch
+                {
+                }
+            }
+        }
+
+        /// <summary>
+        /// Blanks are numbered by position. After a delete all are renumbered 填空1 to 填空n, and an
+        /// add appends 填空(n+1).
+        /// </summary>
+        private void btnDel_Click(object sender, RoutedEventArgs e)
+        {
+            var btn = (Button)sender;
+            if (btn.Content.ToString() == "删除")
+            {
+                var data = (Answer)((FrameworkElement)sender).DataContext;
+                answers.Remove(data);
+                for (int i = 0; i < answers.Count; i++)
+                {
+                    answers[i].item = "填空" + (i + 1).ToString();
+                }
+                tkAnswer.UpdateLayout();
+                if (answers.Count > 0)
+                {
+                    tkAnswer.ScrollIntoView(answers[answers.Count - 1], null);
+                }
+            }
+            else
+            {
+                var data = (Answer)((FrameworkElement)sender).DataContext;
+                data.Content = "删除";
+                Answer ans = new Answer() { item = "填空" + (answers.Count + 1).ToString(), answer = "", ShowButton = Visibility.Visible, ShowCheck = Visibility.Collapsed, ShowRadio = Visibility.Collapsed, ReadOnly = false, Content = "增加填空" };
+                answers.Add(ans);
+                tkAnswer.UpdateLayout();
+                tkAnswer.ScrollIntoView(answers[answers.Count - 1], null);
+                tkAnswer.SelectedItem = ans;
+            }
+        }
+
+        /// <summary>
         /// 编辑操作，将焦点设置为当前项
         /// </summary>
         /// <param name="sender"></param>

@@ -413,48 +413,56 @@ namespace SLErrorManage.Controls
                 // a delete button.
                 if (Answer == answers[answers.Count - 1])
                 {
-                    Answer.Content = "删除";
-                    Answer ans = new Answer();
-                    ans.item = "";
-                    ans.answer = "";
-                    ans.ReadOnly = false;
-                    ans.Content = "添加选项";
-                    // Only the two choice types set radio or checkbox visibility. Other types keep
-                    // the Answer defaults.
-                    switch (CurrQuestionType.BaseType)
-                    {
-                        case "单选类型":
-                            ans.ShowRadio = Visibility.Visible;
-                            ans.ShowCheck = Visibility.Collapsed;
-                            break;
-                        case "多选类型":
-                            ans.ShowRadio = Visibility.Collapsed;
-                            ans.ShowCheck = Visibility.Visible;
-                            break;
-                    }
-                    if (answers.Count > 1)
-                    {
-                        try
-                        {
-                            // Same lettering rule as for the sub-question rows: the new row gets
-                            // the letter after the last row's A–Y letter. Otherwise its label
-                            // stays empty.
-                            byte k = (byte)Convert.ToChar(answers[answers.Count - 1].item);
-                            if (k >= 65 && k <= 89)
-                            {
-                                ans.item = ((Char)(k + 1)).ToString();
-                            }
-                        }
-                        catch
-                        {
-                        }
-                    }
-                    answers.Add(ans);
-                    dgAnswer.UpdateLayout();
-                    dgAnswer.ScrollIntoView(answers[answers.Count - 1], null);
-                    dgAnswer.SelectedItem = ans;
+                    addOption(Answer);
                 }
             }
+        }
+
+        /// <summary>
+        /// Adds an option after the last one (Answer), whose button turns from "添加选项" into "删除".
+        /// </summary>
+        private void addOption(Answer Answer)
+        {
+            Answer.Content = "删除";
+            Answer ans = new Answer();
+            ans.item = "";
+            ans.answer = "";
+            ans.ReadOnly = false;
+            ans.Content = "添加选项";
+            // Only the two choice types set radio or checkbox visibility. Other types keep
+            // the Answer defaults.
+            switch (CurrQuestionType.BaseType)
+            {
+                case "单选类型":
+                    ans.ShowRadio = Visibility.Visible;
+                    ans.ShowCheck = Visibility.Collapsed;
+                    break;
+                case "多选类型":
+                    ans.ShowRadio = Visibility.Collapsed;
+                    ans.ShowCheck = Visibility.Visible;
+                    break;
+            }
+            if (answers.Count > 1)
+            {
+                try
+                {
+                    // Same lettering rule as for the sub-question rows: the new row gets
+                    // the letter after the last row's A–Y letter. Otherwise its label
+                    // stays empty.
+                    byte k = (byte)Convert.ToChar(answers[answers.Count - 1].item);
+                    if (k >= 65 && k <= 89)
+                    {
+                        ans.item = ((Char)(k + 1)).ToString();
+                    }
+                }
+                catch
+                {
+                }
+            }
+            answers.Add(ans);
+            dgAnswer.UpdateLayout();
+            dgAnswer.ScrollIntoView(answers[answers.Count - 1], null);
+            dgAnswer.SelectedItem = ans;
         }
 
 
@@ -491,22 +499,30 @@ namespace SLErrorManage.Controls
                 Answer Answer = (Answer)((TextBox)e.OriginalSource).DataContext;
                 if (Answer == answers[answers.Count - 1])
                 {
-                    Answer.Content = "删除";
-                    Answer ans = new Answer();
-                    // Fill-in labels follow the row count, so three rows make the new one "填空4".
-                    ans.item = "填空" + (answers.Count + 1).ToString();
-                    ans.answer = "";
-                    ans.ShowButton = Visibility.Visible;
-                    ans.ShowCheck = Visibility.Collapsed;
-                    ans.ShowRadio = Visibility.Collapsed;
-                    ans.ReadOnly = false;
-                    ans.Content = "增加填空";
-                    answers.Add(ans);
-                    tkAnswer.UpdateLayout();
-                    tkAnswer.ScrollIntoView(answers[answers.Count - 1], null);
-                    tkAnswer.SelectedItem = ans;
+                    addBlank(Answer);
                 }
             }
+        }
+
+        /// <summary>
+        /// Adds a blank after the last one (Answer), whose button turns from "增加填空" into "删除".
+        /// </summary>
+        private void addBlank(Answer Answer)
+        {
+            Answer.Content = "删除";
+            Answer ans = new Answer();
+            // Fill-in labels follow the row count, so three rows make the new one "填空4".
+            ans.item = "填空" + (answers.Count + 1).ToString();
+            ans.answer = "";
+            ans.ShowButton = Visibility.Visible;
+            ans.ShowCheck = Visibility.Collapsed;
+            ans.ShowRadio = Visibility.Collapsed;
+            ans.ReadOnly = false;
+            ans.Content = "增加填空";
+            answers.Add(ans);
+            tkAnswer.UpdateLayout();
+            tkAnswer.ScrollIntoView(answers[answers.Count - 1], null);
+            tkAnswer.SelectedItem = ans;
         }
         #endregion
 
@@ -520,42 +536,7 @@ namespace SLErrorManage.Controls
             var btn = (Button)sender;
             if (btn.Content.ToString() == "添加选项")
             {
-                var data = (Answer)((FrameworkElement)sender).DataContext;
-                data.Content = "删除";
-                Answer ans = new Answer() { item = "", answer = "", ReadOnly = false, Content = "添加选项" };
-                switch (CurrQuestionType.BaseType)
-                {
-                    case "单选类型":
-                        ans.ShowRadio = Visibility.Visible;
-                        ans.ShowCheck = Visibility.Collapsed;
-                        break;
-                    case "多选类型":
-                        ans.ShowRadio = Visibility.Collapsed;
-                        ans.ShowCheck = Visibility.Visible;
-                        break;
-                }
-                // The new label is the letter after the last option's, for labels A to Y (65–89).
-                // Example: a last option D gives E. A Z, a lower-case or multi-character label, or
-                // a list of one option leaves the label empty. Convert.ToChar throws unless the
-                // string is exactly one character, and the catch keeps the blank label.
-                if (answers.Count > 1)
-                {
-                    try
-                    {
-                        var c = (byte)Convert.ToChar(answers[answers.Count - 1].item);
-                        if (c >= 65 && c <= 89)
-                        {
-                            ans.item = ((char)(c + 1)).ToString();
-                        }
-                    }
-                    catch
-                    {
-                    }
-                }
-                answers.Add(ans);
-                dgAnswer.UpdateLayout();
-                dgAnswer.ScrollIntoView(answers[answers.Count - 1], null);
-                dgAnswer.SelectedItem = ans;
+                addOption((Answer)btn.DataContext);
             }
             else
             {
@@ -617,13 +598,7 @@ namespace SLErrorManage.Controls
             }
             else
             {
-                var data = (Answer)((FrameworkElement)sender).DataContext;
-                data.Content = "删除";
-                Answer ans = new Answer() { item = "填空" + (answers.Count + 1).ToString(), answer = "", ShowButton = Visibility.Visible, ShowCheck = Visibility.Collapsed, ShowRadio = Visibility.Collapsed, ReadOnly = false, Content = "增加填空" };
-                answers.Add(ans);
-                tkAnswer.UpdateLayout();
-                tkAnswer.ScrollIntoView(answers[answers.Count - 1], null);
-                tkAnswer.SelectedItem = ans;
+                addBlank((Answer)btn.DataContext);
             }
         }
 

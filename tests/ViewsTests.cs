@@ -173,18 +173,21 @@ namespace Tests
             {
                 var r = (string)sandbox.Run(args =>
                 {
-                    var page = ManagePageTests.LogIn((string)args[0], new StringWriter());
+                    var output = new StringWriter();
+                    var page = ManagePageTests.LogIn((string)args[0], output);
                     ManageWindowsTests.Menu(page, "电子家长");
                     var window = Open<ChildWindowDZJZ>();
                     var chk1 = (RadioButton)window.FindName("chk1");
                     Wait(() => chk1.IsChecked == true);
+                    // getFMS's completion runs on a pool thread under Mono: let it finish (chk1's group and Checked) before the user's click.
+                    Dispatcher.Current.Run(TimeSpan.FromMilliseconds(300), TimeSpan.FromMilliseconds(500));
                     string loaded = chk1.IsChecked + "";
                     Click((RadioButton)window.FindName("chk4"));
                     Click((HyperlinkButton)window.FindName("hbtnBC"));
-                    return loaded + "|" + chk1.IsChecked;
+                    Wait(() => output.ToString().Contains("成功"));
+                    return loaded + "|" + chk1.IsChecked + "|" + output.ToString().Trim().Split('\n').Last().Trim();
                 }, server.Address);
-                for (int i = 0; i < 200 && !server.Actions.Contains("http://tempuri.org/UpdateFMS"); i++) System.Threading.Thread.Sleep(100);
-                Assert.Equal("True|False", r);
+                Assert.Equal("True|False|您的设置已经成功!", r);
                 Assert.Contains("<isuse>49</isuse><flag>50</flag>", server.Requests[server.Actions.IndexOf("http://tempuri.org/UpdateFMS")]);
             }
         }

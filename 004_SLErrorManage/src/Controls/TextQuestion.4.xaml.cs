@@ -419,6 +419,49 @@ namespace SLErrorManage.Controls
         }
 
         /// <summary>
+        /// Removes an option row (a) from its list.
+        /// </summary>
+        private static void removeOption(ObservableCollection<Answer> list, Answer a)
+        {
+            list.Remove(a);
+
+            try
+            {
+                // After removing a lettered row, later letters shift down by one, so
+                // A,B,C,D minus B becomes A,B,C. Only single characters A–Y (65–89)
+                // are handled. Anything else makes Convert.ToChar throw or fails the
+                // range test and leaves the labels unchanged.
+                byte currentidx = (byte)Convert.ToChar(a.item);
+                if (currentidx >= 65 && currentidx <= 89)
+                {
+
+                    foreach (var i in list)
+                    {
+                        try
+                        {
+                            byte tidx = (byte)Convert.ToChar(i.item);
+                            if (tidx > currentidx)
+                            {
+                                if (tidx >= 65 && tidx <= 89)
+                                {
+                                    i.item = ((Char)(tidx - 1)).ToString();
+                                }
+                            }
+                        }
+                        catch
+                        {
+
+                        }
+                    }
+                }
+            }
+            catch
+            {
+
+            }
+        }
+
+        /// <summary>
         /// Adds an option after the last one (Answer), whose button turns from "添加选项" into "删除".
         /// </summary>
         private void addOption(Answer Answer)
@@ -540,38 +583,7 @@ namespace SLErrorManage.Controls
             }
             else
             {
-                // Removing a lettered option shifts every later letter in A–Y down one, so the
-                // letters stay contiguous: deleting B from A B C D leaves A B C. Labels that are
-                // not single letters stay as they are.
-                var data = (Answer)((FrameworkElement)sender).DataContext;
-                answers.Remove(data);
-                try
-                {
-                    var c = (byte)Convert.ToChar(data.item);
-                    if (c >= 65 && c <= 89)
-                    {
-                        foreach (var item in answers)
-                        {
-                            try
-                            {
-                                var a = (byte)Convert.ToChar(item.item);
-                                if (a > c)
-                                {
-                                    if (a >= 65 && a <= 89)
-                                    {
-                                        item.item = ((char)(a - 1)).ToString();
-                                    }
-                                }
-                            }
-                            catch
-                            {
-                            }
-                        }
-                    }
-                }
-                catch
-                {
-                }
+                removeOption(answers, (Answer)btn.DataContext);
             }
         }
 
@@ -883,42 +895,7 @@ namespace SLErrorManage.Controls
                     // caption adds a row after it.
                     if (((ContentControl)button).Content.ToString() == "删除")
                     {
-                        currentAnswers.Remove(a);
-
-                        try
-                        {
-                            // After removing a lettered row, later letters shift down by one, so
-                            // A,B,C,D minus B becomes A,B,C. Only single characters A–Y (65–89)
-                            // are handled. Anything else makes Convert.ToChar throw or fails the
-                            // range test and leaves the labels unchanged.
-                            byte currentidx = (byte)Convert.ToChar(a.item);
-                            if (currentidx >= 65 && currentidx <= 89)
-                            {
-
-                                foreach (var i in currentAnswers)
-                                {
-                                    try
-                                    {
-                                        byte tidx = (byte)Convert.ToChar(i.item);
-                                        if (tidx > currentidx)
-                                        {
-                                            if (tidx >= 65 && tidx <= 89)
-                                            {
-                                                i.item = ((Char)(tidx - 1)).ToString();
-                                            }
-                                        }
-                                    }
-                                    catch
-                                    {
-
-                                    }
-                                }
-                            }
-                        }
-                        catch
-                        {
-
-                        }
+                        removeOption(currentAnswers, a);
                     }
                     else
                     {
@@ -958,36 +935,7 @@ namespace SLErrorManage.Controls
                 case "多合一多选类型":
                     if (((ContentControl)button).Content.ToString() == "删除")
                     {
-                        currentAnswers.Remove(a);
-                        try
-                        {
-                            byte currentidx = (byte)Convert.ToChar(a.item);
-                            if (currentidx >= 65 && currentidx <= 89)
-                            {
-                                foreach (var i in currentAnswers)
-                                {
-                                    try
-                                    {
-                                        byte tidx = (byte)Convert.ToChar(i.item);
-                                        if (tidx > currentidx)
-                                        {
-                                            if (tidx >= 65 && tidx <= 89)
-                                            {
-                                                i.item = ((Char)(tidx - 1)).ToString();
-                                            }
-                                        }
-                                    }
-                                    catch
-                                    {
-
-                                    }
-                                }
-                            }
-                        }
-                        catch
-                        {
-
-                        }
+                        removeOption(currentAnswers, a);
                     }
                     else
                     {

@@ -213,7 +213,14 @@ namespace SLErrorManage.Controls
                 
                 
                 BitmapImage img = new BitmapImage();
-                img.SetSource(filestream);
+                try
+                {
+                    img.SetSource(filestream);
+                }
+                finally
+                {
+                    filestream.Close();
+                }
 
                
                 // Sizing the canvas to the image keeps the Fill brush from distorting it. Updating

@@ -107,7 +107,10 @@ namespace MELNOTIX.Controls
             // canvas unit is one image pixel.
             if (imageinfo.Image == null)
             {
-                bitmapImage.SetSource(imageinfo.ImageFileInfo.OpenRead());
+                using (Stream fileStream = imageinfo.ImageFileInfo.OpenRead())
+                {
+                    bitmapImage.SetSource(fileStream);
+                }
                 Image.Source = bitmapImage;
                 // firstCanvas and c1 get provisional sizes here; doscale below resizes them to the
                 // rotated bounding box.
@@ -157,7 +160,8 @@ namespace MELNOTIX.Controls
                 // Rectangles ("0") and strokes ("1") are filtered back out of the undo history to
                 // rebuild what is shown.
                 currInfos.AddRange(listFile[index].stackInfo.Where(r => r.infoFlag == "0").ToArray());
-                var folders = listFile[index].stackInfo.Where(r => r.infoFlag == "1").Select(p => p.stroke);
+                Recs.ItemsSource = currInfos;
+                var folders = listFile[index].stackInfo.Where(r => r.infoFlag == "1").Select(p => p.stroke).Reverse();
                 foreach (var sk in folders)
                 {
                     Stroke stroke = new Stroke();
@@ -428,8 +432,13 @@ namespace MELNOTIX.Controls
                 if (isDraw)
                 {
                     // An empty selection returns without cropping or closing the window.
-                    if (Selection.Height == 0) return;
-                    if (Selection.Width == 0) return;
+                    if (Selection.Height == 0 || Selection.Width == 0)
+                    {
+                        isDraw = false;
+                        isRightClick = false;
+                        inkPresenter.ReleaseMouseCapture();
+                        return;
+                    }
                     _selectionBorder.Visibility = Visibility.Collapsed;
                     ImageTools.Image im = new ImageTools.Image();
                     // The crop comes from the rendered canvas. It includes rotation, zoom,
@@ -827,6 +836,7 @@ namespace MELNOTIX.Controls
             IbtnCorp.NormalImage = new BitmapImage(new Uri("../Images/cq1.png", UriKind.Relative));
             IbtnEraser.NormalImage = new BitmapImage(new Uri("../Images/xp2.png", UriKind.Relative));
             IbtnEraserXL.NormalImage = new BitmapImage(new Uri("../Images/xp02.png", UriKind.Relative));
+            IbtnLast.NormalImage = new BitmapImage(new Uri("../Images/jt1.png", UriKind.Relative));
         }
 
         private void ImageZ_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -841,6 +851,7 @@ namespace MELNOTIX.Controls
             IbtnCorp.NormalImage = new BitmapImage(new Uri("../Images/cq1.png", UriKind.Relative));
             IbtnEraser.NormalImage = new BitmapImage(new Uri("../Images/xp2.png", UriKind.Relative));
             IbtnEraserXL.NormalImage = new BitmapImage(new Uri("../Images/xp02.png", UriKind.Relative));
+            IbtnLast.NormalImage = new BitmapImage(new Uri("../Images/jt1.png", UriKind.Relative));
         }
 
         private void ImageD_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -855,6 +866,7 @@ namespace MELNOTIX.Controls
             IbtnCorp.NormalImage = new BitmapImage(new Uri("../Images/cq1.png", UriKind.Relative));
             IbtnEraser.NormalImage = new BitmapImage(new Uri("../Images/xp2.png", UriKind.Relative));
             IbtnEraserXL.NormalImage = new BitmapImage(new Uri("../Images/xp02.png", UriKind.Relative));
+            IbtnLast.NormalImage = new BitmapImage(new Uri("../Images/jt1.png", UriKind.Relative));
         }
 
         private void IbtnLast_Click(object sender, RoutedEventArgs e)

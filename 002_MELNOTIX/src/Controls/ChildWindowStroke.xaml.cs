@@ -263,6 +263,10 @@ namespace MELNOTIX.Controls
 
                 // The stream stays open after display because btnOK_Click later uploads it from
                 // this same field.
+                if (stream != null)
+                {
+                    stream.Close();
+                }
                 stream = file.OpenRead();
                 image.SetSource(stream);
                 ImageBrush imagebrush = new ImageBrush();
@@ -280,6 +284,15 @@ namespace MELNOTIX.Controls
         }
 
 
+        protected override void OnClosed(EventArgs e)
+        {
+            base.OnClosed(e);
+            if (stream != null)
+            {
+                stream.Close();
+            }
+        }
+
         private QuestionInfo info;
         private FileInfo file;
 
@@ -293,9 +306,15 @@ namespace MELNOTIX.Controls
         {
             if (e.Error != null)
             {
-                errorService.ChannelFactory.Close();
+                loading.Visibility = System.Windows.Visibility.Collapsed;
+                try
+                {
+                    errorService.ChannelFactory.Close();
+                }
+                catch { }
                 stream.Dispose();
                 stream.Close();
+                stream = file.OpenRead();
                 MessageBox.Show("保存思维导图失败!", "错题宝提示", MessageBoxButton.OK);
             }
             else
@@ -414,9 +433,14 @@ namespace MELNOTIX.Controls
         private void errorService_updateStrokeCompleted(object sender, updateStrokeCompletedEventArgs e)
         {
             loading.Visibility = Visibility.Collapsed;
-            // On a false result the loading overlay is already hidden and the dialog stays open so
-            // the user can retry.
-            if (e.Result)
+            try
+            {
+                errorService.ChannelFactory.Close();
+            }
+            catch { }
+            // On an error or a false result the loading overlay is already hidden and the dialog
+            // stays open so the user can retry.
+            if (e.Error == null && e.Result)
             {
                 this.DialogResult = true;
             }

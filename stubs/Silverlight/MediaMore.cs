@@ -74,10 +74,13 @@ namespace System.Windows.Media
     {
         public VideoCaptureDevice VideoCaptureDevice { get; set; }
         public event EventHandler<CaptureImageCompletedEventArgs> CaptureImageCompleted;
-        public void Start() { }
-        public void Stop() { }
+        public CaptureState State { get; private set; }
+        public void Start() { State = CaptureState.Started; }
+        public void Stop() { State = CaptureState.Stopped; }
         public void CaptureImageAsync() { }
     }
+
+    public enum CaptureState { Stopped, Started, Failed }
 
     public partial class CaptureImageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {

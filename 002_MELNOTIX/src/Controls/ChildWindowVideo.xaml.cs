@@ -18,7 +18,7 @@ namespace MELNOTIX.Controls
         private void OKButton_Click(object sender, RoutedEventArgs e)
         {
             // With no capture source, OK does nothing and the dialog stays open.
-            if (_captureSource != null)
+            if (_captureSource != null && _captureSource.State == CaptureState.Started)
                 _captureSource.CaptureImageAsync();
         }
 

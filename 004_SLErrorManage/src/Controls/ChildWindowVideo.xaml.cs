@@ -22,7 +22,7 @@ namespace SLErrorManage.Controls
 
         private void OKButton_Click(object sender, RoutedEventArgs e)
         {
-            if (_captureSource != null)
+            if (_captureSource != null && _captureSource.State == CaptureState.Started)
             {
                 // Capture is asynchronous. The completion handler stores the frame and closes the
                 // dialog.

@@ -215,8 +215,14 @@ namespace MELNOTIX.Controls
                 // Every file-based image decodes into the one shared bitmapImage, reopening the
                 // file on each page change.
                 FileStream fs = listFile[index].ImageFileInfo.OpenRead();
-                bitmapImage.SetSource(fs);
-                fs.Close();
+                try
+                {
+                    bitmapImage.SetSource(fs);
+                }
+                finally
+                {
+                    fs.Close();
+                }
                 Image.Source = bitmapImage;
                 Image.Width = inkPresenter.Width = firstCanvas.Width = c1.Width = listFile[index].Width = bitmapImage.PixelWidth;
                 Image.Height = inkPresenter.Height = firstCanvas.Height = c1.Height = listFile[index].Height = bitmapImage.PixelHeight;
@@ -238,10 +244,12 @@ namespace MELNOTIX.Controls
             else
             {
                 Trans1.Angle = listFile[index].angle;
+                Recs.ItemsSource = currInfos;
                 // stackInfo is a stack, so enumerating it yields the newest entry first. Covers
-                // and strokes are therefore replayed in reverse order of creation.
+                // are therefore replayed in reverse order of creation; strokes are reversed back
+                // into creation order.
                 currInfos.AddRange(listFile[index].stackInfo.Where(p => p.infoFlag=="0").ToArray());
-                var qq=listFile[index].stackInfo.Where(p => p.infoFlag == "1").Select(p => p.stroke);
+                var qq=listFile[index].stackInfo.Where(p => p.infoFlag == "1").Select(p => p.stroke).Reverse();
                 foreach (var p in qq)
                 {
                     // Each saved stroke is rebuilt as a new Stroke with the same size, colour and
@@ -500,12 +508,11 @@ namespace MELNOTIX.Controls
                 {
                     // A selection with zero width or zero height ends the release here without
                     // cropping or uploading.
-                    if (Selection.Height == 0)
+                    if (Selection.Height == 0 || Selection.Width == 0)
                     {
-                        return;
-                    }
-                    if (Selection.Width == 0)
-                    {
+                        isDraw = false;
+                        isRightClick = false;
+                        inkPresenter.ReleaseMouseCapture();
                         return;
                     }
                     _selectionBorder.Visibility = Visibility.Collapsed;
@@ -750,6 +757,10 @@ namespace MELNOTIX.Controls
                 info.WriteText = childwrite.textBoxWrite.Text;
                 info.FontSize = Convert.ToSingle(childwrite.comboBoxSize.SelectedValue);
                 currInfos.Add(info);
+            }
+            else
+            {
+                listFile[CurrentIndex].stackInfo.Pop();
             }
         }
 
@@ -1109,6 +1120,8 @@ namespace MELNOTIX.Controls
             IbtnCorp.NormalImage = new BitmapImage(new Uri(@"../Images/cq1.png", UriKind.Relative));
             IbtnEraser.NormalImage = new BitmapImage(new Uri(@"../Images/xp2.png", UriKind.Relative));
             IbtnEraserXL.NormalImage = new BitmapImage(new Uri(@"../Images/xp02.png", UriKind.Relative));
+            IbtnWrite.NormalImage = new BitmapImage(new Uri(@"../Images/xz1.png", UriKind.Relative));
+            IbtnLast.NormalImage = new BitmapImage(new Uri(@"../Images/jt1.png", UriKind.Relative));
         }
 
         private void ImageZ_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -1124,6 +1137,7 @@ namespace MELNOTIX.Controls
             IbtnEraser.NormalImage = new BitmapImage(new Uri(@"../Images/xp2.png", UriKind.Relative));
             IbtnEraserXL.NormalImage = new BitmapImage(new Uri(@"../Images/xp02.png", UriKind.Relative));
             IbtnWrite.NormalImage = new BitmapImage(new Uri(@"../Images/xz1.png", UriKind.Relative));
+            IbtnLast.NormalImage = new BitmapImage(new Uri(@"../Images/jt1.png", UriKind.Relative));
         }
 
         private void ImageD_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -1139,6 +1153,7 @@ namespace MELNOTIX.Controls
             IbtnEraser.NormalImage = new BitmapImage(new Uri(@"../Images/xp2.png", UriKind.Relative));
             IbtnEraserXL.NormalImage = new BitmapImage(new Uri(@"../Images/xp02.png", UriKind.Relative));
             IbtnWrite.NormalImage = new BitmapImage(new Uri(@"../Images/xz1.png", UriKind.Relative));
+            IbtnLast.NormalImage = new BitmapImage(new Uri(@"../Images/jt1.png", UriKind.Relative));
         }
 
         private void IbtnLast_Click(object sender, RoutedEventArgs e)

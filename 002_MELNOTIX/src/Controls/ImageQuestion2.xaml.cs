@@ -170,6 +170,7 @@ namespace MELNOTIX.Controls
                 canvasImg.Width = crop.Width = image.PixelWidth;
                 canvasImg.Height = crop.Height = image.PixelHeight;
                 crop.Source = image;
+                richText.Blocks.Clear();
                 InlineUIContainer ui = new InlineUIContainer();
                 ui.Child = crop;
                 richText.Selection.Insert(ui);
@@ -190,6 +191,7 @@ namespace MELNOTIX.Controls
                 canvasImg.Width = crop.Width = image.PixelWidth;
                 canvasImg.Height = crop.Height = image.PixelHeight;
                 crop.Source = image;
+                richText.Blocks.Clear();
                 InlineUIContainer ui = new InlineUIContainer();
                 ui.Child = crop;
                 richText.Selection.Insert(ui);
@@ -364,6 +366,7 @@ namespace MELNOTIX.Controls
             var query = from q in info.QuestionTypes where q.SubjectGuid == CurrSubject && q.BaseType != "听写类型" orderby q.XH select q;
             questiontypes.Clear();
             questiontype.ItemsSource = null;
+            CurrQuestionType = null;
             foreach (QuestionType q in query)
             {
                 // The bound list holds copies of the shared QuestionType entries, so toggling
@@ -377,7 +380,7 @@ namespace MELNOTIX.Controls
                 if (qtype == q.TypeGuid)
                 {
                     t.IsChecked = true;
-                    CurrQuestionType = q;
+                    CurrQuestionType = t;
                 }
                 else
                 {
@@ -755,7 +758,7 @@ namespace MELNOTIX.Controls
                         // before split2 is added to close the item.
                         question.QuestionText = question.QuestionText.Remove(question.QuestionText.Length - split.Length);
                         //去掉最后一个换行                        
-                        if (question.QuestionAnswer != null && question.QuestionAnswer != "")
+                        if (question.QuestionAnswer != null && question.QuestionAnswer.EndsWith(split))
                             question.QuestionAnswer = question.QuestionAnswer.Remove(question.QuestionAnswer.Length - split.Length);
                         question.QuestionText += split2;
                         question.QuestionAnswer +=  split2;
@@ -958,6 +961,14 @@ namespace MELNOTIX.Controls
                         _firstChunk = true;
                         _dataSent = 0;
                         _lastChunk = false;
+                        try
+                        {
+                            stream.Dispose();
+                            errorService.ChannelFactory.Close();
+                        }
+                        catch
+                        {
+                        }
                         image = richText.ToImage();
                         question.ImgX = image.Width;
                         question.ImgY = image.Height;
@@ -1721,7 +1732,10 @@ namespace MELNOTIX.Controls
                     FileInfo file = fileDlg.File;
                     BitmapImage image2 = new BitmapImage();
                     // Any file that cannot be read or decoded is ignored without a message.
-                    image2.SetSource(file.OpenRead());
+                    using (Stream fs = file.OpenRead())
+                    {
+                        image2.SetSource(fs);
+                    }
                     InlineUIContainer ui = new InlineUIContainer();
                     Image text2 = new Image();
                     text2.Width = image2.PixelWidth;

@@ -8,6 +8,7 @@ using System.Xml.Serialization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Globalization;
 using System.Xml.Linq;
 using System.Xml;
 using System.Runtime.InteropServices.Automation;
@@ -419,13 +420,13 @@ namespace MELNOTIX
                 foreach (string onpoint in pointspath)
                 {
                     string[] oneps = onpoint.Split("*".ToCharArray());
-                    // Parsing uses the current culture, as the ToString calls in GetStylusPath do.
-                    StylusPoint sp = new StylusPoint(double.Parse(oneps[0]), double.Parse(oneps[1]));
+                    // Parsing uses the invariant culture, as GetStylusPath does when writing.
+                    StylusPoint sp = new StylusPoint(double.Parse(oneps[0], CultureInfo.InvariantCulture), double.Parse(oneps[1], CultureInfo.InvariantCulture));
                     Spc.Add(sp);
                 }
                 var tempStoke = new Stroke(Spc);
                 // Width and Height both take the single stored width.
-                tempStoke.DrawingAttributes.Width = tempStoke.DrawingAttributes.Height = double.Parse(spaths[2]);
+                tempStoke.DrawingAttributes.Width = tempStoke.DrawingAttributes.Height = double.Parse(spaths[2], CultureInfo.InvariantCulture);
                 string[] colors = spaths[0].Split("*".ToCharArray());
                 // Colour fields come in A, R, G, B order, each a byte from 0 to 255.
                 tempStoke.DrawingAttributes.Color = Color.FromArgb(Byte.Parse(colors[0]), Byte.Parse(colors[1]), Byte.Parse(colors[2]), Byte.Parse(colors[3]));
@@ -455,11 +456,11 @@ namespace MELNOTIX
                 StringBuilder t = new StringBuilder();
                 foreach (StylusPoint sp in s.StylusPoints)
                 {
-                    t.Append(sp.X + "*" + sp.Y + " ");
+                    t.Append(sp.X.ToString(CultureInfo.InvariantCulture) + "*" + sp.Y.ToString(CultureInfo.InvariantCulture) + " ");
                 }
                 // Only Width is written. Height is not stored, so DrawPoints restores it equal to
                 // Width.
-                path += t.ToString().Trim() + "," + s.DrawingAttributes.Width.ToString();
+                path += t.ToString().Trim() + "," + s.DrawingAttributes.Width.ToString(CultureInfo.InvariantCulture);
             }
             // Drops the leading ';' that the first stroke added.
             return path.Substring(1);

@@ -8,6 +8,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Text;
+using System.Globalization;
 using System.Xml.Serialization;
 using System.Net.NetworkInformation;
 using System.Runtime.InteropServices.Automation;
@@ -126,14 +127,13 @@ namespace SLErrorManage
                 foreach (string ptline in pointsline)
                 {
                     string[] pt = ptline.Split("*".ToCharArray());
-                    // Parsing uses the current culture, so the string must be read under the
-                    // culture that wrote it.
-                    StylusPoint sp = new StylusPoint(double.Parse(pt[0]), double.Parse(pt[1]));
+                    // Parsing uses the invariant culture, as GetStylusPath does when writing.
+                    StylusPoint sp = new StylusPoint(double.Parse(pt[0], CultureInfo.InvariantCulture), double.Parse(pt[1], CultureInfo.InvariantCulture));
                     StylusPointsCollection.Add(sp);
                 }
                 Stroke l1 = new Stroke(StylusPointsCollection);
                 // One value sets both width and height, since GetStylusPath writes only Width.
-                l1.DrawingAttributes.Width = l1.DrawingAttributes.Height = double.Parse(lineinfo[2]);
+                l1.DrawingAttributes.Width = l1.DrawingAttributes.Height = double.Parse(lineinfo[2], CultureInfo.InvariantCulture);
                 string[] colors = lineinfo[0].Split("*".ToCharArray());
                 // Color parts are read in A, R, G, B order, matching FromArgb and the order
                 // GetStylusPath writes.
@@ -161,9 +161,9 @@ namespace SLErrorManage
                 StringBuilder sb = new StringBuilder();
                 foreach (StylusPoint sp in l.StylusPoints)
                 {
-                    sb.Append(sp.X + "*" + sp.Y + " ");
+                    sb.Append(sp.X.ToString(CultureInfo.InvariantCulture) + "*" + sp.Y.ToString(CultureInfo.InvariantCulture) + " ");
                 }
-                s = s + sb.ToString().Trim() + "," + l.DrawingAttributes.Width.ToString();
+                s = s + sb.ToString().Trim() + "," + l.DrawingAttributes.Width.ToString(CultureInfo.InvariantCulture);
             }
             // Every stroke starts with ';', so the first one is dropped to keep empty entries out.
             return s.Substring(1);

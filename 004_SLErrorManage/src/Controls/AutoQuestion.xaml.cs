@@ -561,14 +561,14 @@ namespace SLErrorManage.Controls
                     // questions gives 4.2857, which becomes 4.2.
                     pr.RuleMark = (int)((pr.RuleTotal / pr.TypeCount) * 10) / 10.0;
                     
-                    // Exact double comparison. For 30 points over 10 questions, 3 × 10 equals 30,
+                    // Both sides are rounded to one decimal before comparing. For 30 points over 10 questions, 3 × 10 equals 30,
                     // so the single-value remark is used. For 30 over 7, 4.2 × 7 = 29.4 differs
                     // from 30, so a split remark is used.
-                    if (pr.RuleMark * pr.TypeCount != pr.RuleTotal)
+                    if (Math.Round((pr.RuleMark * pr.TypeCount).Value, 1) != Math.Round(pr.RuleTotal.Value, 1))
                     {
-                        // The leftover points rounded to one decimal. For 30 over 7 this is 30 −
-                        // 29.4 = 0.6.
-                        double ten = Math.Round(System.Convert.ToDouble(pr.RuleTotal - pr.TypeCount * pr.RuleMark), 1);
+                        // The last question's points rounded to one decimal. For 30 over 7 this is 30 −
+                        // 25.2 = 4.8.
+                        double ten = Math.Round(System.Convert.ToDouble(pr.RuleTotal - (pr.TypeCount - 1) * pr.RuleMark), 1);
                         //每题平均分
                         //最后一题分数
                         pr.Remark = "(共" + pr.TypeCount.ToString() + "题,前" + (pr.TypeCount - 1).ToString() + "题每题分值为" + Convert.ToString(pr.RuleMark) + "分,最后一题分值为" + ten.ToString() + "分)";
@@ -778,9 +778,9 @@ namespace SLErrorManage.Controls
                     if (e.Result.paper != null)
                     {
                         //科目
-                        for (int i = 1; i < this.comboBoxSubject.Items.Count; i++)
+                        for (int i = 0; i < this.comboBoxSubject.Items.Count; i++)
                         {
-                            if (((Subject)((ComboBoxItem)this.comboBoxSubject.Items[i]).DataContext).SubjectGuid == e.Result.paper.PaperSubject)
+                            if (this.comboBoxSubject.Items[i] is ComboBoxItem && ((Subject)((ComboBoxItem)this.comboBoxSubject.Items[i]).DataContext).SubjectGuid == e.Result.paper.PaperSubject)
                             {
                                 this.comboBoxSubject.SelectedIndex = i;
                                 break;
@@ -792,6 +792,10 @@ namespace SLErrorManage.Controls
                         if (e.Result.paper.AutoGrade)
                         {
                             this.checkBoxPF.IsChecked = true;
+                        }
+                        else
+                        {
+                            this.checkBoxPF.IsChecked = false;
                         }
                         //答题方式
                         if (e.Result.paper.PaperType == "0")

@@ -130,10 +130,17 @@ namespace Tests
                         var check = (CheckQuestion)ViewsTests.Open<ChildWindowCheck>().FindName("check");
                         var list = (ItemsControl)check.FindName("list");
                         ViewsTests.Wait(() => ((TextBlock)check.FindName("textBlockInfo")).Text.Contains("共查询试题3道"));
+                        Func<int, CheckBox> box = i => (CheckBox)((Panel)((Panel)((Border)QuestionEntryTests.Row(list, i)).Child).Children[0]).Children[0];
                         for (int i = 0; i < 2; i++)
+                            box(i).IsChecked = true;
+                        if (rule.PaperTypeGuid.ToString() == Choice)
                         {
-                            var row = (Border)QuestionEntryTests.Row(list, i);
-                            ((CheckBox)((Panel)((Panel)row.Child).Children[0]).Children[0]).IsChecked = true;
+                            // A third one ticked, then 查询 again: unticked on the new page, it is no longer picked.
+                            box(2).IsChecked = true;
+                            var shown = box(2).DataContext;
+                            ViewsTests.Click(ViewsTests.ButtonOf(check.Content, "查询"));
+                            ViewsTests.Wait(() => box(2).DataContext != shown);
+                            box(2).IsChecked = false;
                         }
                         ViewsTests.Click(ViewsTests.ButtonOf(check.Content, "确定"));
                     }

@@ -593,8 +593,9 @@ namespace SLErrorManage.Controls
         private void checkBoxQuestion_Unchecked(object sender, RoutedEventArgs e)
         {
             CheckBox chk = (CheckBox)sender;
-            // Removal uses the bound object, wherever the page is.
-            questions.Remove((QuestionInfo)chk.DataContext); //不考虑页面当前页
+            // Removal matches by QuestionGuid, wherever the page is.
+            var q = (QuestionInfo)chk.DataContext;
+            questions.RemoveAll(p => p.QuestionGuid == q.QuestionGuid); //不考虑页面当前页
             currCnt--;
             // Clamps currCnt so the counter never shows a negative number.
             if (currCnt < 0)
@@ -728,6 +729,7 @@ namespace SLErrorManage.Controls
         private void image1_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             ys = 0;
+            pagexh = 0;
             Bind();
         }
 
@@ -736,6 +738,7 @@ namespace SLErrorManage.Controls
             if (ys > 0)
             {
                 ys--;
+                pagexh = ys / pagenum;
                 Bind();
             }
         }
@@ -745,6 +748,7 @@ namespace SLErrorManage.Controls
             if (ys < pages-1)
             {
                 ys++;
+                pagexh = ys / pagenum;
                 Bind();
             }
         }
@@ -752,6 +756,7 @@ namespace SLErrorManage.Controls
         private void image2_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             ys = pages - 1;
+            pagexh = ys / pagenum;
             Bind();
         }
 

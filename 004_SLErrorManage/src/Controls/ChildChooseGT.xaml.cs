@@ -28,6 +28,7 @@ namespace SLErrorManage.Controls
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
+            IsChooseTeacher = false;
             if (radio1.IsChecked == true)
             {               
                     IsChooseTeacher = true;                

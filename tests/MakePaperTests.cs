@@ -18,7 +18,7 @@ namespace Tests
     // 004's papers as a logged-in teacher makes them under 错题 (ManagePage's btnCT): by hand, automatically, and from the question bank.
     public class MakePaperTests
     {
-        const string Choice = "b0000000-0000-0000-0000-000000000001", Essay = "b0000000-0000-0000-0000-000000000002";
+        const string Choice = "b0000000-0000-0000-0000-000000000001", Essay = "b0000000-0000-0000-0000-000000000002", Dictation = "b0000000-0000-0000-0000-000000000003";
 
         static string Type(string guid, string name, string baseType, int xh) =>
             "<QuestionType><TypeGuid>" + guid + "</TypeGuid><TypeName>" + name + "</TypeName><BaseType>" + baseType + "</BaseType><XH>" + xh + "</XH><SubjectGuid>" +
@@ -26,7 +26,7 @@ namespace Tests
 
         static readonly string Login = "<User><UserNumber>7</UserNumber><UserName>张三</UserName><UserPassWord>secret</UserPassWord><UserType>1</UserType></User>" +
             "<UserSubjects><UserSubject><SubjectGuid>" + ManagePageTests.Subject + "</SubjectGuid></UserSubject></UserSubjects><QuestionTypes>" +
-            Type(Essay, "简答", "问答类型", 2) + Type(Choice, "选择", "单选类型", 1) +
+            Type(Essay, "简答", "问答类型", 2) + Type(Choice, "选择", "单选类型", 1) + Type(Dictation, "听写", "听写类型", 3) +
             "</QuestionTypes><InformationKeys /><UserClasses /><ClassUsers /><Popedoms><Popedom><PopedomName>用户信息</PopedomName><IsChecked>true</IsChecked></Popedom></Popedoms><HtMachinings />";
 
         // A stored question of a type; fz is its mark where the server gives one.
@@ -54,6 +54,7 @@ namespace Tests
                         "<PaperMark>100</PaperMark><AutoGrade>false</AutoGrade><PaperSubject>" + ManagePageTests.Subject + "</PaperSubject><GroupNumber>100000000</GroupNumber></p><ruleresult>" +
                         Rule(1, Choice, 40, Question(Q(1), Choice, "20") + Question(Q(2), Choice, "20")) + Rule(2, Essay, 60, Question(Q(4), Essay, "30") + Question(Q(5), Essay, "30")) + "</ruleresult>");
                 case "addPaper":
+                case "addPaperandMethod":
                     return ManageWindowsTests.Result(action, "true");
                 default:
                     // A second grade and subject.
@@ -69,10 +70,11 @@ namespace Tests
             "<RuleResult><rule><PaperRoleGuid>" + Guid.NewGuid() + "</PaperRoleGuid><PaperGuid>d0000000-0000-0000-0000-000000000001</PaperGuid><PaperTypeGuid>" + type + "</PaperTypeGuid><TypeCount>2</TypeCount>" +
             "<TypePercent>" + percent + "</TypePercent><XH>" + xh + "</XH><RuleTotal>" + percent + "</RuleTotal></rule><questioninfo>" + questions + "</questioninfo><info /></RuleResult>";
 
-        // The body of the request the job sent for that operation (its last one).
-        static XElement Sent(SoapServer server, string op)
+        // The body of the request the job sent for that operation (its last one, or its first).
+        static XElement Sent(SoapServer server, string op, bool first = false)
         {
-            string body = server.Requests[server.Actions.LastIndexOf("http://tempuri.org/" + op)];
+            string action = "http://tempuri.org/" + op;
+            string body = server.Requests[first ? server.Actions.IndexOf(action) : server.Actions.LastIndexOf(action)];
             return XDocument.Parse(body).Descendants().First(e => e.Name.LocalName == op);
         }
 
@@ -93,15 +95,15 @@ namespace Tests
             return page;
         }
 
-        // Fills the paper (subject, 100 marks, 45 minutes) and adds a rule of two 选择 at 40% and one of two 简答 at 60% as HandQuestion and AutoQuestion lay it out.
-        static void Rules(UserControl form, string name)
+        // Fills the paper (subject, 100 marks, 45 minutes) and adds a rule of two 选择 at 40% and one of two 简答 at 60% (or the rules given) as HandQuestion and AutoQuestion lay it out.
+        static void Rules(UserControl form, string name, params string[] rules)
         {
             ((ComboBox)form.FindName("comboBoxSubject")).SelectedIndex = 1;
             ((TextBox)form.FindName("textBoxFS")).Text = "100";
             ((TextBox)form.FindName("textBoxFZ")).Text = "45";
             ((TextBox)form.FindName("textBoxMC")).Text = name;
             var types = (ComboBox)form.FindName("comboBoxType");
-            foreach (var rule in new[] { "选择,40", "简答,60" })
+            foreach (var rule in rules.Length > 0 ? rules : new[] { "选择,40", "简答,60" })
             {
                 types.SelectedIndex = Enumerable.Range(0, types.Items.Count).First(i => ((types.Items[i] as ComboBoxItem)?.DataContext as QuestionType)?.TypeName == rule.Split(',')[0]);
                 ((TextBox)form.FindName("textBoxSL")).Text = "2";
@@ -172,6 +174,7 @@ namespace Tests
         }
 
         // An automatic paper: getAutoPaper gets the rules, grade, levels and search rule, and ChildWindowAuto's 保存试卷 sends the paper the server made to each student.
+        // A dictation paper saved with its method (保存试卷和组卷方式) keeps the read count and interval typed in the preview.
         [Fact]
         public void AutoPaperSendsTheRulesAndSavesThePaperTheServerMade()
         {
@@ -195,10 +198,23 @@ namespace Tests
                     ViewsTests.Click((ButtonBase)window.FindName("buttonSave"));
                     var name = (TextBox)auto.FindName("textBoxMC");
                     ViewsTests.Wait(() => name.Text == "");
-                    return (ViewsTests.Open<ChildWindowAuto>() == null) + "|" + name.Text;
+                    string saved = (ViewsTests.Open<ChildWindowAuto>() == null) + "|" + name.Text;
+                    Rules(auto, "听写测验", "听写,100");
+                    ViewsTests.Click((ButtonBase)auto.FindName("IbtnYLSC"));
+                    ViewsTests.Wait(() => ViewsTests.Open<ChildWindowAuto>() != null);
+                    window = ViewsTests.Open<ChildWindowAuto>();
+                    if (window == null) return saved + "|no dictation window|" + output;
+                    ((TextBox)window.FindName("txtReadCount")).Text = "3";
+                    ((TextBox)window.FindName("txtJG")).Text = "7";
+                    ((TextBox)window.FindName("textBoxName")).Text = "听写方法";
+                    ViewsTests.Click((ButtonBase)window.FindName("buttonSave2"));
+                    ViewsTests.Wait(() => name.Text == "");
+                    return saved + "|" + (ViewsTests.Open<ChildWindowAuto>() == null);
                 }, server.Address);
-                Assert.Equal("True|", r);
-                var asked = Sent(server, "getAutoPaper");
+                Assert.Equal("True||True", r);
+                var dictation = Sent(server, "addPaperandMethod");
+                Assert.Equal("3,7", Part(Part(dictation, "p"), "ReadCount").Value + "," + Part(Part(dictation, "p"), "JG").Value);
+                var asked = Sent(server, "getAutoPaper", true);
                 Assert.Equal(new[] { Choice + ":2:40", Essay + ":2:60" },
                     Part(asked, "rules").Elements().Select(e => Part(e, "PaperTypeGuid").Value + ":" + Part(e, "TypeCount").Value + ":" + Part(e, "TypePercent").Value));
                 Assert.Equal("单元测验", Part(Part(asked, "p"), "PaperName").Value);

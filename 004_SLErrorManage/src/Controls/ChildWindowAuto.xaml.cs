@@ -259,8 +259,44 @@ namespace SLErrorManage.Controls
                 {
                     paper.ShowStroke = "0";
                 }
-                // Read count and interval are not read here, so the paper keeps whatever ReadCount
-                // and JG it already holds.
+                // Read count and interval are read as in the plain save; outside dictation both are 0.
+                int n = 0;
+                int jg = 0;
+                if (istx == true)
+                {
+                    try
+                    {
+                        n = Convert.ToInt32(txtReadCount.Text.Trim());
+                        if (n < 1)
+                        {
+                            MessageBox.Show("朗读遍数请输入大于1的整数!", "错题宝提示", MessageBoxButton.OK);
+                            return;
+                        }
+                    }
+                    catch
+                    {
+                        MessageBox.Show("朗读遍数请输入大于1的整数!", "错题宝提示", MessageBoxButton.OK);
+                        return;
+                    }
+                    if (r1.IsChecked == true)
+                    {
+                        try
+                        {
+                            jg = Convert.ToInt32(txtJG.Text.Trim());
+                            if (jg < 1)
+                            {
+                                MessageBox.Show("将间隔时间必须是大于1的整数!", "错题宝提示", MessageBoxButton.OK);
+                                return;
+                            }
+                        }
+                        catch
+                        {
+                            MessageBox.Show("间隔时间必须是于1的整数!", "错题宝提示", MessageBoxButton.OK);
+                            return;
+                        }
+                    }
+                }
+                paper.ReadCount = n; paper.JG = jg;
                 List<UserPaper> u = new List<UserPaper>();
                 List<UserAnswer> a = new List<UserAnswer>();
                 method.MethodName = textBoxName.Text.Trim();

@@ -38,6 +38,11 @@ namespace SLErrorManage.Controls
         {
             this.loading.SetLoadingText("正在加载信息请稍候...");
             this.loading.Visibility = System.Windows.Visibility.Collapsed;
+            if (e.Error != null)
+            {
+                MessageBox.Show("加载失败!", "错题宝提示", MessageBoxButton.OK);
+                return;
+            }
             // A missing rule is shown as unrestricted (chk3), the same as flag '4'.
             if (e.Result == null)
             {
@@ -234,7 +239,7 @@ namespace SLErrorManage.Controls
         {
             this.loading.SetLoadingText("正在加载信息请稍候...");
             this.loading.Visibility = System.Windows.Visibility.Collapsed;
-            if (e.Result)
+            if (e.Error == null && e.Result)
             {
                 MessageBox.Show("您的设置已经成功!", "错题宝提示", MessageBoxButton.OK);
                 // Setting DialogResult closes the ChildWindow. On failure the dialog stays open so

@@ -103,6 +103,7 @@ namespace SLErrorManage.Controls
             if (e.Result == true)
             {
                 list.Remove(delM);
+                if (CurrM == delM) CurrM = null;
             }
             else
             {

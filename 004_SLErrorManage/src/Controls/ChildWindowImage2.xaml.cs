@@ -99,7 +99,8 @@ namespace SLErrorManage.Controls
         	// Image, so later visits and rotations do not reopen the file.
         	if(tmpimg.Image==null)
         	{
-           	    bitmapImage.SetSource(tmpimg.ImageFileInfo.OpenRead());
+           	    using (Stream fileStream = tmpimg.ImageFileInfo.OpenRead())
+           	        bitmapImage.SetSource(fileStream);
                 this.Image.Source = bitmapImage;
                 // The Width and Height stored here are the unrotated pixel size that doAngle works
                 // from. The canvas sizes set on these lines are recomputed by doscale at the end.
@@ -151,7 +152,7 @@ namespace SLErrorManage.Controls
 				
 		        // Each saved stroke is rebuilt as a new Stroke with the same size, colour and
 		        // stylus points before it goes on the ink layer.
-		        foreach (Stroke stroke in listFile[index].stackInfo.Where(p=>p.infoFlag=="1").Select(p=>p.stroke))
+		        foreach (Stroke stroke in listFile[index].stackInfo.Where(p=>p.infoFlag=="1").Select(p=>p.stroke).Reverse())
 		        {
 		        	Stroke hst = new Stroke();
 		        	hst.DrawingAttributes.Width = stroke.DrawingAttributes.Width;
@@ -439,6 +440,9 @@ namespace SLErrorManage.Controls
                 {
                     if( Selection.Height ==0 || Selection.Width ==0)
                 	{
+                		isDraw = false;
+                		isRightClick = false;
+                		inkPresenter.ReleaseMouseCapture();
                 		return;
                 	}
                 	// The red frame is hidden before c1 is rendered, so it does not end up in the
@@ -905,6 +909,7 @@ namespace SLErrorManage.Controls
         	this.IbtnCorp.NormalImage = new BitmapImage(new Uri("../Images/cq1.png", UriKind.RelativeOrAbsolute));
         	this.IbtnEraser.NormalImage = new BitmapImage(new Uri("../Images/xp2.png", UriKind.RelativeOrAbsolute));
             this.IbtnEraserXL.NormalImage = new BitmapImage(new Uri("../Images/xp02.png", UriKind.RelativeOrAbsolute));
+            this.IbtnLast.NormalImage = new BitmapImage(new Uri("../Images/jt1.png", UriKind.RelativeOrAbsolute));
         }
 
         /// <summary>
@@ -922,6 +927,7 @@ namespace SLErrorManage.Controls
         	this.IbtnCorp.NormalImage = new BitmapImage(new Uri("../Images/cq1.png", UriKind.RelativeOrAbsolute));
         	this.IbtnEraser.NormalImage = new BitmapImage(new Uri("../Images/xp2.png", UriKind.RelativeOrAbsolute));
             this.IbtnEraserXL.NormalImage = new BitmapImage(new Uri("../Images/xp02.png", UriKind.RelativeOrAbsolute));
+            this.IbtnLast.NormalImage = new BitmapImage(new Uri("../Images/jt1.png", UriKind.RelativeOrAbsolute));
         }
 
         /// <summary>
@@ -939,6 +945,7 @@ namespace SLErrorManage.Controls
         	this.IbtnCorp.NormalImage = new BitmapImage(new Uri("../Images/cq1.png", UriKind.RelativeOrAbsolute));
         	this.IbtnEraser.NormalImage = new BitmapImage(new Uri("../Images/xp2.png", UriKind.RelativeOrAbsolute));
             this.IbtnEraserXL.NormalImage = new BitmapImage(new Uri("../Images/xp02.png", UriKind.RelativeOrAbsolute));
+            this.IbtnLast.NormalImage = new BitmapImage(new Uri("../Images/jt1.png", UriKind.RelativeOrAbsolute));
             
         }
         #endregion

@@ -228,7 +228,7 @@ namespace SLErrorManage.Controls
             {
                 InitInfo init = (InitInfo)App.Current.Resources["info"];
                 List<InformationKey> listinformation = init.InformationKeys.ToList<InformationKey>();
-                listinformation.Remove(infomation);
+                listinformation = listinformation.Where(i => i.InformationKeyGuid != infomation.InformationKeyGuid).ToList();
                 init.InformationKeys = listinformation.ToArray();
                 obsInfo.Remove(infomation);
             }
@@ -252,6 +252,10 @@ namespace SLErrorManage.Controls
             {
                 button.Visibility = Visibility.Collapsed;
             } 
+            else
+            {
+                button.Visibility = Visibility.Visible;
+            }
         }
         #endregion
     }

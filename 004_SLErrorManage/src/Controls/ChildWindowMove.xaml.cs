@@ -87,7 +87,11 @@ namespace SLErrorManage.Controls
             // The reply is a status string. "0" means the request failed. "1" (accepted) and "2"
             // (already requested) both shut the app down. Any other text is shown to the user as
             // is.
-            if (e.Result == "0")
+            if (e.Error != null)
+            {
+                MessageBox.Show("申请失败!", "错题宝提示", MessageBoxButton.OK);
+            }
+            else if (e.Result == "0")
             {
                 MessageBox.Show("申请失败!", "错题宝提示", MessageBoxButton.OK);
             }

@@ -65,6 +65,11 @@ namespace SLErrorManage.Controls
                 MessageBox.Show("请正确输入题数!", "错题宝提示", MessageBoxButton.OK);
                 return;
             }
+            if ((cobXQ.SelectedValue as Grade) == null)
+            {
+                MessageBox.Show("请选择年级!", "错题宝提示", MessageBoxButton.OK);
+                return;
+            }
             // The overlay is hidden again in the completed handler, whatever the result.
             loading.Visibility = Visibility.Visible;
             loading.SetLoadingText("正在验证...");
@@ -78,7 +83,11 @@ namespace SLErrorManage.Controls
             loading.Visibility = Visibility.Collapsed;
             // A null result covers both a failed login and an insufficient balance, so one message
             // names both. The dialog stays open for another try.
-            if (e.Result == null)
+            if (e.Error != null)
+            {
+                MessageBox.Show("请求失败,请稍后重试!", "错题宝提示", MessageBoxButton.OK);
+            }
+            else if (e.Result == null)
             {
                 MessageBox.Show("用户名或密码错误,或者您的库银数量不足,请注意核对!", "错题宝提示", MessageBoxButton.OK);
             }

@@ -348,6 +348,7 @@ namespace SLErrorManage.Controls
                                             questionRichText.Xaml = p.QuestionText.Substring(0, xamlEndPosition);
                                         else
                                             questionRichText.Xaml = p.QuestionText;
+                                        panel.Children.Add(questionRichText);
                                     }
                                     catch { }
 
@@ -604,6 +605,7 @@ namespace SLErrorManage.Controls
                                             questionRichText.Xaml = p.QuestionText.Substring(0, xamlEndPosition);
                                         else
                                             questionRichText.Xaml = p.QuestionText;
+                                        panel.Children.Add(questionRichText);
                                     }
                                     catch { }
 
@@ -695,6 +697,8 @@ namespace SLErrorManage.Controls
 
                                     }
                                 }
+                                break;
+                            case "多合一填空类型":
                                 break;
                             case "单选类型":
                             case "多选类型":
@@ -926,7 +930,7 @@ namespace SLErrorManage.Controls
                             {
                                 // Options are joined with "\n", one per line in the answer cell,
                                 // using the same filter as on screen.
-                                string[] strs = Regex.Split(qinfo.QuestionText, questionGuid);
+                                string[] strs = Regex.Split(qinfo.QuestionText ?? "", questionGuid);
                                 string text = "";
                                 for (int j = 1; j < strs.Length; j++)
                                 {
@@ -956,7 +960,7 @@ namespace SLErrorManage.Controls
                             {
                                 // Four empty lines per sub-question give writing space in the
                                 // answer cell.
-                                string[] strs = Regex.Split(qinfo.QuestionText, questionGuid);
+                                string[] strs = Regex.Split(qinfo.QuestionText ?? "", questionGuid);
                                 string text = "";
                                 for (int j = 1; j < strs.Length; j++)
                                 {
@@ -974,7 +978,7 @@ namespace SLErrorManage.Controls
                         case "单选类型":
                         case "多选类型":
                             {
-                                string[] ss3 = Regex.Split(qinfo.QuestionText, reallyTypeGuid);
+                                string[] ss3 = Regex.Split(qinfo.QuestionText ?? "", reallyTypeGuid);
                                 string text = "";
                                 for (int j = 1; j < ss3.Length; j++)
                                 {

@@ -69,19 +69,15 @@ namespace SLErrorManage.Controls
             if (e.Result)
             {
                 InitInfo info = (InitInfo)Application.Current.Resources["info"];
-                // Only ticked entries are copied back to the shared list. Shared entries for items
-                // unticked here keep their previous state.
+                // The ticked state of every listed entry is copied back to the shared list.
                 foreach (var q in popedom)
                 {
-                    if (q.IsChecked)
+                    // SingleOrDefault throws if the shared list holds two entries with the
+                    // same PopedomGuid.
+                    Popedom q1 = info.Popedoms.SingleOrDefault(m => m.PopedomGuid == q.PopedomGuid);
+                    if (q1 != null)
                     {
-                        // SingleOrDefault throws if the shared list holds two entries with the
-                        // same PopedomGuid.
-                        Popedom q1 = info.Popedoms.SingleOrDefault(m => m.PopedomGuid == q.PopedomGuid);
-                        if (q1 != null)
-                        {
-                            q1.IsChecked = true;
-                        }
+                        q1.IsChecked = q.IsChecked;
                     }
                 }
                 MessageBox.Show("权限设置成功!", "错题宝提示", MessageBoxButton.OK);

@@ -24,7 +24,10 @@ namespace SLErrorManage.Controls
             if (ht.IsLoacl == true)
             {
                 FileInfo f = new FileInfo(ht.imgPath);
-                b.SetSource(f.OpenRead());
+                using (Stream s = f.OpenRead())
+                {
+                    b.SetSource(s);
+                }
                 showimg.Width = b.PixelWidth;
                 showimg.Height = b.PixelHeight;
             }

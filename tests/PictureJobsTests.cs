@@ -41,10 +41,15 @@ namespace Tests
             "<HtMachining><id>" + Paper2 + "</id><groupid>201</groupid><ts>2</ts><jgr>9</jgr><imgPath>ht/2.png</imgPath><title>二单元</title><SQZT>加工</SQZT><hasts>1</hasts><IsLoacl>false</IsLoacl></HtMachining>" +
             "</HtMachinings>";
 
-        // The start (edition 3, or 5 for the machining account, who signs in through Login2), the login, and true to every save.
+        static int strokeUploads;
+
+        // The start (edition 3, or 5 for the machining account, who signs in through Login2), the login, and true to every save;
+        // the first handwriting background upload fails.
         static string Answer(string action, string login)
         {
             string op = action.Substring(action.LastIndexOf('/') + 1);
+            if (op == "UploadStrokeImg")
+                return strokeUploads++ == 0 ? SoapServer.Fault("busy") : ManageWindowsTests.Result(op, "2024-01-01/s.png");
             if (op == "StoreFileAdvanced" || op == "uploadAnswer" || op == "updateStroke" || op == "addMachiningUser")
                 return ManageWindowsTests.Result(op, "true");
             return ManagePageTests.Reply(action, login).Replace("<Edition>1</Edition>", login == Login ? "<Edition>3</Edition>" : "<Edition>5</Edition>");
@@ -186,14 +191,16 @@ namespace Tests
         }
 
         // 手写 in the picture question form (edition 3): two strokes drawn on the 800×600 canvas, the second in red, go to updateStroke with
-        // the question; once stored the window closes and the question keeps the strokes and the canvas size.
+        // the question; once stored the window closes and the question keeps the strokes and the canvas size. Again with a background picture
+        // whose upload fails, 保存 once more uploads it.
         [Fact]
         public void HandwritingSendsTheStrokesDrawnForTheQuestion()
         {
             Run(Login, args =>
             {
                 OpenFileDialog.Chosen = ((string[])args[1]).Take(1).Select(f => new FileInfo(f)).ToArray();
-                var page = ManagePageTests.LogIn((string)args[0], new StringWriter());
+                var output = new StringWriter();
+                var page = ManagePageTests.LogIn((string)args[0], output);
                 var entry = (ImageQuestion)page.FindName("ImgQuestion");
                 ViewsTests.Click((ButtonBase)entry.FindName("IbtnDRSJ"));
                 var form = Cut(entry);
@@ -204,11 +211,20 @@ namespace Tests
                 Drag(window.inkPresenter, 50, 50, 60, 70);
                 ViewsTests.Click((ButtonBase)window.FindName("btnOK"));
                 ViewsTests.Wait(() => !((Popup)window.Parent).IsOpen);
-                return form.question.QuestionGuid + "|" + form.question.StrokeInfo + "|" + form.question.StrokeW + "x" + form.question.StrokeH;
+                string saved = form.question.QuestionGuid + "|" + form.question.StrokeInfo + "|" + form.question.StrokeW + "x" + form.question.StrokeH;
+                ViewsTests.Click((ButtonBase)form.FindName("btnStroke"));
+                window = ViewsTests.Open<ChildWindowStroke>();
+                ViewsTests.Click((ButtonBase)window.FindName("buttonImg"));
+                ViewsTests.Click((ButtonBase)window.FindName("btnOK"));
+                ViewsTests.Wait(() => output.ToString().Contains("保存思维导图失败!"));
+                ViewsTests.Click((ButtonBase)window.FindName("btnOK"));
+                ViewsTests.Wait(() => !((Popup)window.Parent).IsOpen);
+                return saved + "|" + form.question.StrokeImg;
             }, (server, r) =>
             {
                 string guid = r.Split('|')[0], strokes = "255*0*0*0,10*10 40*30,3;255*255*0*0,50*50 60*70,3";
-                Assert.Equal(guid + "|" + strokes + "|800x600", r);
+                Assert.Equal(guid + "|" + strokes + "|800x600|2024-01-01/s.png", r);
+                Assert.Equal(2, server.Actions.Count(a => a.EndsWith("/UploadStrokeImg")));
                 Assert.Contains("<qid>" + guid + "</qid><w>800</w><h>600</h><info>" + strokes + "</info>", server.Requests[server.Actions.IndexOf("http://tempuri.org/updateStroke")]);
             });
         }

@@ -440,8 +440,10 @@ namespace System.Windows.Controls
             Closing?.Invoke(this, e);
             if (e.Cancel) return;
             if (Parent is Popup popup) popup.IsOpen = false;
-            Closed?.Invoke(this, EventArgs.Empty);
+            OnClosed(EventArgs.Empty);
         }
+
+        protected virtual void OnClosed(EventArgs e) => Closed?.Invoke(this, e);
     }
 }
 

@@ -49,6 +49,15 @@ namespace SLErrorManage.Controls
             InitializeComponent();
         }
 
+        protected override void OnClosed(EventArgs e)
+        {
+            base.OnClosed(e);
+            if (this.stream != null)
+            {
+                this.stream.Dispose();
+            }
+        }
+
         public void load(QuestionInfo info, bool isReadOnly)
         {
             this.info = info;
@@ -251,6 +260,10 @@ namespace SLErrorManage.Controls
                 BitmapImage bitmapImage = new BitmapImage();
                 // The stream stays open after preview because btnOK_Click rewinds it and uploads
                 // from it.
+                if (this.stream != null)
+                {
+                    this.stream.Dispose();
+                }
                 this.stream = file.OpenRead();
                 bitmapImage.SetSource(stream);
                 ImageBrush b = new ImageBrush();
@@ -277,6 +290,7 @@ namespace SLErrorManage.Controls
 
                 this.stream.Dispose();
                 this.stream.Close();
+                this.stream = file.OpenRead();
                 MessageBox.Show("保存思维导图失败!", "错题宝提示", MessageBoxButton.OK);
             }
             else

@@ -69,10 +69,12 @@ namespace SLErrorManage.Controls
             dialog.Multiselect = false;
             if (dialog.ShowDialog() == true)
             {
-                FileStream fileStream = dialog.File.OpenRead();
-                StreamReader strem = new StreamReader(fileStream);
-                // Loaded text is appended to what is already typed rather than replacing it.
-                this.textBoxWrite.Text += strem.ReadToEnd();
+                using (FileStream fileStream = dialog.File.OpenRead())
+                using (StreamReader strem = new StreamReader(fileStream))
+                {
+                    // Loaded text is appended to what is already typed rather than replacing it.
+                    this.textBoxWrite.Text += strem.ReadToEnd();
+                }
             }
         }
 
@@ -98,7 +100,11 @@ namespace SLErrorManage.Controls
                         // later resets the button.
                         ISpeechVoice.Speak(textBoxWrite.Text, 1);
                     }
-                    catch { }
+                    catch
+                    {
+                        closeVoice();
+                        MessageBox.Show("语音播放失败!", "错题宝", MessageBoxButton.OK);
+                    }
                 }
                 else
                 {

@@ -94,8 +94,8 @@ namespace Tests
                     var window = ViewsTests.Open<ChildWindowXTSZ>();
                     return entry + "|" + names + "|" + opened + "|" + ((HyperlinkButton)window.FindName("btndown")).NavigateUri + "|" + xtsz;
                 }, server.Address);
-                // 系统设置's window runs its Loaded (the download link from InitInfo), which without COM voices ends in a NullReferenceException.
-                Assert.Equal("Visible|用户信息,系统设置|ChildWindowUserInfo|http://localhost/tts|NullReferenceException", r);
+                // 系统设置's window runs its Loaded (the download link from InitInfo), which also ends well without COM voices.
+                Assert.Equal("Visible|用户信息,系统设置|ChildWindowUserInfo|http://localhost/tts|ok", r);
             }
         }
     }

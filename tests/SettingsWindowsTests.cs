@@ -161,7 +161,7 @@ namespace Tests
             public string GetDescription(int locale) => Name;
         }
 
-        // 系统设置 (its Loaded, without COM voices, ends in a NullReferenceException): 确定 without a voice asks for one and stores nothing;
+        // 系统设置 (its Loaded also ends well without COM voices): 确定 without a voice asks for one and stores nothing;
         // with a voice chosen it stores the voice's name and the rate in the site settings, which the window shows again when reopened.
         [Fact]
         public void VoiceSettingsStoreTheChosenVoiceAndRate()
@@ -194,7 +194,7 @@ namespace Tests
                     var again = ViewsTests.Open<ChildWindowXTSZ>();
                     return loaded + "|" + refused + "|" + stored + "|" + ((Slider)again.FindName("RateSlider")).Value + "," + ((TextBlock)again.FindName("txtRate")).Text;
                 }, server.Address);
-                Assert.Equal("NullReferenceException|请选择语音引擎!,False|Microsoft Lili - Chinese (China),3,True,True|3,3", r);
+                Assert.Equal("ok|请选择语音引擎!,False|Microsoft Lili - Chinese (China),3,True,True|3,3", r);
             }
         }
 

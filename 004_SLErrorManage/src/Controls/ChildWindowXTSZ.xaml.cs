@@ -84,12 +84,12 @@ namespace SLErrorManage.Controls {
                     if (TTSYL.ToLower() == item.Content.ToString().ToLower()) {
                         cobVoice.SelectedItem = item;
                     }
-                    if (item.Content.ToString().ToLower() == info.TTS) {
+                    if (string.Equals(item.Content.ToString(), info.TTS, StringComparison.OrdinalIgnoreCase)) {
                         NEEMSET = true;
                     }
                 }
             }
-            if (rootWebClipPath.Count == 0 || cobVoice.SelectedIndex == -1) {
+            if (rootWebClipPath == null || rootWebClipPath.Count == 0 || cobVoice.SelectedIndex == -1) {
                 // No voice selected: if a listed voice matches info.TTS the user is asked to
                 // choose one, otherwise to download info.TTSNAME.
                 if (NEEMSET) {

@@ -645,6 +645,7 @@ namespace SLErrorManage.Controls
                     if (pages == ys)
                     {
                         ys--;
+                        pagexh = ys / pagenum;
                     }
                     Bind();
                 }
@@ -1108,6 +1109,7 @@ namespace SLErrorManage.Controls
             listanswerimg.Clear();
             // ys is zero-based. With pagecnt 10, ys 2 takes items 21–30 of source, or fewer on the
             // last page.
+            chks.Clear();
             var tres = source.Skip(ys * pagecnt).Take(pagecnt).ToList();
             for (int i = 0; i < tres.Count; i++)
             {
@@ -1202,8 +1204,9 @@ namespace SLErrorManage.Controls
                 // Shows the total count and the current page as ys + 1 of pages.
                 textBlockInfo.Text = "此次查询共查询试题" + source.Count.ToString() + "道，当前第" + (ys + 1).ToString() + "页  共" + pages.ToString() + "页";
             }
-            // Bind always subscribes chkall.Unchecked. Callers unsubscribe it before calling Bind
-            // so that one subscription remains afterwards.
+            // Bind detaches and then subscribes chkall.Unchecked, so that one subscription remains
+            // afterwards.
+            this.chkall.Unchecked -= new RoutedEventHandler(chkall_Unchecked);
             this.chkall.Unchecked += new RoutedEventHandler(chkall_Unchecked);
 
             // The empty 1-second storyboard is used as a one-shot timer. It lets the new rows load
@@ -1231,9 +1234,9 @@ namespace SLErrorManage.Controls
         //首页    上一页   下一页   尾页
         private void image1_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            // The first, previous, next and last handlers change ys only and leave pagexh as it
-            // is.
+            // The first, previous, next and last handlers keep pagexh on the block that holds ys.
             ys = 0;
+            pagexh = 0;
             Bind();
         }
 
@@ -1242,6 +1245,7 @@ namespace SLErrorManage.Controls
             if (ys > 0)
             {
                 ys--;
+                pagexh = ys / pagenum;
                 Bind();
             }
         }
@@ -1251,6 +1255,7 @@ namespace SLErrorManage.Controls
             if (ys + 1 < pages)
             {
                 ys++;
+                pagexh = ys / pagenum;
                 Bind();
             }
         }
@@ -1259,6 +1264,7 @@ namespace SLErrorManage.Controls
         {
             // Last page is pages - 1 because ys is zero-based.
             ys = pages - 1;
+            pagexh = ys / pagenum;
             Bind();
         }
 
@@ -1413,7 +1419,7 @@ namespace SLErrorManage.Controls
                 }
 
                 Guid s;
-                if (sselectitem.Content.ToString() == "无")
+                if (sselectitem == null || sselectitem.Content.ToString() == "无")
                 {
                     s = Guid.Empty;
                 }
@@ -1971,7 +1977,11 @@ namespace SLErrorManage.Controls
         {
             this.loading.Visibility = System.Windows.Visibility.Collapsed;
             // On success, btnunall_Click clears the whole selection.
-            if (e.Result)
+            if (e.Error != null)
+            {
+                MessageBox.Show("连接服务器失败,请检查网络!", "错题宝提示", MessageBoxButton.OK);
+            }
+            else if (e.Result)
             {
                 MessageBox.Show("出卷成功!", "错题宝提示", MessageBoxButton.OK);
                 btnunall_Click(null, null);

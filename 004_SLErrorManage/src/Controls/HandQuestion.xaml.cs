@@ -231,10 +231,10 @@ namespace SLErrorManage.Controls
             foreach(var st in from x in dic orderby x.Key.XH select x){
                 RuleResult rr = new RuleResult();
                 rr.rule = st.Key;
-                // This recomputes RuleMark at preview time with Math.Round, overwriting the value
-                // set when the rule was added. For example, 30 over 7 becomes 4.3 each, and the
-                // last question gets 30 − 6 × 4.3 = 4.2.
-                rr.rule.RuleMark = Math.Round((rr.rule.RuleTotal / rr.rule.TypeCount).Value, 1);
+                // This recomputes RuleMark at preview time, truncating to one decimal as when the
+                // rule was added. For example, 30 over 7 becomes 4.2 each, and the
+                // last question gets 30 − 6 × 4.2 = 4.8.
+                rr.rule.RuleMark = (int)((rr.rule.RuleTotal / rr.rule.TypeCount).Value * 10) / 10.0;
                 double tmpZF = (rr.rule.TypeCount * rr.rule.RuleMark).Value;
                 if (tmpZF != rr.rule.RuleTotal.Value)
                 {
@@ -435,7 +435,7 @@ namespace SLErrorManage.Controls
                 // 6 × 4.2 = 4.8, a value used only for the Remark text.
                 r.RuleMark = (int)((r.RuleTotal / r.TypeCount) * 10) / 10.0;
                 double d3=(r.TypeCount * r.RuleMark).Value;
-                if (d3 != r.RuleTotal.Value)
+                if (Math.Round(d3, 1) != Math.Round(r.RuleTotal.Value, 1))
                 {
                     double tmpsyfs = (r.RuleTotal - (r.TypeCount-1) * r.RuleMark).Value;
                     double lastfs = Math.Round(tmpsyfs, 1);

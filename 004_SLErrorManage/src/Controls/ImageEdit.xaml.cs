@@ -107,7 +107,10 @@ namespace SLErrorManage.Controls
             if (imageInfo.Image == null)
             {
                 //打开文件
-                bitmapImage.SetSource(imageInfo.ImageFileInfo.OpenRead());
+                using (Stream fileStream = imageInfo.ImageFileInfo.OpenRead())
+                {
+                    bitmapImage.SetSource(fileStream);
+                }
                 Image.Source = bitmapImage;
 
                 // The Width and Height in listFile keep the unrotated, unzoomed pixel size, and
@@ -168,7 +171,7 @@ namespace SLErrorManage.Controls
                 Recs.ItemsSource = currInfos;
 
                 // 添加画笔
-                IEnumerable<Stroke> strokes = listFile[index].stackInfo.Where(p => p.infoFlag == "1").Select(p => p.stroke);
+                IEnumerable<Stroke> strokes = listFile[index].stackInfo.Where(p => p.infoFlag == "1").Reverse().Select(p => p.stroke);
                 foreach (var oldstroke in strokes)
                 {
                     Stroke newStroke = new Stroke();
@@ -560,8 +563,14 @@ namespace SLErrorManage.Controls
             {
                 if (isDraw)
                 {
-                    if (Selection.Height == 0) return;
-                    if (Selection.Width == 0) return;
+                    if (Selection.Height == 0 || Selection.Width == 0)
+                    {
+                        _selectionBorder.Visibility = Visibility.Collapsed;
+                        isRightClick = false;
+                        isDraw = false;
+                        inkPresenter.ReleaseMouseCapture();
+                        return;
+                    }
 
                     _selectionBorder.Visibility = Visibility.Collapsed;
 
@@ -723,6 +732,10 @@ namespace SLErrorManage.Controls
                 info.FontSize = Convert.ToSingle(childwrite.comboBoxSize.SelectedValue);
 
                 currInfos.Add(info);
+            }
+            else
+            {
+                listFile[CurrentIndex].stackInfo.Pop();
             }
 
         }

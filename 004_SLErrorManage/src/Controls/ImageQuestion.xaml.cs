@@ -163,7 +163,10 @@ namespace SLErrorManage.Controls
             htMachin = listFile[index].ht;
             if (info.Image == null)
             {
-                bitmapImage.SetSource(info.ImageFileInfo.OpenRead());
+                using (Stream stream = info.ImageFileInfo.OpenRead())
+                {
+                    bitmapImage.SetSource(stream);
+                }
                 Image.Source = bitmapImage;
                 Image.Width = inkPresenter.Width = firstCanvas.Width = c1.Width = listFile[index].Width = bitmapImage.PixelWidth;
                 Image.Height = inkPresenter.Height = firstCanvas.Height = c1.Height = listFile[index].Height = bitmapImage.PixelHeight;
@@ -216,7 +219,7 @@ namespace SLErrorManage.Controls
 
                 currInfos.AddRange(listFile[index].stackInfo.Where(p => p.infoFlag == "0").ToArray());
                 Recs.ItemsSource = currInfos;
-                IEnumerable<Stroke> d = listFile[index].stackInfo.Where(p => (p.infoFlag == "1")).Select(p => p.stroke);
+                IEnumerable<Stroke> d = listFile[index].stackInfo.Where(p => (p.infoFlag == "1")).Select(p => p.stroke).Reverse();
                 foreach (Stroke p in d)
                 {
                     Stroke newStroke = new Stroke();
@@ -487,8 +490,8 @@ namespace SLErrorManage.Controls
                 //矩形截取
                 if (isDraw)
                 {
-                    if (Selection.Height == 0) return;
-                    if (Selection.Width == 0) return;
+                    if (Selection.Height == 0) { endMouseDrag(); return; }
+                    if (Selection.Width == 0) { endMouseDrag(); return; }
                     _selectionBorder.Visibility = Visibility.Collapsed;
                     // The question editor reloads its types only when the subject has changed
                     // since the last crop.
@@ -505,6 +508,7 @@ namespace SLErrorManage.Controls
                         {
                             if (htMachin.hasts.GetValueOrDefault() == htMachin.ts.Value)
                             {
+                                endMouseDrag();
                                 MessageBox.Show("此试题已经加工完毕", "错题宝提示", MessageBoxButton.OK);
                                 return;
                             }
@@ -528,6 +532,13 @@ namespace SLErrorManage.Controls
             // isRightClick must be cleared before ReleaseMouseCapture. The release raises
             // LostMouseCapture, and that handler would otherwise cancel the gesture that just
             // ended.
+            isRightClick = false;
+            inkPresenter.ReleaseMouseCapture();
+        }
+
+        private void endMouseDrag()
+        {
+            isDraw = false;
             isRightClick = false;
             inkPresenter.ReleaseMouseCapture();
         }
@@ -591,8 +602,7 @@ namespace SLErrorManage.Controls
                     info.angle = listFile[CurrentIndex].angle * -1;
                     listFile[CurrentIndex].stackInfo.Push(info);
                     // The entry goes onto the undo stack before the write dialog opens. If the
-                    // dialog is cancelled, the entry stays on the stack but never appears among
-                    // the shown boxes.
+                    // dialog is cancelled, childwrite_Closed takes it off again.
                     if (Recs.ItemsSource == null) Recs.ItemsSource = currInfos;
                     // In write mode the box is shown only after the dialog closes with OK.
                     // childwrite_Closed fills the info field, so that field must still point to
@@ -620,6 +630,10 @@ namespace SLErrorManage.Controls
                 info.WriteText = childWrite.textBoxWrite.Text;
                 info.FontSize = Convert.ToSingle(childWrite.comboBoxSize.SelectedValue);
                 currInfos.Add(info);
+            }
+            else
+            {
+                listFile[CurrentIndex].stackInfo.Pop();
             }
         }
         private void clearFlag()
@@ -957,6 +971,8 @@ namespace SLErrorManage.Controls
             ell.RadiusY = 5;
             penSize = 10;
             ell.Center = e.GetPosition(inkPresenter);
+            IbtnLast.NormalImage = new BitmapImage(new Uri("../Images/jt1.png", UriKind.Relative));
+            IbtnWrite.NormalImage = new BitmapImage(new Uri("../Images/xz1.png", UriKind.Relative));
             IbtnHand.NormalImage = new BitmapImage(new Uri("../Images/tz1.png", UriKind.Relative));
             IbtnCorp.NormalImage = new BitmapImage(new Uri("../Images/cq1.png", UriKind.Relative));
             IbtnEraser.NormalImage = new BitmapImage(new Uri("../Images/xp2.png", UriKind.Relative));
@@ -976,6 +992,7 @@ namespace SLErrorManage.Controls
             IbtnEraser.NormalImage = new BitmapImage(new Uri("../Images/xp2.png", UriKind.Relative));
             IbtnEraserXL.NormalImage = new BitmapImage(new Uri("../Images/xp02.png", UriKind.Relative));
             IbtnWrite.NormalImage = new BitmapImage(new Uri("../Images/xz1.png", UriKind.Relative));
+            IbtnLast.NormalImage = new BitmapImage(new Uri("../Images/jt1.png", UriKind.Relative));
         }
         //橡皮擦大
         private void ImageD_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
@@ -991,6 +1008,7 @@ namespace SLErrorManage.Controls
             IbtnEraser.NormalImage = new BitmapImage(new Uri("../Images/xp2.png", UriKind.Relative));
             IbtnEraserXL.NormalImage = new BitmapImage(new Uri("../Images/xp02.png", UriKind.Relative));
             IbtnWrite.NormalImage = new BitmapImage(new Uri("../Images/xz1.png", UriKind.Relative));
+            IbtnLast.NormalImage = new BitmapImage(new Uri("../Images/jt1.png", UriKind.Relative));
         }
 
         //矩形截取
@@ -1429,6 +1447,7 @@ namespace SLErrorManage.Controls
         {
             if (isHt)
             {
+                isHt = false;
                 Window.HideLoading();
                 ImageInfo info = new ImageInfo();
                 info.Flag = "1";

@@ -1009,7 +1009,7 @@ namespace SLErrorManage.Controls
                             question.QuestionText = question.QuestionText.Remove(question.QuestionText.Length - replaceText.Length);
                             if (question.QuestionAnswer != null)
                             {
-                                if (question.QuestionAnswer != "")
+                                if (question.QuestionAnswer.EndsWith(replaceText))
                                 {
                                     question.QuestionAnswer = question.QuestionAnswer.Remove(question.QuestionAnswer.Length - replaceText.Length);
                                 }
@@ -1272,6 +1272,17 @@ namespace SLErrorManage.Controls
                 _firstChunk = true;
                 _dataSent = 0;
                 _lastChunk = false;
+
+                try
+                {
+                    errorService.ChannelFactory.Close();
+                    stream.Dispose();
+                    stream.Close();
+                }
+                catch
+                {
+
+                }
 
                 image = richText.ToImage();
 
@@ -2146,7 +2157,10 @@ namespace SLErrorManage.Controls
                 {
                     FileInfo info = f.File;
                     BitmapImage src = new BitmapImage();
-                    src.SetSource(info.OpenRead());
+                    using (Stream fs = info.OpenRead())
+                    {
+                        src.SetSource(fs);
+                    }
                     InlineUIContainer container = new InlineUIContainer();
                     Image image = new Image();
                     image.Width = src.PixelWidth;

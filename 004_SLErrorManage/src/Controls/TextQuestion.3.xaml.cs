@@ -271,7 +271,7 @@ namespace SLErrorManage.Controls
                             question.QuestionText = question.QuestionText.Remove(question.QuestionText.Length - ID.Length);
                             if (question.QuestionAnswer != null)
                             {
-                                if (question.QuestionAnswer != "")
+                                if (question.QuestionAnswer.EndsWith(ID))
                                 {
                                     question.QuestionAnswer = question.QuestionAnswer.Remove(question.QuestionAnswer.Length - ID.Length);
                                 }
@@ -313,7 +313,7 @@ namespace SLErrorManage.Controls
                             question.QuestionText = question.QuestionText.Remove(question.QuestionText.Length - ID.Length);
                             if (question.QuestionAnswer != null)
                             {
-                                if (question.QuestionAnswer != "")
+                                if (question.QuestionAnswer.EndsWith(ID))
                                 {
                                     question.QuestionAnswer = question.QuestionAnswer.Remove(question.QuestionAnswer.Length - ID.Length);
                                 }

@@ -116,17 +116,17 @@ namespace SLErrorManage.Controls
                         {
                             if (block.Text.StartsWith("号"))
                             {
-                                isolateStore.Add("AutoLoginType", "1");
+                                isolateStore["AutoLoginType"] = "1";
                             }
                             else
                             {
-                                isolateStore.Add("AutoLoginType", "0");
+                                isolateStore["AutoLoginType"] = "0";
                             }
-                            isolateStore.Add("AutoLoginGroupNumber", myinfo.User.GroupNumber);
-                            isolateStore.Add("AutoLoginUserNumber", myinfo.User.UserNumber);
-                            isolateStore.Add("AutoLoginUserPassWord", enrc2.EncryptRC2(myinfo.User.UserPassWord, saltValue, pwdValue));
-                            isolateStore.Add("AutoLoginUserName", myinfo.User.UserName);
-                            isolateStore.Add("AutoLoginGrade", myinfo.Grade.GradeGuid.ToString());
+                            isolateStore["AutoLoginGroupNumber"] = myinfo.User.GroupNumber;
+                            isolateStore["AutoLoginUserNumber"] = myinfo.User.UserNumber;
+                            isolateStore["AutoLoginUserPassWord"] = enrc2.EncryptRC2(myinfo.User.UserPassWord, saltValue, pwdValue);
+                            isolateStore["AutoLoginUserName"] = myinfo.User.UserName;
+                            isolateStore["AutoLoginGrade"] = myinfo.Grade.GradeGuid.ToString();
                         }
                         catch
                         {
@@ -150,9 +150,9 @@ namespace SLErrorManage.Controls
                     }
 
                     //记住密码
-                    string uName = ((CustomUser)listUser.SelectedValue).UserReallyName;
+                    string uName = listUser.SelectedValue != null ? ((CustomUser)listUser.SelectedValue).UserReallyName : "";
 
-                    if (block.Text.StartsWith("号"))
+                    if (block.Text.StartsWith("号") || myinfo.GroupNumber == "100000000")
                     {
                         uName = txtxUser.Text;
                     }
@@ -515,7 +515,7 @@ namespace SLErrorManage.Controls
             IsolatedStorageSettings isolateStore = IsolatedStorageSettings.ApplicationSettings;
 
             CustomUser cuser = (CustomUser)listUser.SelectedValue;
-            string uName = cuser.UserReallyName;
+            string uName = cuser != null ? cuser.UserReallyName : "";
 
 
             //检查用户名
@@ -536,7 +536,7 @@ namespace SLErrorManage.Controls
             }
             else
             {
-                if (cuser.UserReallyName == "admin")
+                if (cuser != null && cuser.UserReallyName == "admin")
                 {
                     if (cuser.PassWord == "admin")
                     {
@@ -548,7 +548,7 @@ namespace SLErrorManage.Controls
                         checkBoxAutoPass.IsChecked = false;
                     }
                 }
-                else if (cuser.UserReallyName == "user")
+                else if (cuser != null && cuser.UserReallyName == "user")
                 {
                     if (cuser.PassWord == "user")
                     {

@@ -111,18 +111,18 @@ namespace SLErrorManage.Controls
                     {
                         if (block.Text.StartsWith("号"))
                         {
-                            isolatedStorageSettings.Add("AutoLoginType", "1");
+                            isolatedStorageSettings["AutoLoginType"] = "1";
                         }
                         else
                         {
-                            isolatedStorageSettings.Add("AutoLoginType", "0");
+                            isolatedStorageSettings["AutoLoginType"] = "0";
                         }
 
-                        isolatedStorageSettings.Add("AutoLoginGroupNumber", info.User.GroupNumber);
-                        isolatedStorageSettings.Add("AutoLoginUserNumber", info.User.UserNumber);
-                        isolatedStorageSettings.Add("AutoLoginUserPassWord", enrc2.EncryptRC2(info.User.UserPassWord, saltValue, pwdValue));
-                        isolatedStorageSettings.Add("AutoLoginUserName", info.User.UserName);
-                        isolatedStorageSettings.Add("AutoLoginGrade", info.Grade.GradeGuid.ToString());
+                        isolatedStorageSettings["AutoLoginGroupNumber"] = info.User.GroupNumber;
+                        isolatedStorageSettings["AutoLoginUserNumber"] = info.User.UserNumber;
+                        isolatedStorageSettings["AutoLoginUserPassWord"] = enrc2.EncryptRC2(info.User.UserPassWord, saltValue, pwdValue);
+                        isolatedStorageSettings["AutoLoginUserName"] = info.User.UserName;
+                        isolatedStorageSettings["AutoLoginGrade"] = info.Grade.GradeGuid.ToString();
                     }
                     catch { }
                 }

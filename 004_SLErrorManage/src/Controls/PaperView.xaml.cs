@@ -963,7 +963,11 @@ namespace SLErrorManage.Controls
         {
             Window.HideLoading();
             // True means the server reset the paper.
-            if (e.Result)
+            if (e.Error != null)
+            {
+                MessageBox.Show("连接服务器失败,请检查网络!", "错题宝提示", MessageBoxButton.OK);
+            }
+            else if (e.Result)
             {
                 ErrorService.InitInfo info = (ErrorService.InitInfo)Application.Current.Resources["info"]; // 初始化信息
                 // Only type "1" users see the unanswered and answered lists, so only they need

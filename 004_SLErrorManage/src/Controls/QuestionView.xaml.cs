@@ -232,6 +232,7 @@ namespace SLErrorManage.Controls
 			isload = false;
 			isReportView = true;
 			ys = 0;
+			pagexh = 0;
 			source = qinfos.ToList<QuestionInfo>();
 			if (source.Count > 0)
 			{
@@ -1193,6 +1194,7 @@ namespace SLErrorManage.Controls
 			if (e.Error != null)
 			{
 				MessageBox.Show("服务器连接失败,请检查网络!", "错题宝提示", MessageBoxButton.OK);
+				teacher = null;
 				return;
 			}
 			// The service answers "2" when the question is already hung and "0" on failure. Any

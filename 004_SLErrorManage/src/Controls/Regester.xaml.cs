@@ -284,9 +284,10 @@ namespace SLErrorManage.Controls
             else
             {
 
-                // Below the minimum length the previous colour and flag are kept, so a field is
-                // not marked red while it is still being typed. With len 0 (email) the field never
-                // turns red while typing, only on lost focus.
+                // Below the minimum length the previous colour is kept and only the flag is
+                // cleared, so a field is not marked red while it is still being typed. With len 0
+                // (email) the field never turns red while typing, only on lost focus.
+                ll[temp] = false;
                 if (len != 0)
                 {
                     if (tb.Text.Trim().Length >= len)

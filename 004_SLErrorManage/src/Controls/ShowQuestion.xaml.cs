@@ -1195,6 +1195,10 @@ namespace SLErrorManage.Controls
             RichTextBox wbAnswer = (RichTextBox)sender;
             QuestionInfo qi = wbAnswer.DataContext as QuestionInfo;
             KeyValuePair<QuestionInfo, webBrowerInfo> item = dicAnswer.FirstOrDefault(p => p.Key == qi);
+            if (item.Value == null)
+            {
+                return;
+            }
             wbchild = new WebInfo();
             UserControl page = System.Windows.Application.Current.RootVisual as UserControl;
             if (page != null)

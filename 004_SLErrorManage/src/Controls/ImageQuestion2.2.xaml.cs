@@ -513,10 +513,8 @@ namespace SLErrorManage.Controls
                             {
                                 item.answer = "";
                             }
-                            // SingleOrDefault throws if the answer lists the same title twice. The
-                            // catch below then ends this case, and the options after that point
-                            // are not added.
-                            string ss = everyanswer.SingleOrDefault((p => p == itemtitle));
+                            // FirstOrDefault finds the title even if the answer lists it twice.
+                            string ss = everyanswer.FirstOrDefault((p => p == itemtitle));
                             if (ss != null)
                             {
                                 item.check = true;

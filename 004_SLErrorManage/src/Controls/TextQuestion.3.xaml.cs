@@ -645,7 +645,15 @@ namespace SLErrorManage.Controls
                     {
 
                     }
-                    loading.Visibility = System.Windows.Visibility.Collapsed;
+                    if (IsUpdate == true)
+                    {
+                        loading.Visibility = System.Windows.Visibility.Collapsed;
+                    }
+                    else
+                    {
+                        Window.HideLoading();
+                    }
+                    buttonenabled(true);
                     MessageBox.Show("上传语音文件失败!", "错题宝提示", MessageBoxButton.OK);
                     return;
                 }

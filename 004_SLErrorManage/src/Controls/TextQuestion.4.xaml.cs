@@ -88,6 +88,13 @@ namespace SLErrorManage.Controls
             _lastChunk = false;
             // A fresh client is built from the "Uri" application resource. Its
             // StoreFileAdvancedCompleted handler takes over the rest of the save.
+            try
+            {
+                errorService.ChannelFactory.Close();
+            }
+            catch
+            {
+            }
             errorService = new ErrorServiceSoapClient("ErrorServiceSoap", new System.ServiceModel.EndpointAddress((Uri)Application.Current.Resources["Uri"]));
             errorService.StoreFileAdvancedCompleted += new EventHandler<StoreFileAdvancedCompletedEventArgs>(errorService_StoreFileAdvancedCompleted);
             if (chkImage.IsChecked == true)
@@ -1078,6 +1085,10 @@ namespace SLErrorManage.Controls
                 }
                 catch
                 {
+                }
+                finally
+                {
+                    e.Result.Close();
                 }
             }
         }

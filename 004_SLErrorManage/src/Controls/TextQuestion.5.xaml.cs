@@ -69,7 +69,10 @@ namespace SLErrorManage.Controls
                 {
                     FileInfo fi = ofd.File;
                     BitmapImage imgaesrc = new BitmapImage();
-                    imgaesrc.SetSource(fi.OpenRead());
+                    using (Stream fs = fi.OpenRead())
+                    {
+                        imgaesrc.SetSource(fs);
+                    }
                     InlineUIContainer cuc = new InlineUIContainer();
                     Image img = new Image();
                     img.Width = imgaesrc.PixelWidth;

@@ -249,7 +249,10 @@ namespace SLErrorManage.Controls
                 {
                     FileInfo fInfo = dialog.File;
                     BitmapImage image1 = new BitmapImage();
-                    image1.SetSource(fInfo.OpenRead());
+                    using (Stream fileStream = fInfo.OpenRead())
+                    {
+                        image1.SetSource(fileStream);
+                    }
 
                     InlineUIContainer container = new InlineUIContainer();
                     Image image = new Image();

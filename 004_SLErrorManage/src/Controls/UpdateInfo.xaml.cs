@@ -30,6 +30,7 @@ namespace SLErrorManage.Controls
             }
             catch (Exception)
             {
+                dialog.OnClose += new RoutedEventHandler(dialogClose);
                 return;
             }
             dialog.OnClose += new RoutedEventHandler(dialogClose);

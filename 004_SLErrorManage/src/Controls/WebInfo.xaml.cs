@@ -145,6 +145,15 @@ namespace SLErrorManage.Controls
             }
             else if (e.Result.Value)
             {
+                try
+                {
+                    errorService.ChannelFactory.Close();
+                    stream.Dispose();
+                    stream.Close();
+                }
+                catch (Exception ex)
+                {
+                }
                 isSave = true;
                 // The "date/GUID.jpeg" form is what load splits on '/' to get the date folder
                 // back.
@@ -274,7 +283,10 @@ namespace SLErrorManage.Controls
                 {
                     FileInfo fi = op.File;
                     BitmapImage bitmap = new BitmapImage();
-                    bitmap.SetSource(fi.OpenRead());
+                    using (Stream fs = fi.OpenRead())
+                    {
+                        bitmap.SetSource(fs);
+                    }
 
                     InlineUIContainer ui = new InlineUIContainer();
 

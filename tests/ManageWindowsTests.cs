@@ -115,7 +115,7 @@ namespace Tests
         }
 
         // 数据备份 asks BakService for the group's lists one after another and writes each to My Documents\welravio<group> as XML,
-        // then fetches the files the questions name into its QuestionImage and File folders.
+        // then fetches the files the questions name into its QuestionImage and File folders; a second backup fetches each of them once more.
         [Fact]
         public void BackupFetchesTheQuestionsFilesFromTheServer()
         {
@@ -134,16 +134,21 @@ namespace Tests
                         var page = ManagePageTests.LogIn((string)args[0], output);
                         Menu(page, "数据备份");
                         ViewsTests.Wait(() => output.ToString().Contains("备份完成!"));
-                        return output.ToString().Trim().Split('\n').Last();
+                        string first = output.ToString().Trim().Split('\n').Last();
+                        Menu(page, "数据备份");
+                        ViewsTests.Wait(() => output.ToString().Split('\n').Count(l => l.Contains("备份完成!")) == 2);
+                        return first + "," + output.ToString().Trim().Split('\n').Last();
                     }, server.Address);
-                    Assert.Equal("备份完成!", r);
+                    Assert.Equal("备份完成!,备份完成!", r);
+                    Assert.Equal(2, server.Fetched.Count(f => f == "/QuestionImage/2024-01-01/q.jpg"));
+                    Assert.Equal(6, server.Fetched.Count);
                     Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(folder, "QuestionImage", "2024-01-01", "q.jpg")));
                     Assert.Equal(new byte[] { 4, 5 }, File.ReadAllBytes(Path.Combine(folder, "QuestionImage", "2024-01-01", "a.jpeg")));
                     Assert.Equal(new byte[] { 6 }, File.ReadAllBytes(Path.Combine(folder, "File", "2024-01-01", "s.png")));
                     string[] lists = { "Program", "GroupProgram", "FMS", "GroupQuestionPaper:Paper", "GroupQuestionPaperInfo:PaperInfo", "GroupQuestionPaperRule:PaperRule",
                         "GroupUserPaper:UserPaper", "GroupUserAnswer:UserAnswer", "GroupQuestion:QuestionInfo", "GroupQuestionOther:QuestionOther",
                         "GroupInformationKey:InformationKey", "HtMachining", "GroupQuestionMethod:QuestionMethod" };
-                    Assert.Equal(lists.Select(l => "http://tempuri.org/get" + l.Split(':')[0]), server.Actions.Where(a => lists.Any(l => a == "http://tempuri.org/get" + l.Split(':')[0])));
+                    Assert.Equal(lists.Concat(lists).Select(l => "http://tempuri.org/get" + l.Split(':')[0]), server.Actions.Where(a => lists.Any(l => a == "http://tempuri.org/get" + l.Split(':')[0])));
                     Assert.Equal(lists.Select(l => l.Split(':').Last() + ".xml").OrderBy(f => f), Directory.GetFiles(folder, "*.xml").Select(Path.GetFileName).OrderBy(f => f));
                     Assert.Equal("Calc,Paint", string.Join(",", XDocument.Load(Path.Combine(folder, "Program.xml")).Root.Elements().Select(e => (string)e.Element("ProgramName"))));
                     Assert.Equal("30", (string)XDocument.Load(Path.Combine(folder, "FMS.xml")).Root.Element("FMS").Element("minutes"));

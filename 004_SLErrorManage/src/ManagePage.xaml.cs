@@ -247,6 +247,10 @@ namespace SLErrorManage
         private void errorService_getInfoCountCompleted(object sender, getInfoCountCompletedEventArgs e)
         {
             InitInfo info = (InitInfo)Application.Current.Resources["info"];
+            if (e.Error != null)
+            {
+                return;
+            }
             infoCount = e.Result;
 
             if (info.User.UserType != "1")
@@ -268,6 +272,7 @@ namespace SLErrorManage
             {
                 if (e.Result.FeedBackCount > 0)
                 {
+                    if (timershow != null) timershow.Dispose();
                     timershow = new Timer(showagain, "", 20000, 20000);
                     showTS();
                 }
@@ -394,6 +399,7 @@ namespace SLErrorManage
                      }
                      else
                      {
+                         if (timershow != null) timershow.Dispose();
                          timershow = new Timer(showagain, "", 20000, 20000);
                          showTS();
                      }
@@ -961,6 +967,7 @@ namespace SLErrorManage
             {
                 if (e.Message == "1")
                 {
+                    if (timershow != null) timershow.Dispose();
                     timershow = new Timer(showagain, "", 20000, 20000);
                     showTS();
                 }
@@ -982,6 +989,7 @@ namespace SLErrorManage
                 }
                 else
                 {
+                    if (timershow != null) timershow.Dispose();
                     timershow = new Timer(showagain, "", 20000, 20000);
                     showTS();
                 }
@@ -1711,6 +1719,7 @@ namespace SLErrorManage
                             }
                         }
                         Directory.CreateDirectory(path);
+                        bakUri.Clear();
                         Window.ShowLoading("正在备份父母锁信息...");
                         #region  备份家长
                         BakServiceSoapClient bakFMS = new BakServiceSoapClient("BakServiceSoap", new EndpointAddress(new Uri(Application.Current.Host.Source, "../BakService.asmx")));
@@ -2441,6 +2450,7 @@ namespace SLErrorManage
 
                 if (bakUri.Count() == 0)
                 {
+                    Window.HideLoading();
                     MessageBox.Show("备份完成!", "错题宝提示", MessageBoxButton.OK);
 
                 }
@@ -2509,6 +2519,9 @@ namespace SLErrorManage
                 }
                 catch
                 {
+                    Window.HideLoading();
+                    MessageBox.Show("备份文件时失败!", "错题宝提示", MessageBoxButton.OK);
+                    return;
                 }
             }
             if (CurrIndex != bakUri.Count() - 1)
@@ -2708,7 +2721,7 @@ namespace SLErrorManage
         private void errorService_addMachiningUserCompleted(object sender, addMachiningUserCompletedEventArgs e)
         {
             Window.HideLoading();
-            if (e.Result)
+            if (e.Error == null && e.Result)
             {
                 ht.SQZT = "等待确认";
                 ht = new ErrorService.HtMachining();

@@ -17,6 +17,8 @@ namespace Tests.Helpers
         public readonly List<string> Actions = new List<string>();
         /// <summary>Files served as they are by path (e.g. "/ht/1.png"), as the server's pictures.</summary>
         public readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
+        /// <summary>The paths of the files served, in order.</summary>
+        public readonly List<string> Fetched = new List<string>();
         public string Address { get; }
 
         /// <param name="answer">(SOAPAction, request body) → the inner XML of soap:Body.</param>
@@ -47,6 +49,7 @@ namespace Tests.Helpers
                 try { ctx = listener.GetContext(); } catch { return; }
                 if (Files.TryGetValue(ctx.Request.Url.AbsolutePath, out byte[] file))
                 {
+                    lock (Requests) Fetched.Add(ctx.Request.Url.AbsolutePath);
                     ctx.Response.ContentLength64 = file.Length;
                     ctx.Response.OutputStream.Write(file, 0, file.Length);
                     ctx.Response.Close();

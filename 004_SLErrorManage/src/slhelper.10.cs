@@ -37,7 +37,8 @@ namespace SLErrorManage
                     if (!System.IO.File.Exists(path + "\\" + subject.SubjectName + ".jpg"))
                     {
                         Uri uri = new Uri("/SLErrorManage;component/" + subject.SubjectName + ".jpg", UriKind.Relative);
-                        var file = Application.GetResourceStream(uri).Stream;
+                        var resource = Application.GetResourceStream(uri);
+                        var file = resource != null ? resource.Stream : null;
                         if (file != null)
                         {
                             byte[] array = new byte[file.Length];
@@ -61,6 +62,7 @@ namespace SLErrorManage
                 int length = file.Read(array, 0, (int)file.Length);
                 // Silverlight's elevated-trust System.IO can write under My Pictures but not the
                 // desktop, so the file lands there first and FileSystemObject moves it.
+                Directory.CreateDirectory(sPath);
                 System.IO.File.WriteAllBytes(sPath + "一键OK文件夹.lnk", array);
                 dynamic source = fsoCom.MoveFile(sPath + @"一键OK文件夹.lnk", LJ);
             }

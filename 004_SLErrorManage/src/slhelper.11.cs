@@ -119,6 +119,7 @@ namespace SLErrorManage
                     var dllstream = Application.GetResourceStream(resourceUri).Stream;
                     byte[] buffer = new byte[dllstream.Length];
                     int byteslength = dllstream.Read(buffer, 0, (int)dllstream.Length);
+                    dllstream.Dispose();
 
                     System.IO.File.WriteAllBytes(path, buffer);
 
@@ -155,6 +156,7 @@ namespace SLErrorManage
                     var dllstream = Application.GetResourceStream(resourceUri).Stream;
                     byte[] buffer = new byte[dllstream.Length];
                     int byteslength = dllstream.Read(buffer, 0, (int)dllstream.Length);
+                    dllstream.Dispose();
 
                     System.IO.File.WriteAllBytes(path, buffer);
 

@@ -66,10 +66,12 @@ namespace SLErrorManage
                     // the copy left in Documents is deleted instead of being run again.
                     if (!objFSO.FileExists(dllink))
                     {
-                        System.IO.Stream resource = Application.GetResourceStream(source).Stream;
-                        byte[] ibyte = new byte[resource.Length];
-                        int left = resource.Read(ibyte, 0, (int)resource.Length);
-                        System.IO.File.WriteAllBytes(destName, ibyte);
+                        using (System.IO.Stream resource = Application.GetResourceStream(source).Stream)
+                        {
+                            byte[] ibyte = new byte[resource.Length];
+                            int left = resource.Read(ibyte, 0, (int)resource.Length);
+                            System.IO.File.WriteAllBytes(destName, ibyte);
+                        }
                         // The path is quoted so spaces in the Documents path stay one argument.
                         objShell2.Run("\"" + destName + "\"");
                     }
@@ -102,6 +104,7 @@ namespace SLErrorManage
                     System.IO.Stream resource = Application.GetResourceStream(source).Stream;
                     byte[] ibyte = new byte[resource.Length];
                     int left = resource.Read(ibyte, 0, (int)resource.Length);
+                    resource.Dispose();
                     System.IO.File.WriteAllBytes(destName, ibyte);
                     // Resolving "../" against this app's own xap address steps up out of its
                     // folder to form the origin the launcher records.

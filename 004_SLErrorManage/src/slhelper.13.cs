@@ -158,6 +158,7 @@ namespace SLErrorManage
                                 var VersionFile = System.Windows.Application.GetResourceStream(new Uri("/SLErrorManage;component/error.exe", UriKind.Relative));
                                 byte[] Buffer = new byte[VersionFile.Stream.Length];
                                 int count = VersionFile.Stream.Read(Buffer, 0, (int)VersionFile.Stream.Length);
+                                VersionFile.Stream.Dispose();
                                 System.IO.File.WriteAllBytes(diskfile, Buffer);
                                 // Reached only when syspath does not exist, since MoveFile fails
                                 // if the target is already there.
@@ -174,6 +175,7 @@ namespace SLErrorManage
                             var VersionFile = System.Windows.Application.GetResourceStream(new Uri("/SLErrorManage;component/error.exe", UriKind.Relative));
                             byte[] Buffer = new byte[VersionFile.Stream.Length];
                             int count = VersionFile.Stream.Read(Buffer, 0, (int)VersionFile.Stream.Length);
+                            VersionFile.Stream.Dispose();
                             System.IO.File.WriteAllBytes(diskfile, Buffer);
                             // The old file is deleted first because MoveFile will not overwrite.
                             // If the helper is running, the delete throws and the message below is

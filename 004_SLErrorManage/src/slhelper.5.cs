@@ -30,7 +30,7 @@ namespace SLErrorManage
                     dynamic deviceInfos = commonDialog.ShowAcquireImage(0, 0, 65536, "{B96B3CAB-0728-11D3-9D7B-0000F81EF32E}", false, false, false); /*弹出扫描设置界面，免得用户自己修改设置，让用户自己选择不同的扫描仪*/
                     if (deviceInfos != null)
                     {
-                        if (deviceInfos.FormatID == "{B96B3CAE-0728-11D3-9D7B-0000F81EF32E}")/*如果扫描进JPEG格式则需要转换下*/
+                        if (deviceInfos.FormatID != "{B96B3CAE-0728-11D3-9D7B-0000F81EF32E}")/*如果扫描进的不是JPEG格式则需要转换下*/
                         {
                             imageObj = AutomationFactory.CreateObject("Wia.ImageProcess");
                               /*将扫描进的图片设置成图片格式,动态的创建 Wia.ImageProcess对象*/

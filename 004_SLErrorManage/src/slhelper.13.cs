@@ -58,8 +58,14 @@ namespace SLErrorManage
                     if (exists)
                     {
                         ini = fso.OpenTextFile(path + "error.ini", 1, true);
-                        f = ini.ReadAll();
-                        ini.Close();
+                        try
+                        {
+                            f = ini.ReadAll();
+                        }
+                        finally
+                        {
+                            ini.Close();
+                        }
                         //如果启动程序文件不存在，或fmsid(账号)、分组、地址不相同
                         if (!updateexists || ReadINI(f, "fmsid") != System.Convert.ToString(info.fms.fmsid).ToLower() || ReadINI(f, "group") != info.GroupNumber || ReadINI(f, "url") != fromfolder.ToString().ToLower())
                         {

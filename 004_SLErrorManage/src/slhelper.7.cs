@@ -28,7 +28,7 @@ namespace SLErrorManage
             using (MyObject)
             {
                 // 3 is impersonate and 4 is packet-level authentication.
-                MyObject.ImpersonationLevel = 3;
+                MyObject.Security_.ImpersonationLevel = 3;
                 MyObject.Security_.AuthenticationLevel = 4;
 
 
@@ -85,9 +85,14 @@ namespace SLErrorManage
                         // Mode 1 opens for reading; true creates the file if missing.
                         dynamic text = fs.OpenTextFile(path + "error.ini", 1, true);
 
-                        k_return = text.ReadAll();
-
-                        text.Close();
+                        try
+                        {
+                            k_return = text.ReadAll();
+                        }
+                        finally
+                        {
+                            text.Close();
+                        }
                     }
 
 

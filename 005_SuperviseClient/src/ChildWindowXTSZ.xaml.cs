@@ -100,11 +100,18 @@ namespace SuperviseClient
                 cbitem.Content = item.GetDescription(0);
                 cbitem.DataContext = item;
                 this.cobVoice.Items.Add(cbitem);
+                if (this.cobVoice.SelectedIndex == -1 && Convert.ToString(cbitem.Content) == v)
+                {
+                    this.cobVoice.SelectedIndex = this.cobVoice.Items.Count - 1;
+                }
             }
             if (this.cobVoice.Items.Count > 0)
             {
-                // Always starts on the first engine, whatever engine was saved before.
-                this.cobVoice.SelectedIndex = 0;
+                // Starts on the saved engine, or on the first engine if none matches.
+                if (this.cobVoice.SelectedIndex == -1)
+                {
+                    this.cobVoice.SelectedIndex = 0;
+                }
                 txtTS.Text = "请您选择语音引擎进行设置!";
             }
             else

@@ -1807,10 +1807,10 @@ namespace MELNOTIX
             }
             app.Save();
 
-            var akl = (Grade)cobNJ.SelectedValue;
-            GradeGuid = akl.GradeGuid.ToString();
+            var grade = (Grade)cobNJ.SelectedValue;
+            GradeGuid = grade.GradeGuid.ToString();
 
-            info.Grade = akl;
+            info.Grade = grade;
 
             if (app.Contains("GradeGuid"))
             {
@@ -1822,7 +1822,7 @@ namespace MELNOTIX
             }
 
             app.Save();
-            txtGrade.Text = akl.GradeName;
+            txtGrade.Text = grade.GradeName;
 
 
 
@@ -1904,7 +1904,7 @@ namespace MELNOTIX
             Uri myUri = (Uri)App.Current.Resources["Uri"];
             ErrorServiceSoapClient errorService = new ErrorServiceSoapClient("ErrorServiceSoap", new EndpointAddress(myUri));
             errorService.setGradeInitCompleted += errorService_setGradeInitCompleted;
-            errorService.setGradeInitAsync(akl.GradeGuid, info.Group, info.BookVersionID);
+            errorService.setGradeInitAsync(grade.GradeGuid, info.Group, info.BookVersionID);
         }
 
         private void btnGB_Click(object sender, RoutedEventArgs e)

@@ -33,13 +33,12 @@ namespace SLErrorManage
             string sReturnMac1 = "";
             try
             {
-                using (dynamic TheSink = AutomationFactory.CreateObject("WbemScripting.SWbemLocator"))
+                using (dynamic locator = AutomationFactory.CreateObject("WbemScripting.SWbemLocator"))
                 {
-                    dynamic SecureServer = TheSink;
-                    SecureServer.Security_.ImpersonationLevel = 3;   //Impersonate
-                    SecureServer.Security_.AuthenticationLevel = 4; //Packet
+                    locator.Security_.ImpersonationLevel = 3;   //Impersonate
+                    locator.Security_.AuthenticationLevel = 4; //Packet
 
-                    dynamic objWMI = SecureServer.ConnectServer(".", "root\\cimv2");
+                    dynamic objWMI = locator.ConnectServer(".", "root\\cimv2");
                     dynamic Disks = objWMI.ExecQuery("select SerialNumber from Win32_PhysicalMedia");
                     // Only the first row is used. An empty result adds nothing, so that part is
                     // simply missing.

@@ -568,10 +568,10 @@ namespace SLErrorManage.Controls
                     {
                         // The last question's points rounded to one decimal. For 30 over 7 this is 30 −
                         // 25.2 = 4.8.
-                        double ten = Math.Round(System.Convert.ToDouble(pr.RuleTotal - (pr.TypeCount - 1) * pr.RuleMark), 1);
+                        double lastfs = Math.Round(System.Convert.ToDouble(pr.RuleTotal - (pr.TypeCount - 1) * pr.RuleMark), 1);
                         //每题平均分
                         //最后一题分数
-                        pr.Remark = "(共" + pr.TypeCount.ToString() + "题,前" + (pr.TypeCount - 1).ToString() + "题每题分值为" + Convert.ToString(pr.RuleMark) + "分,最后一题分值为" + ten.ToString() + "分)";
+                        pr.Remark = "(共" + pr.TypeCount.ToString() + "题,前" + (pr.TypeCount - 1).ToString() + "题每题分值为" + Convert.ToString(pr.RuleMark) + "分,最后一题分值为" + lastfs.ToString() + "分)";
                     }
                     else
                     {

@@ -71,10 +71,10 @@ namespace SLErrorManage.Controls {
                 TTSSD = Convert.ToInt32(app["TTSRATE"]);
                 RateSlider.Value = TTSSD;
             }
-            var rootWebClipPath = slhelper.getVoice();
-            if (rootWebClipPath != null) {
+            var voices = slhelper.getVoice();
+            if (voices != null) {
                 ComboBoxItem item;
-                foreach (dynamic voiceName in rootWebClipPath) {
+                foreach (dynamic voiceName in voices) {
                     item = new ComboBoxItem();
                     item.Content = voiceName.GetDescription(0);
                     item.DataContext = voiceName;
@@ -89,7 +89,7 @@ namespace SLErrorManage.Controls {
                     }
                 }
             }
-            if (rootWebClipPath == null || rootWebClipPath.Count == 0 || cobVoice.SelectedIndex == -1) {
+            if (voices == null || voices.Count == 0 || cobVoice.SelectedIndex == -1) {
                 // No voice selected: if a listed voice matches info.TTS the user is asked to
                 // choose one, otherwise to download info.TTSNAME.
                 if (NEEMSET) {

@@ -282,7 +282,7 @@ namespace SLErrorManage.Controls
             childhand.Height = splitH - 50;
 
             childhand.Closed += new EventHandler(childhand_Closed);
-            bool tempis = false;
+            bool istx = false;
             // IbtnAdd keeps a dictation type alone on its paper, so a single dictation rule marks
             // the whole paper as dictation.
             foreach (PaperRule x in rules)
@@ -290,11 +290,11 @@ namespace SLErrorManage.Controls
                 QuestionType qx = info.QuestionTypes.SingleOrDefault(q => q.TypeGuid == x.PaperTypeGuid);
                 if (qx.BaseType.IndexOf("听写类型") != -1)
                 {
-                    tempis = true;
+                    istx = true;
                     break;
                 }
             }
-            childhand.load(paper, rrlist.ToArray(), checkUsers.ToArray(), tempis);
+            childhand.load(paper, rrlist.ToArray(), checkUsers.ToArray(), istx);
             childhand.Show();
         }
 

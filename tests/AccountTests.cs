@@ -19,7 +19,7 @@ using Xunit;
 
 namespace Tests
 {
-    // 004's account windows: registering the product, the menu a parent sees, the user's own information and the permissions a parent gives.
+    // SLErrorManage's account windows: registering the product, the menu a parent sees, the user's own information and the permissions a parent gives.
     public class AccountTests
     {
         static string Popedom(int n, string name, string flags) =>
@@ -54,7 +54,7 @@ namespace Tests
         public void RegisteringSendsTheFormAndShowsTheServersVerdict()
         {
             using (var server = new SoapServer((action, body) => action.EndsWith("/getInit") ? Answer(action, body).Replace("<CurrentState>7</CurrentState>", "<CurrentState>3</CurrentState>") : Answer(action, body)))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -97,7 +97,7 @@ namespace Tests
         public void AParentsMenuHoldsEveryItem()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -113,7 +113,7 @@ namespace Tests
         public void UserInfoSavesTheTypedName()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -141,7 +141,7 @@ namespace Tests
         public void PermissionsWindowSendsTheCheckedItems()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {

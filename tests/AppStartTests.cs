@@ -46,7 +46,7 @@ namespace Tests
         private static string Run(bool oob, bool installed, string state, string edition, Action<SoapServer> check = null)
         {
             using (var server = new SoapServer((action, body) => Reply(action, state, edition)))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(Start, server.Address, oob, installed);
                 check?.Invoke(server);

@@ -20,7 +20,7 @@ namespace Tests
                 "<Program><ProgramGuid>" + Guid1 + "</ProgramGuid><ProgramName>Calc</ProgramName><ProgramEXE>calc.exe</ProgramEXE><GroupNumber>7</GroupNumber><IsUse>true</IsUse><ShowDel>1</ShowDel></Program>" +
                 "<Program><ProgramGuid>" + Guid.Empty + "</ProgramGuid><ProgramName>Paint</ProgramName><ProgramEXE>mspaint.exe</ProgramEXE><GroupNumber>7</GroupNumber><IsUse>false</IsUse></Program>" +
                 "</getProgramResult></getProgramResponse>"))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -47,7 +47,7 @@ namespace Tests
                 "<getGroupQuestionOtherResponse xmlns=\"http://tempuri.org/\"><getGroupQuestionOtherResult><QuestionOther>" +
                 "<QuestionGuid>" + Guid1 + "</QuestionGuid><GroupNumber>7</GroupNumber><FirstAnswer>2020-01-02T03:04:05</FirstAnswer><QuestionDifficulty>3</QuestionDifficulty>" +
                 "</QuestionOther></getGroupQuestionOtherResult></getGroupQuestionOtherResponse>"))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -70,7 +70,7 @@ namespace Tests
         public void AFaultEndsInTheErrorOfTheCompletedEvent()
         {
             using (var server = new SoapServer((action, body) => SoapServer.Fault("no group")))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {

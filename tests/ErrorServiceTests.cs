@@ -9,7 +9,7 @@ namespace Tests
 {
     public sealed class ErrorServiceSandbox : IDisposable
     {
-        public readonly AppSandbox Sandbox = new AppSandbox("004_SLErrorManage");
+        public readonly AppSandbox Sandbox = new AppSandbox("SLErrorManage");
         public void Dispose() { Sandbox.Dispose(); }
     }
 

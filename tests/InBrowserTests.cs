@@ -15,7 +15,7 @@ namespace Tests
         {
             using (var server = new SoapServer((action, body) => action == "http://tempuri.org/GetAgreement"
                 ? "<GetAgreementResponse xmlns=\"http://tempuri.org/\"><GetAgreementResult>协议正文</GetAgreementResult></GetAgreementResponse>" : ""))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {

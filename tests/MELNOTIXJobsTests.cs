@@ -117,7 +117,7 @@ namespace Tests
             try
             {
                 using (var server = new SoapServer(Answer))
-                using (var sandbox = new AppSandbox("002_MELNOTIX"))
+                using (var sandbox = new AppSandbox("MELNOTIX"))
                     check(server, (string)sandbox.Run(body, server.Address, pictures, settings), pictures);
             }
             finally { if (Directory.Exists(pictures)) Directory.Delete(pictures, true); }

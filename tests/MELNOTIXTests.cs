@@ -56,7 +56,7 @@ namespace Tests
         public void StateZeroShowsNotRegisteredAndClosesTheWindow()
         {
             using (var server = new SoapServer((action, body) => action == "http://tempuri.org/getClientInitInfo" ? InitInfo("0") : ""))
-            using (var sandbox = new AppSandbox("002_MELNOTIX"))
+            using (var sandbox = new AppSandbox("MELNOTIX"))
             {
                 var r = (string)sandbox.Run(Start, server.Address);
                 Assert.Equal("您还没有注册过本系统，请您先注册!|True|Collapsed|Visible", r);
@@ -68,7 +68,7 @@ namespace Tests
         public void StateFourOpensTheFirstRunSetupWhenNothingIsSet()
         {
             using (var server = new SoapServer((action, body) => action == "http://tempuri.org/getClientInitInfo" ? InitInfo("4") : ""))
-            using (var sandbox = new AppSandbox("002_MELNOTIX"))
+            using (var sandbox = new AppSandbox("MELNOTIX"))
             {
                 var r = (string)sandbox.Run(Start, server.Address);
                 Assert.Equal("|False|Visible|Collapsed", r);

@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Tests
 {
-    // 004's papers as a logged-in teacher makes them under 错题 (ManagePage's btnCT): by hand, automatically, and from the question bank.
+    // SLErrorManage's papers as a logged-in teacher makes them under 错题 (ManagePage's btnCT): by hand, automatically, and from the question bank.
     public class MakePaperTests
     {
         const string Choice = "b0000000-0000-0000-0000-000000000001", Essay = "b0000000-0000-0000-0000-000000000002", Dictation = "b0000000-0000-0000-0000-000000000003";
@@ -117,7 +117,7 @@ namespace Tests
         public void HandPaperSendsThePickedQuestionsOfEachRule()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -179,7 +179,7 @@ namespace Tests
         public void AutoPaperSendsTheRulesAndSavesThePaperTheServerMade()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -231,7 +231,7 @@ namespace Tests
         public void BankPaperSendsTheTickedQuestions()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {

@@ -76,7 +76,7 @@ namespace Tests
         public void AfterLoginTheMenuHoldsTheAllowedItemsAndOpensTheirWindows()
         {
             using (var server = new SoapServer((action, body) => Reply(action, Menu)))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {

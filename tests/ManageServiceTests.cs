@@ -14,7 +14,7 @@ namespace Tests
         {
             using (var server = new SoapServer((action, body) => action == "http://tempuri.org/GetAgreement"
                 ? "<GetAgreementResponse xmlns=\"http://tempuri.org/\"><GetAgreementResult>协议正文</GetAgreementResult></GetAgreementResponse>" : ""))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -35,7 +35,7 @@ namespace Tests
         {
             using (var server = new SoapServer((action, body) => action == "http://tempuri.org/GetVersion"
                 ? "<GetVersionResponse xmlns=\"http://tempuri.org/\"><GetVersionResult>2.1.0</GetVersionResult></GetVersionResponse>" : ""))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -57,7 +57,7 @@ namespace Tests
             using (var server = new SoapServer((action, body) => "<getGroupMindResponse xmlns=\"http://tempuri.org/\"><getGroupMindResult>"
                 + "<UserMind><MindGuid>00000000-0000-0000-0000-000000000001</MindGuid><GroupNumber>7</GroupNumber><MindInfo>意见</MindInfo><MindTime>2012-03-04T05:06:07</MindTime><IsRead>false</IsRead></UserMind>"
                 + "</getGroupMindResult></getGroupMindResponse>"))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {

@@ -68,7 +68,7 @@ namespace Tests
         public void ChangedPasswordIsTheOldOneOfTheNextChange()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -95,7 +95,7 @@ namespace Tests
         public void PermissionDialogClosesByItsCloseButton()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -121,7 +121,7 @@ namespace Tests
         {
             string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "welravio100000000");
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 server.Files["/QuestionImage/2024-01-01/q.jpg"] = new byte[] { 1, 2, 3 };
                 server.Files["/QuestionImage/2024-01-01/a.jpeg"] = new byte[] { 4, 5 };

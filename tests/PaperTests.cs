@@ -17,7 +17,7 @@ using Xunit;
 
 namespace Tests
 {
-    // 004's papers (试卷列表, 判卷管理) as a logged-in child (user type "1") or parent (type "0") works them.
+    // SLErrorManage's papers (试卷列表, 判卷管理) as a logged-in child (user type "1") or parent (type "0") works them.
     public class PaperTests
     {
         const string Type = "a0000000-0000-0000-0000-000000000002", Q1 = "c0000000-0000-0000-0000-000000000001", Q2 = "c0000000-0000-0000-0000-000000000002";
@@ -116,7 +116,7 @@ namespace Tests
         public void TakingAPaperSendsTheAnswersGiven()
         {
             using (var server = new SoapServer((action, body) => Answer(action, body, "1")))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -157,7 +157,7 @@ namespace Tests
         public void ResetPaperGoesBackToTheUnansweredOnes()
         {
             using (var server = new SoapServer((action, body) => Answer(action, body, "1")))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -183,7 +183,7 @@ namespace Tests
         public void ParentResetsATimedPaperWithTheChosenTimes()
         {
             using (var server = new SoapServer((action, body) => Answer(action, body, "0")))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -216,7 +216,7 @@ namespace Tests
         public void PrintOpensTheGroupPaperInThePrintWindow()
         {
             using (var server = new SoapServer((action, body) => Answer(action, body, "0")))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -249,7 +249,7 @@ namespace Tests
         public void MarkingAChildsPaperSavesItsMarks()
         {
             using (var server = new SoapServer((action, body) => Answer(action, body, "0")))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {

@@ -17,7 +17,7 @@ using Xunit;
 
 namespace Tests
 {
-    // 004's picture jobs as a logged-in user works them: the picture editor, a picture question, its handwriting and the machining list.
+    // SLErrorManage's picture jobs as a logged-in user works them: the picture editor, a picture question, its handwriting and the machining list.
     public class PictureJobsTests
     {
         const string Choice = "c0000000-0000-0000-0000-000000000001", Essay = "c0000000-0000-0000-0000-000000000002";
@@ -101,7 +101,7 @@ namespace Tests
         {
             string folder = Path.Combine(Path.GetTempPath(), "pict" + Guid.NewGuid().ToString("N"));
             using (var server = new SoapServer((action, request) => Answer(action, login)))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 server.Files["/ht/1.png"] = Png(120, 80);
                 server.Files["/ht/2.png"] = Png(90, 60);

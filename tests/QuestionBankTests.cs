@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Tests
 {
-    // 004's question bank (查看错题), posting a question to a teacher and the reports (报表查询), as a logged-in school user (UserType 1, edition 2).
+    // SLErrorManage's question bank (查看错题), posting a question to a teacher and the reports (报表查询), as a logged-in school user (UserType 1, edition 2).
     public class QuestionBankTests
     {
         const string Essay = "a0000000-0000-0000-0000-000000000001", Blank = "a0000000-0000-0000-0000-000000000002";
@@ -98,7 +98,7 @@ namespace Tests
         public void BankSearchesAClassmatesQuestionsWithTheFiltersAndCopiesOne()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -139,7 +139,7 @@ namespace Tests
         {
             using (var server = new SoapServer((action, body) => action.EndsWith("/getSearch") ? ManageWindowsTests.Result("getSearch", string.Concat(Enumerable.Range(1, 3)
                 .Select(i => Question(Guid.NewGuid().ToString(), Essay, "", 1, 100000000).Replace("</QuestionInfo>", "<QuestionAnswerDoc>a" + i + ".png</QuestionAnswerDoc></QuestionInfo>")))) : Answer(action, body)))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 for (int i = 1; i <= 3; i++) server.Files["/QuestionImage/a" + i + ".png"] = PictureJobsTests.Png(40 + i, 30);
                 var r = (string)sandbox.Run(args =>
@@ -166,7 +166,7 @@ namespace Tests
         public void BankSortsItsOwnQuestionsAndDeletesOnlyWhatTheServerLetsGo()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -200,7 +200,7 @@ namespace Tests
         public void QuestionPostedToTheChosenTeacherGoesOutByAddGT()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -243,7 +243,7 @@ namespace Tests
         public void ReportShowsTheRowsAndTheChosenRowsDetails()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Tests
 {
-    // 004's question entry as a logged-in user (one subject) works it: 文本试题 and 查看错题 → 修改. Edition 2, as for editions 0 and 1
+    // SLErrorManage's question entry as a logged-in user (one subject) works it: 文本试题 and 查看错题 → 修改. Edition 2, as for editions 0 and 1
     // QuestionView lists only dictation questions.
     public class QuestionEntryTests
     {
@@ -73,7 +73,7 @@ namespace Tests
         public void TextEntryListsTheTypesOfTheChosenSubject()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -89,7 +89,7 @@ namespace Tests
         public void TextEntrySavesTheQuestionWithThePickedType()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -115,7 +115,7 @@ namespace Tests
         public void TextEntrySavesTheOptionsOrBlanksOfThePickedType()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -161,7 +161,7 @@ namespace Tests
         public void TextEntryRowButtonsAddAndDeleteOptionsAndBlanks()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -213,7 +213,7 @@ namespace Tests
         public void EditingASavedQuestionOpensItInItsDialog()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -237,7 +237,7 @@ namespace Tests
         public void EditingAChoiceOrBlankQuestionSavesItsEditedRows()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = sandbox.Run(args =>
                 {
@@ -273,7 +273,7 @@ namespace Tests
         public void EditedQuestionPlaysItsVoiceFromTheServer()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 server.Files["/QuestionImage/2024-01-01/q.mp3"] = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
                 var r = sandbox.Run(args =>

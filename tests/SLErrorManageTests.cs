@@ -62,7 +62,7 @@ namespace Tests
         public void LoginWithNameAndPasswordCallsLoginAndLetsTheUserIn()
         {
             using (var server = new SoapServer((action, body) => LoginReply))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 Assert.Equal("|True", sandbox.Run(ClickLogin, server.Address, "张三"));
                 Assert.Equal("http://tempuri.org/Login", server.Actions[0]);
@@ -74,7 +74,7 @@ namespace Tests
         public void LoginWithAnEmptyNameAsksForItAndSendsNothing()
         {
             using (var server = new SoapServer((action, body) => LoginReply))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 Assert.Equal("请输入用户名!|False", sandbox.Run(ClickLogin, server.Address, " "));
                 Assert.Empty(server.Requests);
@@ -85,7 +85,7 @@ namespace Tests
         public void LoginRefusedByTheServiceKeepsTheUserOut()
         {
             using (var server = new SoapServer((action, body) => "<LoginResponse xmlns=\"http://tempuri.org/\"><LoginResult><CurrentState>4</CurrentState></LoginResult></LoginResponse>"))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
                 Assert.Equal("用户名或密码错误!|False", sandbox.Run(ClickLogin, server.Address, "张三"));
         }
 
@@ -104,7 +104,7 @@ namespace Tests
         public void UpdatePassRefusesTwoNewPasswordsThatDiffer()
         {
             using (var server = new SoapServer((action, body) => ""))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 Assert.Equal("新密码与确认新密码不一致!|Collapsed", sandbox.Run(ChangePassword, server.Address));
                 Assert.Empty(server.Requests);
@@ -134,7 +134,7 @@ namespace Tests
             string before = Environment.GetEnvironmentVariable("ProgramFiles");
             try
             {
-                using (var sandbox = new AppSandbox("004_SLErrorManage"))
+                using (var sandbox = new AppSandbox("SLErrorManage"))
                     Assert.Equal("True|ErrorManager.exe|abc-1|1||", sandbox.Run(IniRoundTrip, dir));
             }
             finally

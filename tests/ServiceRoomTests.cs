@@ -22,7 +22,7 @@ namespace Tests
         public void GetFmsCarriesTheFmOfTheReply()
         {
             using (var server = new SoapServer((action, body) => FmsReply))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -53,7 +53,7 @@ namespace Tests
         {
             using (var server = new SoapServer((action, body) =>
                 "<UpdateFMSResponse xmlns=\"http://tempuri.org/\"><UpdateFMSResult>true</UpdateFMSResult></UpdateFMSResponse>"))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -80,7 +80,7 @@ namespace Tests
         public void FaultGivesErrorAndResultThrows()
         {
             using (var server = new SoapServer((action, body) => SoapServer.Fault("no group")))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {

@@ -59,7 +59,7 @@ namespace Tests
         public void FeedbackListsTheGroupsMindsAndSendsTheTypedOne()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -87,7 +87,7 @@ namespace Tests
         public void NotificationShowsTheWaitingRowsAndItsFeedbackLinkOpensFeedback()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -112,7 +112,7 @@ namespace Tests
         public void WeakKnowledgePointsAreListedAddedUpdatedAndDeleted()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -167,7 +167,7 @@ namespace Tests
         public void VoiceSettingsStoreTheChosenVoiceAndRate()
         {
             using (var server = new SoapServer(Answer))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -207,7 +207,7 @@ namespace Tests
             try
             {
                 using (var server = new SoapServer(Answer))
-                using (var sandbox = new AppSandbox("004_SLErrorManage"))
+                using (var sandbox = new AppSandbox("SLErrorManage"))
                 {
                     var r = (string)sandbox.Run(args =>
                     {

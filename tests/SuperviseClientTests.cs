@@ -85,7 +85,7 @@ namespace Tests
                 "<Report><ReportGuid>00000000-0000-0000-0000-000000000001</ReportGuid><TeacherNumber>3</TeacherNumber><StudentNumber>12</StudentNumber><Title>Week 1</Title><Info>good</Info></Report>" +
                 "<Report><ReportGuid>00000000-0000-0000-0000-000000000002</ReportGuid><TeacherNumber>3</TeacherNumber><StudentNumber>12</StudentNumber><Title>Week 2</Title><Info>better</Info></Report>" +
                 "</GetReportsResult></GetReportsResponse>"))
-            using (var sandbox = new AppSandbox("005_SuperviseClient"))
+            using (var sandbox = new AppSandbox("SuperviseClient"))
             {
                 var r = sandbox.Run(ShowReportTab, server.Address, Path.GetTempPath());
                 Assert.Equal("Visible|Collapsed|Week 1,Week 2|better|", r);
@@ -97,7 +97,7 @@ namespace Tests
         public void FailedReportCallLeavesTheListEmptyAndHidesLoading()
         {
             using (var server = new SoapServer((action, body) => SoapServer.Fault("down")))
-            using (var sandbox = new AppSandbox("005_SuperviseClient"))
+            using (var sandbox = new AppSandbox("SuperviseClient"))
                 Assert.Equal("Visible|Collapsed|||加载督导报告失败", sandbox.Run(ShowReportTab, server.Address, Path.GetTempPath()));
         }
     }

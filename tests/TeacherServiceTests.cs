@@ -17,7 +17,7 @@ namespace Tests
                 "<Report><EntityKey><EntitySetName>Report</EntitySetName></EntityKey><ReportGuid>6f9619ff-8b86-d011-b42d-00c04fc964ff</ReportGuid><TeacherNumber>3</TeacherNumber><StudentNumber>12</StudentNumber><Title>Week 1</Title><Info>good</Info></Report>" +
                 "<Report><ReportGuid>00000000-0000-0000-0000-000000000001</ReportGuid><TeacherNumber>3</TeacherNumber><StudentNumber>12</StudentNumber><Title>Week 2</Title></Report>" +
                 "</GetReportsResult></GetReportsResponse>"))
-            using (var sandbox = new AppSandbox("005_SuperviseClient"))
+            using (var sandbox = new AppSandbox("SuperviseClient"))
             {
                 var r = (string)sandbox.Run(args =>
                 {

@@ -47,7 +47,7 @@ namespace Tests
         public void EveryViewBuildsWithAllItsNamedElements()
         {
             using (var server = new SoapServer((action, body) => ""))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -70,7 +70,7 @@ namespace Tests
         [Fact]
         public void PassRefusesAPasswordOtherThanTheUsers()
         {
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -88,7 +88,7 @@ namespace Tests
         public void MoveWithoutAPasswordSaysSoAndSendsNothing()
         {
             using (var server = new SoapServer((action, body) => ""))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -124,7 +124,7 @@ namespace Tests
         public void ImageQuestionOpensTheRemoteMachiningPicture()
         {
             using (var server = new SoapServer((action, body) => ""))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             using (var png = new SixLabors.ImageSharp.Image<SixLabors.ImageSharp.PixelFormats.Rgba32>(120, 80, new SixLabors.ImageSharp.PixelFormats.Rgba32(255, 0, 0)))
             using (var bytes = new MemoryStream())
             {
@@ -140,7 +140,7 @@ namespace Tests
         public void QuestionViewSearchSendsTheCheckedLevels()
         {
             using (var server = new SoapServer((action, body) => ""))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {
@@ -169,7 +169,7 @@ namespace Tests
                   "<gz1>5</gz1><gz2>10</gz2><gz3>15</gz3><gz4>20</gz4><hasminutes xsi:nil=\"true\" /><exe /><fmsid>5d0f1a9e-0000-4000-8000-000000000001</fmsid></getFMSResult></getFMSResponse>"
                 : action.EndsWith("UpdateFMS") ? "<UpdateFMSResponse xmlns=\"http://tempuri.org/\"><UpdateFMSResult>true</UpdateFMSResult></UpdateFMSResponse>"
                 : ManagePageTests.Reply(action, login)))
-            using (var sandbox = new AppSandbox("004_SLErrorManage"))
+            using (var sandbox = new AppSandbox("SLErrorManage"))
             {
                 var r = (string)sandbox.Run(args =>
                 {

@@ -1,4 +1,4 @@
-// Stand-in for FluxJpeg.Core (FJCore): the members 001_Lib calls; the JPEG encoding is done by SixLabors.ImageSharp.
+// Stand-in for FluxJpeg.Core (FJCore): the members Lib calls; the JPEG encoding is done by SixLabors.ImageSharp.
 using System.IO;
 using SixLabors.ImageSharp.PixelFormats;
 

@@ -528,17 +528,15 @@ namespace SLErrorManage.Controls
 
                 }
             }
-            isDraw = false;
-            // isRightClick must be cleared before ReleaseMouseCapture. The release raises
-            // LostMouseCapture, and that handler would otherwise cancel the gesture that just
-            // ended.
-            isRightClick = false;
-            inkPresenter.ReleaseMouseCapture();
+            endMouseDrag();
         }
 
         private void endMouseDrag()
         {
             isDraw = false;
+            // isRightClick must be cleared before ReleaseMouseCapture. The release raises
+            // LostMouseCapture, and that handler would otherwise cancel the gesture that just
+            // ended.
             isRightClick = false;
             inkPresenter.ReleaseMouseCapture();
         }

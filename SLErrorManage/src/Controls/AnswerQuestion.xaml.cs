@@ -1059,6 +1059,11 @@ namespace SLErrorManage.Controls
         private void MusicMedia_MediaFailed(object sender, ExceptionRoutedEventArgs e)
         {
             txtError.Text = "加载语音文件失败!";
+
+            if (isTX && isUseJG)
+            {
+                Refresher.Begin();
+            }
         }
 
         private void buttonJJ_MouseEnter(object sender, MouseEventArgs e)

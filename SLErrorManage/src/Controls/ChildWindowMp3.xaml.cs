@@ -334,7 +334,7 @@ namespace SLErrorManage.Controls
             }
             else
             {
-                var time = endTime.KeyTime.TimeSpan.ToString();
+                var time = MusicMedia.NaturalDuration.TimeSpan.ToString();
                 // Drops the fractional seconds, so "00:01:23.4560000" becomes "00:01:23".
                 if (time.LastIndexOf(".") != -1)
                 {

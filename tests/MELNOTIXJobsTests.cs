@@ -110,13 +110,13 @@ namespace Tests
             server.Actions.Select((a, i) => a == "http://tempuri.org/" + op ? server.Requests[i] : null).Where(r => r != null).ToList();
 
         // Runs body in a sandbox against the tests' server, with args the server's address, a new My Pictures folder and the settings a
-        // former run stored; check gets the server, what body gave and the folder.
-        static void Run(string settings, Func<object[], object> body, Action<SoapServer, string, string> check)
+        // former run stored; check gets the server, what body gave and the folder. answer, if given, answers instead of Answer.
+        static void Run(string settings, Func<object[], object> body, Action<SoapServer, string, string> check, Func<string, string, string> answer = null)
         {
             string pictures = Path.Combine(Path.GetTempPath(), "mel" + Guid.NewGuid().ToString("N"));
             try
             {
-                using (var server = new SoapServer(Answer))
+                using (var server = new SoapServer(answer ?? Answer))
                 using (var sandbox = new AppSandbox("MELNOTIX"))
                     check(server, (string)sandbox.Run(body, server.Address, pictures, settings), pictures);
             }
@@ -159,6 +159,22 @@ namespace Tests
                 Assert.Equal(Grade2, Field(request, "GradeGuid"));
                 Assert.Equal(Class, Field(request, "Group/ClassGuid"));
             });
+        }
+
+        // An account without subjects still starts (the settings show), and 一键OK asks for the subject; with a subject that has no types, it asks for the type.
+        [Fact]
+        public void OneClickAsksForTheSubjectOrTypeTheAccountLacks()
+        {
+            foreach (bool subjects in new[] { false, true })
+                Run("FirstSet=1;KM=" + Maths, args =>
+                {
+                    var output = new StringWriter();
+                    var page = Open(args, output);
+                    ViewsTests.Click((Button)page.FindName("buttonFile"));
+                    return ((TextBlock)page.FindName("textBlock1")).Text + "," + ((TextBlock)page.FindName("textBlock2")).Text + "|" + output.ToString().Trim();
+                }, (server, r, pictures) => Assert.Equal((subjects ? "数学" : "") + ",选择知识点|" + (subjects ? "请选择题型!" : "请选择科目!"), r),
+                (action, body) => subjects ? Answer(action, body).Replace(Types, "<QuestionTypes>" + Type(Essay, "作文", Chinese, 1) + "</QuestionTypes>")
+                    : System.Text.RegularExpressions.Regex.Replace(Answer(action, body), "<UserSubjects>.*</UserSubjects>", "<UserSubjects />"));
         }
 
         // 一键OK with 直接保存 sends each picture of the folder as it is, one StoreFileAdvanced per picture (the next picture comes up after

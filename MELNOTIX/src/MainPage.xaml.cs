@@ -797,7 +797,7 @@ namespace MELNOTIX
 
                         if (app.Contains("QuestionType"))
                         {
-                            Guid gm = new Guid(KM);
+                            Guid gm = KM == "" ? Guid.Empty : new Guid(KM);
                             QuestionType = app["QuestionType"].ToString();
                             if (QuestionType == "")
                             {
@@ -846,7 +846,7 @@ namespace MELNOTIX
                         }
                         else
                         {
-                            Guid gm = new Guid(KM);
+                            Guid gm = KM == "" ? Guid.Empty : new Guid(KM);
                             QuestionType q = e.Result.QuestionTypes.FirstOrDefault(p => p.SubjectGuid == gm);
                             if (q != null)
                             {
@@ -2680,6 +2680,12 @@ namespace MELNOTIX
             if (KM == "")
             {
                 MessageBox.Show("请选择科目!", "错题宝录题一键OK提示", MessageBoxButton.OK);
+                return;
+            }
+
+            if (QuestionType == "")
+            {
+                MessageBox.Show("请选择题型!", "错题宝录题一键OK提示", MessageBoxButton.OK);
                 return;
             }
 

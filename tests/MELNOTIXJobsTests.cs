@@ -177,6 +177,33 @@ namespace Tests
                     : System.Text.RegularExpressions.Regex.Replace(Answer(action, body), "<UserSubjects>.*</UserSubjects>", "<UserSubjects />"));
         }
 
+        // Another 教材版本 loads its weak knowledge points for the subject; when the server fails, the app says so and goes on.
+        [Fact]
+        public void ChangingTheBookLoadsItsKnowledgePoints()
+        {
+            Run("FirstSet=1;KM=" + Maths + ";QuestionType=" + Problem, args =>
+            {
+                var output = new StringWriter();
+                var page = Open(args, output);
+                var keys = (ItemsControl)page.FindName("listzsd");
+                var shown = new List<string>();
+                foreach (bool failing in new[] { false, true })
+                {
+                    keys.ItemsSource = null;
+                    ViewsTests.Click((ButtonBase)page.FindName("hbtnBook"));
+                    ViewsTests.Click((ButtonBase)QuestionEntryTests.Row((ItemsControl)page.FindName("list0"), failing ? 0 : 1));
+                    ViewsTests.Wait(() => keys.ItemsSource != null || output.ToString() != "");
+                    shown.Add(((TextBlock)page.FindName("txtBook")).Text + ":" + string.Join(",", keys.Items.Cast<object>().Select(k => ((SLErrorManage.ErrorService.InformationKey)k).InformationKeyName)));
+                }
+                return string.Join("|", shown) + "|" + output.ToString().Trim();
+            }, (server, r, pictures) =>
+            {
+                Assert.Equal("北师大版:分数,小数|人教版:|加载信息失败!", r);
+                Assert.Equal("2", Field(Sent(server, "SearchInformationKey2").First(), "BookVersionID"));
+            }, (action, body) => !action.EndsWith("/SearchInformationKey2") ? Answer(action, body) : body.Contains(">1</BookVersionID>") ? SoapServer.Fault("down")
+                : ManageWindowsTests.Result(action, Keys + Types));
+        }
+
         // 一键OK with 直接保存 sends each picture of the folder as it is, one StoreFileAdvanced per picture (the next picture comes up after
         // each save), with the stored subject and type.
         [Fact]

@@ -2658,6 +2658,11 @@ namespace MELNOTIX
         private void errorService_SearchInformationKey2Completed(object sender, SearchInformationKey2CompletedEventArgs e)
         {
             SLErrorManage.Controls.Window.HideLoading();
+            if (e.Error != null)
+            {
+                MessageBox.Show("加载信息失败!", "错题宝录题一键OK提示", MessageBoxButton.OK);
+                return;
+            }
 
             InitInfo info = (InitInfo)App.Current.Resources["info"];
             info.InformationKeys = e.Result.InformationKeys;
